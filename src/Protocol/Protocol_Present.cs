@@ -1,0 +1,6 @@
+using ProtoBuf;
+using Prpg.Extension;
+
+namespace Protocol
+{
+}
