@@ -1,0 +1,34 @@
+namespace Protocol
+{
+	using System.Collections.Generic;
+
+	public sealed class C2S_ChangeUserMessageFlg : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private readonly List<int>	m_message_flg_ids = new List<int>();
+		public List<int> message_flg_ids
+		{
+			get{ return this.m_message_flg_ids; }
+		}
+
+		private readonly List<int>	m_remove_message_flg_ids = new List<int>();
+		public List<int> remove_message_flg_ids
+		{
+			get{ return this.m_remove_message_flg_ids; }
+		}
+
+		private long m_user_id = default( long );
+		public long user_id
+		{
+			get{ return this.m_user_id; }
+			set{ this.m_user_id = value; }
+		}
+
+	}
+
+}

@@ -1,0 +1,55 @@
+namespace Protocol
+{
+	public sealed class C2S_ContinueUserDungeon : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private int m_dungeon_id = default( int );
+		public int dungeon_id
+		{
+			get{ return this.m_dungeon_id; }
+			set{ this.m_dungeon_id = value; }
+		}
+
+		private int m_floor_id = default( int );
+		public int floor_id
+		{
+			get{ return this.m_floor_id; }
+			set{ this.m_floor_id = value; }
+		}
+
+		private int m_level = default( int );
+		public int level
+		{
+			get{ return this.m_level; }
+			set{ this.m_level = value; }
+		}
+
+		private int m_map_id = default( int );
+		public int map_id
+		{
+			get{ return this.m_map_id; }
+			set{ this.m_map_id = value; }
+		}
+
+		private int m_stage_id = default( int );
+		public int stage_id
+		{
+			get{ return this.m_stage_id; }
+			set{ this.m_stage_id = value; }
+		}
+
+		private long m_user_id = default( long );
+		public long user_id
+		{
+			get{ return this.m_user_id; }
+			set{ this.m_user_id = value; }
+		}
+
+	}
+
+}

@@ -1,0 +1,42 @@
+namespace Protocol
+{
+	using System.Collections.Generic;
+
+	public sealed class C2S_CreateUserNpc : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private int m_map_id = default( int );
+		public int map_id
+		{
+			get{ return this.m_map_id; }
+			set{ this.m_map_id = value; }
+		}
+
+		private int m_npc_id = default( int );
+		public int npc_id
+		{
+			get{ return this.m_npc_id; }
+			set{ this.m_npc_id = value; }
+		}
+
+		private readonly List<long>	m_recommend_user_id = new List<long>();
+		public List<long> recommend_user_id
+		{
+			get{ return this.m_recommend_user_id; }
+		}
+
+		private long m_user_id = default( long );
+		public long user_id
+		{
+			get{ return this.m_user_id; }
+			set{ this.m_user_id = value; }
+		}
+
+	}
+
+}

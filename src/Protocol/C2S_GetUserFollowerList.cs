@@ -1,0 +1,34 @@
+namespace Protocol
+{
+	public sealed class C2S_GetUserFollowerList : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private bool m_all = default( bool );
+		public bool all
+		{
+			get{ return this.m_all; }
+			set{ this.m_all = value; }
+		}
+
+		private int m_limit = default( int );
+		public int limit
+		{
+			get{ return this.m_limit; }
+			set{ this.m_limit = value; }
+		}
+
+		private int m_offset = default( int );
+		public int offset
+		{
+			get{ return this.m_offset; }
+			set{ this.m_offset = value; }
+		}
+
+	}
+
+}

@@ -1,0 +1,41 @@
+namespace Protocol
+{
+	public sealed class C2S_SearchUserData : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private long m_facebook_id = default( long );
+		public long facebook_id
+		{
+			get{ return this.m_facebook_id; }
+			set{ this.m_facebook_id = value; }
+		}
+
+		private string m_friend_code = "";
+		public string friend_code
+		{
+			get{ return this.m_friend_code; }
+			set{ this.m_friend_code = value; }
+		}
+
+		private UserSearchType m_search_type = default( UserSearchType );
+		public UserSearchType search_type
+		{
+			get{ return this.m_search_type; }
+			set{ this.m_search_type = value; }
+		}
+
+		private long m_user_id = default( long );
+		public long user_id
+		{
+			get{ return this.m_user_id; }
+			set{ this.m_user_id = value; }
+		}
+
+	}
+
+}

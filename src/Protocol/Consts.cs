@@ -1,0 +1,7 @@
+namespace Protocol
+{
+	public enum Consts
+	{
+	}
+
+}

@@ -1,0 +1,13 @@
+namespace Protocol
+{
+	public enum InventoryType
+	{
+		INVENTORY_NONE = 0,
+		INVENTORY_EQUIP = 1,
+		INVENTORY_MONSTER = 2,
+		INVENTORY_SKILL_CARD = 3,
+		INVENTORY_ADVENTUREPARTY = 4,
+		INVENTORY_CONSUMPTION_ITEM = 5,
+	}
+
+}

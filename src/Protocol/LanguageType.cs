@@ -1,0 +1,9 @@
+namespace Protocol
+{
+	public enum LanguageType
+	{
+		Japanese = 0,
+		English = 1,
+	}
+
+}

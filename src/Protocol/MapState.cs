@@ -1,0 +1,8 @@
+namespace Protocol
+{
+	public enum MapState
+	{
+		MAPSTATE_NONE = 0,
+	}
+
+}

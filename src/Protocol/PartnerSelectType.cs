@@ -1,0 +1,10 @@
+namespace Protocol
+{
+	public enum PartnerSelectType
+	{
+		Detail = 0,
+		Ability = 1,
+		Evolution = 2,
+	}
+
+}

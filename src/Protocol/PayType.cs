@@ -1,0 +1,9 @@
+namespace Protocol
+{
+	public enum PayType
+	{
+		PaySuccess = 0,
+		PayCancel = 1,
+	}
+
+}

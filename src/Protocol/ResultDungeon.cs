@@ -1,0 +1,25 @@
+namespace Protocol
+{
+	public enum ResultDungeon
+	{
+		RESULT_STATUS_TEAM = 0,
+		DUNGEON_INFO = 10,
+		DUNGEON_LAYERS = 20,
+		BATTLE = 30,
+		STATUS_TEAM = 40,
+		BATTLE_END_WIN = 50,
+		BATTLE_END_LOSE = 60,
+		CAST_SKILL = 70,
+		INIT_WAVE = 80,
+		CLEAR_WAVE = 90,
+		CHANGE_SITUATION = 100,
+		SPECIAL_SKILL = 110,
+		SILENCE = 120,
+		FREEZE = 130,
+		STATUS_BUFF = 140,
+		STATUS_DEBUFF = 150,
+		QTE = 151,
+		RESULT_QTE = 152,
+	}
+
+}

@@ -1,0 +1,23 @@
+namespace Protocol
+{
+	public enum ResultDungeonSituation
+	{
+		BATTLE_MANUAL = 0,
+		CAST_SKILL_USER_0 = 10,
+		CAST_SKILL_USER_1 = 20,
+		CAST_SKILL_USER_2 = 30,
+		CAST_SKILL_USER_3 = 40,
+		CAST_SKILL_USER_4 = 50,
+		DAMAGED_USER_0 = 60,
+		DAMAGED_USER_1 = 70,
+		DAMAGED_USER_2 = 80,
+		DAMAGED_USER_3 = 90,
+		DAMAGED_USER_4 = 100,
+		DEAD_USER_0 = 110,
+		DEAD_USER_1 = 120,
+		DEAD_USER_2 = 130,
+		DEAD_USER_3 = 140,
+		DEAD_USER_4 = 150,
+	}
+
+}

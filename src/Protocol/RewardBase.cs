@@ -1,0 +1,12 @@
+using ProtoBuf;
+
+using Prpg.Extension;
+
+
+namespace Protocol
+{
+    [ProtoContract]
+    public class RewardBase : Extensible
+    {
+    }
+}

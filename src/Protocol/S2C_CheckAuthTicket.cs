@@ -1,0 +1,27 @@
+namespace Protocol
+{
+	public sealed class S2C_CheckAuthTicket : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private string m_auth_ticket = "";
+		public string auth_ticket
+		{
+			get{ return this.m_auth_ticket; }
+			set{ this.m_auth_ticket = value; }
+		}
+
+		private long m_user_id = default( long );
+		public long user_id
+		{
+			get{ return this.m_user_id; }
+			set{ this.m_user_id = value; }
+		}
+
+	}
+
+}

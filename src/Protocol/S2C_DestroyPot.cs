@@ -1,0 +1,91 @@
+namespace Protocol
+{
+	using System.Collections.Generic;
+
+	public sealed class S2C_DestroyPot : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private int m_get_gem = default( int );
+		public int get_gem
+		{
+			get{ return this.m_get_gem; }
+			set{ this.m_get_gem = value; }
+		}
+
+		private int m_get_gold = default( int );
+		public int get_gold
+		{
+			get{ return this.m_get_gold; }
+			set{ this.m_get_gold = value; }
+		}
+
+		private int m_get_stamina = default( int );
+		public int get_stamina
+		{
+			get{ return this.m_get_stamina; }
+			set{ this.m_get_stamina = value; }
+		}
+
+		private int m_have_gem = default( int );
+		public int have_gem
+		{
+			get{ return this.m_have_gem; }
+			set{ this.m_have_gem = value; }
+		}
+
+		private int m_have_gem_art = default( int );
+		public int have_gem_art
+		{
+			get{ return this.m_have_gem_art; }
+			set{ this.m_have_gem_art = value; }
+		}
+
+		private int m_have_gold = default( int );
+		public int have_gold
+		{
+			get{ return this.m_have_gold; }
+			set{ this.m_have_gold = value; }
+		}
+
+		private int m_have_gold_art = default( int );
+		public int have_gold_art
+		{
+			get{ return this.m_have_gold_art; }
+			set{ this.m_have_gold_art = value; }
+		}
+
+		private int m_have_stamina = default( int );
+		public int have_stamina
+		{
+			get{ return this.m_have_stamina; }
+			set{ this.m_have_stamina = value; }
+		}
+
+		private int m_recover_stamina_sec = default( int );
+		public int recover_stamina_sec
+		{
+			get{ return this.m_recover_stamina_sec; }
+			set{ this.m_recover_stamina_sec = value; }
+		}
+
+		private int m_today_destroy_count = default( int );
+		public int today_destroy_count
+		{
+			get{ return this.m_today_destroy_count; }
+			set{ this.m_today_destroy_count = value; }
+		}
+
+		private readonly List<DailyMissionInfo>	m_update_daily_mission = new List<DailyMissionInfo>();
+		public List<DailyMissionInfo> update_daily_mission
+		{
+			get{ return this.m_update_daily_mission; }
+		}
+
+	}
+
+}

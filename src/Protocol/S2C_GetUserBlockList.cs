@@ -1,0 +1,21 @@
+namespace Protocol
+{
+	using System.Collections.Generic;
+
+	public sealed class S2C_GetUserBlockList : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private readonly List<UserSimpleInfo>	m_simple_user_info = new List<UserSimpleInfo>();
+		public List<UserSimpleInfo> simple_user_info
+		{
+			get{ return this.m_simple_user_info; }
+		}
+
+	}
+
+}

@@ -1,0 +1,28 @@
+namespace Protocol
+{
+	using System.Collections.Generic;
+
+	public sealed class S2C_GetUserItemBox : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private readonly List<ItemBoxInfo>	m_info_list = new List<ItemBoxInfo>();
+		public List<ItemBoxInfo> info_list
+		{
+			get{ return this.m_info_list; }
+		}
+
+		private int m_item_box_count = default( int );
+		public int item_box_count
+		{
+			get{ return this.m_item_box_count; }
+			set{ this.m_item_box_count = value; }
+		}
+
+	}
+
+}

@@ -1,0 +1,34 @@
+namespace Protocol
+{
+	public sealed class S2C_GetUserStageScore : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private int m_map_id = default( int );
+		public int map_id
+		{
+			get{ return this.m_map_id; }
+			set{ this.m_map_id = value; }
+		}
+
+		private StageScore m_stageScore = null;
+		public StageScore stageScore
+		{
+			get{ return this.m_stageScore; }
+			set{ this.m_stageScore = value; }
+		}
+
+		private int m_stage_id = default( int );
+		public int stage_id
+		{
+			get{ return this.m_stage_id; }
+			set{ this.m_stage_id = value; }
+		}
+
+	}
+
+}

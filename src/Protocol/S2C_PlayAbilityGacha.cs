@@ -1,0 +1,34 @@
+namespace Protocol
+{
+	public sealed class S2C_PlayAbilityGacha : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private int m_gem = default( int );
+		public int gem
+		{
+			get{ return this.m_gem; }
+			set{ this.m_gem = value; }
+		}
+
+		private int m_gem_art = default( int );
+		public int gem_art
+		{
+			get{ return this.m_gem_art; }
+			set{ this.m_gem_art = value; }
+		}
+
+		private UserAbilityInfo m_info = null;
+		public UserAbilityInfo info
+		{
+			get{ return this.m_info; }
+			set{ this.m_info = value; }
+		}
+
+	}
+
+}

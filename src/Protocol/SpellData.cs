@@ -1,0 +1,34 @@
+namespace Protocol
+{
+	public sealed class SpellData : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension m_extension_object;
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject( bool createIfMissing )
+		{
+			return ProtoBuf.Extensible.GetExtensionObject( ref this.m_extension_object, createIfMissing );
+		}
+
+		private BuySpellType m_buy_spell_type = default( BuySpellType );
+		public BuySpellType buy_spell_type
+		{
+			get{ return this.m_buy_spell_type; }
+			set{ this.m_buy_spell_type = value; }
+		}
+
+		private int m_count = default( int );
+		public int count
+		{
+			get{ return this.m_count; }
+			set{ this.m_count = value; }
+		}
+
+		private int m_gem = default( int );
+		public int gem
+		{
+			get{ return this.m_gem; }
+			set{ this.m_gem = value; }
+		}
+
+	}
+
+}

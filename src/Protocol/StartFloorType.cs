@@ -1,0 +1,12 @@
+namespace Protocol
+{
+	public enum StartFloorType
+	{
+		START_FLOOR_TYPE_NORMAL = 0,
+		START_FLOOR_TYPE_SPAWN_START = 1,
+		START_FLOOR_TYPE_GATE = 2,
+		START_FLOOR_TYPE_GATE_CHALLENGE = 3,
+		START_FLOOR_TYPE_GATE_CHEST = 4,
+	}
+
+}

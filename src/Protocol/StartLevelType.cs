@@ -1,0 +1,12 @@
+namespace Protocol
+{
+	public enum StartLevelType
+	{
+		START_LEVEL_TYPE_NORMAL = 0,
+		START_LEVEL_TYPE_FREE = 1,
+		START_LEVEL_TYPE_FAST_STAGE_CLEAR = 2,
+		START_LEVEL_TYPE_BACK_UP = 3,
+		START_LEVEL_PLAY_TICKET = 4,
+	}
+
+}

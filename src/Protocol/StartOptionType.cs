@@ -1,0 +1,10 @@
+namespace Protocol
+{
+	public enum StartOptionType
+	{
+		START_OPTION_TYPE_NORMAL = 0,
+		START_OPTION_TYPE_HIGH_SCORE_PLAY_DATA = 1,
+		START_OPTION_TYPE_TRAINING_HARLEQUIN = 2,
+	}
+
+}
