@@ -87,7 +87,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
           // Each repeated entry is read fresh (null target) so entries are appended, never merged
           // into one another.
-          global::Protocol.ItemInfo newOBJ_material_item_infoItem = Read(null, reader);
+          global::Protocol.ItemInfo newOBJ_material_item_infoItem = Read((global::Protocol.ItemInfo)null, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           newOBJ_material_item_info.Add(newOBJ_material_item_infoItem);
         } while(reader.TryReadFieldHeader(refOBJ_material_item_info));
@@ -174,7 +174,7 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         {
           global::System.Collections.Generic.List<global::Protocol.ItemInfo> newOBJ_material_item_info = OBJ_material_item_info;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::Protocol.ItemInfo newOBJ_material_item_infoItem = Read(null, reader);
+          global::Protocol.ItemInfo newOBJ_material_item_infoItem = Read((global::Protocol.ItemInfo)null, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           newOBJ_material_item_info.Add(newOBJ_material_item_infoItem);
         } while(reader.TryReadFieldHeader(refOBJ_material_item_info));
@@ -338,7 +338,7 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         {
           global::System.Collections.Generic.List<global::Protocol.ItemInfo> newOBJ_add_item_info = OBJ_add_item_info;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::Protocol.ItemInfo newOBJ_add_item_infoItem = Read(null, reader);
+          global::Protocol.ItemInfo newOBJ_add_item_infoItem = Read((global::Protocol.ItemInfo)null, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           newOBJ_add_item_info.Add(newOBJ_add_item_infoItem);
         } while(reader.TryReadFieldHeader(refOBJ_add_item_info));
@@ -353,7 +353,7 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         {
           global::System.Collections.Generic.List<global::Protocol.ItemInfo> newOBJ_del_item_info = OBJ_del_item_info;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::Protocol.ItemInfo newOBJ_del_item_infoItem = Read(null, reader);
+          global::Protocol.ItemInfo newOBJ_del_item_infoItem = Read((global::Protocol.ItemInfo)null, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           newOBJ_del_item_info.Add(newOBJ_del_item_infoItem);
         } while(reader.TryReadFieldHeader(refOBJ_del_item_info));
@@ -453,19 +453,19 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     // Wire numbers 0 to 4 are fixed per member; adding a member means adding a case here and in
     // Read, or it will throw on write.
     switch (OBJ_buy_type) {
-      case global::Protocol.DungeonBuyType.DBT_FRIEND:
+      case global::Protocol.DungeonBuyType.CanRevive:
       ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
       break;
-      case global::Protocol.DungeonBuyType.DBT_CONTINUE:
+      case global::Protocol.DungeonBuyType.BuyRevive:
       ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
       break;
-      case global::Protocol.DungeonBuyType.DBT_AUTO_BATTLE:
+      case global::Protocol.DungeonBuyType.CanOpenTreasure:
       ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
       break;
-      case global::Protocol.DungeonBuyType.DBT_RESET_EVOLUTION_BOSS_DUNGEON:
+      case global::Protocol.DungeonBuyType.BuyOpenTresure:
       ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
       break;
-      case global::Protocol.DungeonBuyType.DBT_START_BOSS_DUNGEON_WITHOUT_HONOR:
+      case global::Protocol.DungeonBuyType.BuyToken:
       ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
       break;
       default:
@@ -502,11 +502,11 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         global::Protocol.DungeonBuyType newOBJ_buy_type = default(global::Protocol.DungeonBuyType);
         // Numbers outside 0 to 4 throw instead of becoming an undefined enum value.
         switch (rawOBJ_buy_type) {
-          case 0: newOBJ_buy_type = global::Protocol.DungeonBuyType.DBT_FRIEND; break;
-          case 1: newOBJ_buy_type = global::Protocol.DungeonBuyType.DBT_CONTINUE; break;
-          case 2: newOBJ_buy_type = global::Protocol.DungeonBuyType.DBT_AUTO_BATTLE; break;
-          case 3: newOBJ_buy_type = global::Protocol.DungeonBuyType.DBT_RESET_EVOLUTION_BOSS_DUNGEON; break;
-          case 4: newOBJ_buy_type = global::Protocol.DungeonBuyType.DBT_START_BOSS_DUNGEON_WITHOUT_HONOR; break;
+          case 0: newOBJ_buy_type = global::Protocol.DungeonBuyType.CanRevive; break;
+          case 1: newOBJ_buy_type = global::Protocol.DungeonBuyType.BuyRevive; break;
+          case 2: newOBJ_buy_type = global::Protocol.DungeonBuyType.CanOpenTreasure; break;
+          case 3: newOBJ_buy_type = global::Protocol.DungeonBuyType.BuyOpenTresure; break;
+          case 4: newOBJ_buy_type = global::Protocol.DungeonBuyType.BuyToken; break;
           default: reader.ThrowEnumException(typeof(global::Protocol.DungeonBuyType), rawOBJ_buy_type); break;
         }
         OBJ_buy_type_ = newOBJ_buy_type;
@@ -528,7 +528,7 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         {
           global::System.Collections.Generic.List<global::Protocol.ItemInfo> newOBJ_bag_item = OBJ_bag_item;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::Protocol.ItemInfo newOBJ_bag_itemItem = Read(null, reader);
+          global::Protocol.ItemInfo newOBJ_bag_itemItem = Read((global::Protocol.ItemInfo)null, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
           newOBJ_bag_item.Add(newOBJ_bag_itemItem);
         } while(reader.TryReadFieldHeader(refOBJ_bag_item));

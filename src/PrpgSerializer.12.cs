@@ -14,10 +14,10 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     // map_id, state and flag are written even when zero, so all three are always present on the
     // wire.
     int num1 = a.map_id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num1, b);
     global::Protocol.MapState num2 = a.state;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
     // Only state 0 can be written. Any other MapState throws after field 3's header is already in
     // the stream, so the message output cannot be used.
     switch ((int) num2)
@@ -30,7 +30,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         break;
     }
     int num3 = a.flag;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
     // Unknown fields captured by Read are re-emitted after the known ones. They survive a
     // read-write round trip, but their position relative to known fields can change.
@@ -124,13 +124,13 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.CoffinData), a.GetType());
     // coffin_id, coffin_apper_no and user_id are always written, zero included.
     long num1 = a.coffin_id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num1, b);
     int num2 = a.coffin_apper_no;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
     long num3 = a.user_id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num3, b);
     string str = a.name;
     // A null name is skipped, but an empty string is still written as a zero-length field.
@@ -144,14 +144,14 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     // read back the same.
     if (num4 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
       // A negative coordinate is sign-extended to 64 bits, so -1 takes 10 bytes as a varint.
       global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
     }
     int num5 = a.death_position_y;
     if (num5 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -258,10 +258,10 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     if (!object.ReferenceEquals((object) a.GetType(), (object) typeof (global::Protocol.CoffinGetData)))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.CoffinGetData), a.GetType());
     long num1 = a.coffin_id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num1, b);
     int num2 = a.coffin_apper_no;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
     global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
   }
@@ -318,10 +318,10 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     if (!object.ReferenceEquals((object) a.GetType(), (object) typeof (global::Protocol.CoffinMailData)))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.CoffinMailData), a.GetType());
     long num1 = a.coffin_id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num1, b);
     long num2 = a.user_id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
     string str = a.name;
     if (str != null)
@@ -357,13 +357,13 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     int num3 = a.death_position_x;
     if (num3 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
     }
     int num4 = a.death_position_y;
     if (num4 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
     }
     // The three date fields are omitted when zero, so after a round trip a zero date cannot be
@@ -371,19 +371,19 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     int num5 = a.death_date;
     if (num5 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
     }
     int num6 = a.read_date;
     if (num6 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num6, b);
     }
     int num7 = a.item_get_date;
     if (num7 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num7, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -536,7 +536,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::Protocol.Consts a, global::ProtoBuf.ProtoWriter b)
   {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     switch ((int) a)
     {
       case 3:
@@ -614,7 +614,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     int num = a.week_mission_clear_count;
     if (num != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -699,7 +699,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::Protocol.CriticalCode a, global::ProtoBuf.ProtoWriter b)
   {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     switch ((int) a)
     {
       case 0:
@@ -801,37 +801,37 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     int num1 = a.daily_mission_id;
     if (num1 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num1, b);
     }
     int num2 = a.mission_date;
     if (num2 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
     }
     int num3 = a.mission_daily_index;
     if (num3 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
     }
     int num4 = a.mission_id;
     if (num4 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
     }
     int num5 = a.mission_type;
     if (num5 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
     }
     int num6 = a.clear_value;
     if (num6 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num6, b);
     }
     // The reward is nested as a length-delimited sub-message and is omitted entirely when null.
@@ -846,20 +846,20 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     int num7 = a.add_value;
     if (num7 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num7, b);
     }
     int num8 = a.after_value;
     if (num8 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num8, b);
     }
     // Only true is written, so false and absent both read back as the default.
     bool flag = a.is_new_clear;
     if (flag)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
     }
     string str = a.text_key;
@@ -874,19 +874,19 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     int num9 = a.param0;
     if (num9 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num9, b);
     }
     int num10 = a.param1;
     if (num10 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num10, b);
     }
     int num11 = a.param2;
     if (num11 != 0)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num11, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);

@@ -29,60 +29,60 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 				Protocol.ResultDungeon result_dungeon;
 				switch (num2) {
 				case 0:
-					result_dungeon = Protocol.ResultDungeon.eNone;
+					result_dungeon = Protocol.ResultDungeon.RESULT_STATUS_TEAM;
 					break;
 				case 10:
-					result_dungeon = Protocol.ResultDungeon.eClear;
+					result_dungeon = Protocol.ResultDungeon.DUNGEON_INFO;
 					break;
 				case 20:
-					result_dungeon = Protocol.ResultDungeon.eMiss;
+					result_dungeon = Protocol.ResultDungeon.DUNGEON_LAYERS;
 					break;
 				case 30:
-					result_dungeon = Protocol.ResultDungeon.eDead;
+					result_dungeon = Protocol.ResultDungeon.BATTLE;
 					break;
 				case 40:
-					result_dungeon = Protocol.ResultDungeon.eRetire;
+					result_dungeon = Protocol.ResultDungeon.STATUS_TEAM;
 					break;
 				case 50:
-					result_dungeon = Protocol.ResultDungeon.eLeave;
+					result_dungeon = Protocol.ResultDungeon.BATTLE_END_WIN;
 					break;
 				case 60:
-					result_dungeon = Protocol.ResultDungeon.eEnd;
+					result_dungeon = Protocol.ResultDungeon.BATTLE_END_LOSE;
 					break;
 				case 70:
-					result_dungeon = Protocol.ResultDungeon.eExtreme;
+					result_dungeon = Protocol.ResultDungeon.CAST_SKILL;
 					break;
 				case 80:
-					result_dungeon = Protocol.ResultDungeon.eQuest;
+					result_dungeon = Protocol.ResultDungeon.INIT_WAVE;
 					break;
 				case 90:
-					result_dungeon = Protocol.ResultDungeon.eSos;
+					result_dungeon = Protocol.ResultDungeon.CLEAR_WAVE;
 					break;
 				case 100:
-					result_dungeon = Protocol.ResultDungeon.eHeal;
+					result_dungeon = Protocol.ResultDungeon.CHANGE_SITUATION;
 					break;
 				case 110:
-					result_dungeon = Protocol.ResultDungeon.eAscent;
+					result_dungeon = Protocol.ResultDungeon.SPECIAL_SKILL;
 					break;
 				case 120:
-					result_dungeon = Protocol.ResultDungeon.eOcc;
+					result_dungeon = Protocol.ResultDungeon.SILENCE;
 					break;
 				case 130:
-					result_dungeon = Protocol.ResultDungeon.eMap;
+					result_dungeon = Protocol.ResultDungeon.FREEZE;
 					break;
 				case 140:
-					result_dungeon = Protocol.ResultDungeon.eEventFirst;
+					result_dungeon = Protocol.ResultDungeon.STATUS_BUFF;
 					break;
 				case 150:
-					result_dungeon = Protocol.ResultDungeon.eEventLast;
+					result_dungeon = Protocol.ResultDungeon.STATUS_DEBUFF;
 					break;
 				// 151 and 152 break the step of 10 and sit between eEventLast (150) and the next
 				// decade.
 				case 151:
-					result_dungeon = Protocol.ResultDungeon.eEventAlternate;
+					result_dungeon = Protocol.ResultDungeon.QTE;
 					break;
 				case 152:
-					result_dungeon = Protocol.ResultDungeon.eEventAlternateSub;
+					result_dungeon = Protocol.ResultDungeon.RESULT_QTE;
 					break;
 				default:
 					// Any code not listed, such as 15 or -1, rejects the whole message. The
@@ -107,52 +107,52 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 				Protocol.ResultDungeonSituation result_dungeon_situation;
 				switch (num3) {
 				case 0:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eNone;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.BATTLE_MANUAL;
 					break;
 				case 10:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eClear;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.CAST_SKILL_USER_0;
 					break;
 				case 20:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eGiveUp;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.CAST_SKILL_USER_1;
 					break;
 				case 30:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eCrush;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.CAST_SKILL_USER_2;
 					break;
 				case 40:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.ePunish;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.CAST_SKILL_USER_3;
 					break;
 				case 50:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eSuicide;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.CAST_SKILL_USER_4;
 					break;
 				case 60:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eFoolish;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.DAMAGED_USER_0;
 					break;
 				case 70:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eCrash;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.DAMAGED_USER_1;
 					break;
 				case 80:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eRetire;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.DAMAGED_USER_2;
 					break;
 				case 90:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eExtreme;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.DAMAGED_USER_3;
 					break;
 				case 100:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eQuest;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.DAMAGED_USER_4;
 					break;
 				case 110:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eSos;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.DEAD_USER_0;
 					break;
 				case 120:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eHeal;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.DEAD_USER_1;
 					break;
 				case 130:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eMap;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.DEAD_USER_2;
 					break;
 				case 140:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eNotSoon;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.DEAD_USER_3;
 					break;
 				case 150:
-					result_dungeon_situation = Protocol.ResultDungeonSituation.eEvent;
+					result_dungeon_situation = Protocol.ResultDungeonSituation.DEAD_USER_4;
 					break;
 				default:
 					b.ThrowEnumException(typeof(Protocol.ResultDungeonSituation), num3);
@@ -238,7 +238,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		// bytes.
 		int num = a.id;
 		if (num != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(num, b);
 		}
 
@@ -250,7 +250,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
 		int num2 = a.rest_second;
 		if (num2 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, b);
 		}
 
@@ -400,7 +400,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	/// integer.
 	/// </summary>
 	private static void Write(Protocol.ForgingType a, ProtoBuf.ProtoWriter b) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a) {
 		case Protocol.ForgingType.eMelding:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
@@ -442,7 +442,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(Protocol.FriendType a, ProtoBuf.ProtoWriter b) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a) {
 		case Protocol.FriendType.eAll:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
@@ -491,7 +491,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	/// middle requires choosing a new code rather than shifting the existing ones.
 	/// </summary>
 	private static void Write(Protocol.GameProgressStatusType a, ProtoBuf.ProtoWriter b) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a) {
 		case Protocol.GameProgressStatusType.eGameStart:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
@@ -578,7 +578,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(Protocol.GenderType a, ProtoBuf.ProtoWriter b) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a) {
 		case Protocol.GenderType.eNone:
 			ProtoBuf.ProtoWriter.WriteInt32(0, b);
@@ -628,12 +628,12 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
 		int move_camera_count = a.move_camera_count;
 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(move_camera_count, b);
 
 		int cancel_attack_count = a.cancel_attack_count;
 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(cancel_attack_count, b);
 
 		float recover_hungry_turn = a.recover_hungry_turn;
@@ -653,7 +653,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
 		int floor_window_count = a.floor_window_count;
 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(floor_window_count, b);
 
 		float over_draw_line_count = a.over_draw_line_count;
@@ -663,12 +663,12 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
 		int non_operation_sec = a.non_operation_sec;
 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(non_operation_sec, b);
 
 		bool is_kill_all = a.is_kill_all;
 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteBoolean(is_kill_all, b);
 
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -809,14 +809,14 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		// sequence is always written, so a value of 0 still costs 2 bytes.
 		long sequence = a.sequence;
 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt64(sequence, b);
 
 		// An int32 is written as a plain varint, so a negative quantity sign-extends to 10 value
 		// bytes. For example, -1 costs 11 bytes including the header.
 		int quantity = a.quantity;
 
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(quantity, b);
 
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

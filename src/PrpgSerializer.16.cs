@@ -9,7 +9,7 @@ public sealed partial class PrpgSerializer : TypeModel
   {
     // When an enum is written on its own, it goes out as field 1 with a varint body.
     // ItemCategory.Card becomes 0x08 0x08.
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
       case Protocol.ItemCategory.None:
@@ -93,48 +93,48 @@ public sealed partial class PrpgSerializer : TypeModel
     // Fields 1 to 4 are always written, even when zero. Fields 5 to 11 are written only when they
     // hold a non-zero or true value, so a reader sees their absence as the default.
     long uniqueItemId = obj.unique_item_id;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     // A long is written as a varint: 0 takes one byte, while a negative id takes ten.
     ProtoWriter.WriteInt64(uniqueItemId, dest);
     int itemId = obj.item_id;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
     ProtoWriter.WriteInt32(itemId, dest);
     int itemLevel = obj.item_level;
-    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
     ProtoWriter.WriteInt32(itemLevel, dest);
     int count = obj.count;
-    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
     // A negative int32 is sign-extended to 64 bits on the wire. A count of -1 therefore costs ten
     // bytes, while 300 costs two (0xAC 0x02).
     ProtoWriter.WriteInt32(count, dest);
     int skill1 = obj.skill1;
     if (skill1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(skill1, dest);
     }
     int skill2 = obj.skill2;
     if (skill2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(skill2, dest);
     }
     int skill3 = obj.skill3;
     if (skill3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(skill3, dest);
     }
     int skill4 = obj.skill4;
     if (skill4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(skill4, dest);
     }
     int skill5 = obj.skill5;
     if (skill5 != 0)
     {
-      ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(skill5, dest);
     }
     bool isEquip = obj.is_equip;
@@ -142,13 +142,13 @@ public sealed partial class PrpgSerializer : TypeModel
     {
       // Field 10 needs the header byte (10 << 3) | 0 = 0x50, and the bool body is one byte, 0x01.
       // False is never sent.
-      ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteBoolean(isEquip, dest);
     }
     bool inBagFlg = obj.in_bag_flg;
     if (inBagFlg != false)
     {
-      ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteBoolean(inBagFlg, dest);
     }
     // Unknown fields captured on read are written back last, so a message from a newer peer
@@ -255,7 +255,7 @@ public sealed partial class PrpgSerializer : TypeModel
 
   private static void Write(Protocol.ItemType obj, ProtoWriter dest)
   {
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
       case Protocol.ItemType.None:
@@ -307,19 +307,19 @@ public sealed partial class PrpgSerializer : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.JobInfo), ((object) obj).GetType());
     // Fields 1 to 6 are always written. Only color_no is dropped when it is zero.
     int jobId = obj.job_id;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     ProtoWriter.WriteInt32(jobId, dest);
     Protocol.GenderType genderType = obj.gender_type;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
     switch (genderType)
     {
-      case Protocol.GenderType.None:
+      case Protocol.GenderType.eNone:
         ProtoWriter.WriteInt32(0, dest);
         break;
-      case Protocol.GenderType.Male:
+      case Protocol.GenderType.eMale:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case Protocol.GenderType.Female:
+      case Protocol.GenderType.eFemale:
         ProtoWriter.WriteInt32(2, dest);
         break;
       default:
@@ -327,21 +327,21 @@ public sealed partial class PrpgSerializer : TypeModel
         break;
     }
     int level = obj.level;
-    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
     ProtoWriter.WriteInt32(level, dest);
     int exp = obj.exp;
-    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
     ProtoWriter.WriteInt32(exp, dest);
     long weaponUniqueId = obj.weapon_unique_id;
-    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
     ProtoWriter.WriteInt64(weaponUniqueId, dest);
     long shieldUniqueId = obj.shield_unique_id;
-    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
     ProtoWriter.WriteInt64(shieldUniqueId, dest);
     int colorNo = obj.color_no;
     if (colorNo != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(colorNo, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -369,15 +369,15 @@ public sealed partial class PrpgSerializer : TypeModel
           switch (num2)
           {
             case 0:
-              Protocol.GenderType genderType1 = Protocol.GenderType.None;
+              Protocol.GenderType genderType1 = Protocol.GenderType.eNone;
               obj.gender_type = genderType1;
               continue;
             case 1:
-              Protocol.GenderType genderType2 = Protocol.GenderType.Male;
+              Protocol.GenderType genderType2 = Protocol.GenderType.eMale;
               obj.gender_type = genderType2;
               continue;
             case 2:
-              Protocol.GenderType genderType3 = Protocol.GenderType.Female;
+              Protocol.GenderType genderType3 = Protocol.GenderType.eFemale;
               obj.gender_type = genderType3;
               continue;
             default:
@@ -429,13 +429,13 @@ public sealed partial class PrpgSerializer : TypeModel
   private static void Write(Protocol.LanguageType obj, ProtoWriter dest)
   {
     // LanguageType accepts only None (0) and Japanese (1). Any other value throws.
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
-      case Protocol.LanguageType.None:
+      case Protocol.LanguageType.Japanese:
         ProtoWriter.WriteInt32(0, dest);
         break;
-      case Protocol.LanguageType.Japanese:
+      case Protocol.LanguageType.English:
         ProtoWriter.WriteInt32(1, dest);
         break;
       default:
@@ -450,9 +450,9 @@ public sealed partial class PrpgSerializer : TypeModel
     switch (fieldNumber = source.ReadInt32())
     {
       case 0:
-        return Protocol.LanguageType.None;
-      case 1:
         return Protocol.LanguageType.Japanese;
+      case 1:
+        return Protocol.LanguageType.English;
       default:
         source.ThrowEnumException(typeof(Protocol.LanguageType), fieldNumber);
         break;
@@ -557,7 +557,7 @@ public sealed partial class PrpgSerializer : TypeModel
   /// </summary>
   private static void Write(Protocol.MapFlag obj, ProtoWriter dest)
   {
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
       case Protocol.MapFlag.None:
@@ -604,7 +604,7 @@ public sealed partial class PrpgSerializer : TypeModel
 
   private static void Write(Protocol.MapState obj, ProtoWriter dest)
   {
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
       // MAPSTATE_NONE (0) is the only value accepted, so any other MapState throws on write.
@@ -641,28 +641,28 @@ public sealed partial class PrpgSerializer : TypeModel
     // writes only its extension data, which may be nothing at all.
     if (rewardId != 0L)
     {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt64(rewardId, dest);
     }
     Protocol.ItemBoxType type = obj.type;
     // When the type is ItemBoxType_None, field 2 is left out entirely. A reader then keeps
     // whatever value the target object already holds, so None is never sent explicitly for this
     // field.
-    if (type != Protocol.ItemBoxType.ItemBoxType_None)
+    if (type != Protocol.ItemBoxType.ITEMBOX_SKILL_CARD)
     {
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch (type)
       {
-        case Protocol.ItemBoxType.ItemBoxType_None:
+        case Protocol.ItemBoxType.ITEMBOX_SKILL_CARD:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case Protocol.ItemBoxType.ItemBoxType_Weapon:
+        case Protocol.ItemBoxType.ITEMBOX_EQUIP:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case Protocol.ItemBoxType.ItemBoxType_Shield:
+        case Protocol.ItemBoxType.ITEMBOX_CONSUMPTION_ITEM:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case Protocol.ItemBoxType.ItemBoxType_Armor:
+        case Protocol.ItemBoxType.ITEMBOX_ITEM:
           ProtoWriter.WriteInt32(3, dest);
           break;
         default:
@@ -673,27 +673,27 @@ public sealed partial class PrpgSerializer : TypeModel
     Protocol.InventoryType inventoryType = obj.inventory_type;
     // The same rule applies to field 3: InventoryType_None is never sent and is recovered only
     // from the absence of the field.
-    if (inventoryType != Protocol.InventoryType.InventoryType_None)
+    if (inventoryType != Protocol.InventoryType.INVENTORY_NONE)
     {
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       switch (inventoryType)
       {
-        case Protocol.InventoryType.InventoryType_None:
+        case Protocol.InventoryType.INVENTORY_NONE:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case Protocol.InventoryType.InventoryType_Item:
+        case Protocol.InventoryType.INVENTORY_EQUIP:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case Protocol.InventoryType.InventoryType_Weapon:
+        case Protocol.InventoryType.INVENTORY_MONSTER:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case Protocol.InventoryType.InventoryType_Equip:
+        case Protocol.InventoryType.INVENTORY_SKILL_CARD:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case Protocol.InventoryType.InventoryType_Skill:
+        case Protocol.InventoryType.INVENTORY_ADVENTUREPARTY:
           ProtoWriter.WriteInt32(4, dest);
           break;
-        case Protocol.InventoryType.InventoryType_Armor:
+        case Protocol.InventoryType.INVENTORY_CONSUMPTION_ITEM:
           ProtoWriter.WriteInt32(5, dest);
           break;
         default:
@@ -704,19 +704,19 @@ public sealed partial class PrpgSerializer : TypeModel
     int gem = obj.gem;
     if (gem != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(gem, dest);
     }
     int gold = obj.gold;
     if (gold != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(gold, dest);
     }
     int stamina = obj.stamina;
     if (stamina != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(stamina, dest);
     }
     // The item is nested as a length-delimited sub-message under field 7, with header (7 << 3) | 2
@@ -732,7 +732,7 @@ public sealed partial class PrpgSerializer : TypeModel
     int jobId = obj.job_id;
     if (jobId != 0)
     {
-      ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(jobId, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);

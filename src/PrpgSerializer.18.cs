@@ -59,699 +59,699 @@ switch (rawId) {
 // Zero is accepted and maps to OK. No payload field is numbered zero, so this id has no body
 // branch below.
 case 0:
-messageId = global::Protocol.PrpgMessageID.OK;
+messageId = global::Protocol.PrpgMessageID.First;
 break;
 case 101:
-messageId = global::Protocol.PrpgMessageID.C2S_REQ_SAMPLE;
+messageId = global::Protocol.PrpgMessageID.ReqSample;
 break;
 case 102:
-messageId = global::Protocol.PrpgMessageID.S2C_RES_SAMPLE;
+messageId = global::Protocol.PrpgMessageID.ResSample;
 break;
 case 103:
-messageId = global::Protocol.PrpgMessageID.C2S_ECHO;
+messageId = global::Protocol.PrpgMessageID.C2S_Echo;
 break;
 case 104:
-messageId = global::Protocol.PrpgMessageID.S2C_ECHO;
+messageId = global::Protocol.PrpgMessageID.S2C_Echo;
 break;
 case 105:
-messageId = global::Protocol.PrpgMessageID.C2S_CREATE_CHARA;
+messageId = global::Protocol.PrpgMessageID.C2S_CreateChara;
 break;
 case 106:
-messageId = global::Protocol.PrpgMessageID.S2C_CREATE_CHARA;
+messageId = global::Protocol.PrpgMessageID.S2C_CreateChara;
 break;
 case 107:
-messageId = global::Protocol.PrpgMessageID.C2S_LOGIN;
+messageId = global::Protocol.PrpgMessageID.C2S_Login;
 break;
 case 108:
-messageId = global::Protocol.PrpgMessageID.S2C_LOGIN;
+messageId = global::Protocol.PrpgMessageID.S2C_Login;
 break;
 case 109:
-messageId = global::Protocol.PrpgMessageID.C2S_LOGOUT;
+messageId = global::Protocol.PrpgMessageID.C2S_Logout;
 break;
 case 110:
-messageId = global::Protocol.PrpgMessageID.S2C_LOGOUT;
+messageId = global::Protocol.PrpgMessageID.S2C_Logout;
 break;
 case 111:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERINFO;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserInfo;
 break;
 case 112:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERINFO;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserInfo;
 break;
 case 113:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERITEM;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserItemInfo;
 break;
 case 114:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERITEM;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserItemInfo;
 break;
 case 115:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERSTAGESCORE;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserStageScore;
 break;
 case 116:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERSTAGESCORE;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserStageScore;
 break;
 case 117:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERRANKING;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserRanking;
 break;
 case 118:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERRANKING;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserRanking;
 break;
 case 119:
-messageId = global::Protocol.PrpgMessageID.C2S_START_STAGE;
+messageId = global::Protocol.PrpgMessageID.C2S_StartStage;
 break;
 case 120:
-messageId = global::Protocol.PrpgMessageID.S2C_START_STAGE;
+messageId = global::Protocol.PrpgMessageID.S2C_StartStage;
 break;
 case 121:
-messageId = global::Protocol.PrpgMessageID.C2S_SET_STAGE_RESULT;
+messageId = global::Protocol.PrpgMessageID.C2S_SetStageResult;
 break;
 case 122:
-messageId = global::Protocol.PrpgMessageID.S2C_SET_STAGE_RESULT;
+messageId = global::Protocol.PrpgMessageID.S2C_SetStageResult;
 break;
 case 123:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERCOFFINDATA;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserCoffinData;
 break;
 case 124:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERCOFFINDATA;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserCoffinData;
 break;
 case 125:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERFELLOWSHIPRECORD;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserFellowshipRecord;
 break;
 case 126:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERFELLOWSHIPRECORD;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserFellowshipRecord;
 break;
 case 127:
-messageId = global::Protocol.PrpgMessageID.C2S_CREATE_USERNPC;
+messageId = global::Protocol.PrpgMessageID.C2S_CreateUserNpc;
 break;
 case 128:
-messageId = global::Protocol.PrpgMessageID.S2C_CREATE_USERNPC;
+messageId = global::Protocol.PrpgMessageID.S2C_CreateUserNpc;
 break;
 case 129:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERNPCDATA;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserNpcData;
 break;
 case 130:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERNPCDATA;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserNpcData;
 break;
 case 131:
-messageId = global::Protocol.PrpgMessageID.C2S_CANCEL_USERNPC;
+messageId = global::Protocol.PrpgMessageID.C2S_CancelUserNpc;
 break;
 case 132:
-messageId = global::Protocol.PrpgMessageID.S2C_CANCEL_USERNPC;
+messageId = global::Protocol.PrpgMessageID.S2C_CancelUserNpc;
 break;
 case 133:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERPARTNERSHIP;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserPartnershipData;
 break;
 case 134:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERPARTNERSHIP;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserPartnershipData;
 break;
 case 135:
-messageId = global::Protocol.PrpgMessageID.C2S_CREATE_USERPARTNERSHIP;
+messageId = global::Protocol.PrpgMessageID.C2S_CreateUserPartnership;
 break;
 case 136:
-messageId = global::Protocol.PrpgMessageID.S2C_CREATE_USERPARTNERSHIP;
+messageId = global::Protocol.PrpgMessageID.S2C_CreateUserPartnership;
 break;
 case 137:
-messageId = global::Protocol.PrpgMessageID.C2S_CANCEL_USERPARTNERSHIP;
+messageId = global::Protocol.PrpgMessageID.C2S_CancelUserPartnership;
 break;
 case 138:
-messageId = global::Protocol.PrpgMessageID.S2C_CANCEL_USERPARTNERSHIP;
+messageId = global::Protocol.PrpgMessageID.S2C_CancelUserPartnership;
 break;
 case 139:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERSIMPLEDATA;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserSimpleData;
 break;
 case 140:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERSIMPLEDATA;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserSimpleData;
 break;
 case 141:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_SEQUENCELIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserSequenceList;
 break;
 case 142:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_SEQUENCELIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserSequenceList;
 break;
 case 143:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USERSEQSTATUS;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserSequenceStatus;
 break;
 case 144:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USERSEQSTATUS;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserSequenceStatus;
 break;
 case 145:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USERITEMBAG;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserItemBag;
 break;
 case 146:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USERITEMBAG;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserItemBag;
 break;
 case 147:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USERWAREHOUSE;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserWarehouse;
 break;
 case 148:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USERWAREHOUSE;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserWarehouse;
 break;
 case 149:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERITEMBOX;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserItemBox;
 break;
 case 150:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERITEMBOX;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserItemBox;
 break;
 case 151:
-messageId = global::Protocol.PrpgMessageID.C2S_OPEN_USERITEMBOX;
+messageId = global::Protocol.PrpgMessageID.C2S_OpenUserItemBox;
 break;
 case 152:
-messageId = global::Protocol.PrpgMessageID.S2C_OPEN_USERITEMBOX;
+messageId = global::Protocol.PrpgMessageID.S2C_OpenUserItemBox;
 break;
 case 153:
-messageId = global::Protocol.PrpgMessageID.C2S_SET_USERSTAGEDATA;
+messageId = global::Protocol.PrpgMessageID.C2S_SetUserStageData;
 break;
 case 154:
-messageId = global::Protocol.PrpgMessageID.S2C_SET_USERSTAGEDATA;
+messageId = global::Protocol.PrpgMessageID.S2C_SetUserStageData;
 break;
 case 155:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERSTAGEDATA;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserStageData;
 break;
 case 156:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERSTAGEDATA;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserStageData;
 break;
 case 157:
-messageId = global::Protocol.PrpgMessageID.C2S_SET_USERCHAPTERDATA;
+messageId = global::Protocol.PrpgMessageID.C2S_SetUserChapterData;
 break;
 case 158:
-messageId = global::Protocol.PrpgMessageID.S2C_SET_USERCHAPTERDATA;
+messageId = global::Protocol.PrpgMessageID.S2C_SetUserChapterData;
 break;
 case 159:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERCHAPTERDATA;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserChapterData;
 break;
 case 160:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERCHAPTERDATA;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserChapterData;
 break;
 case 161:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USEREQUIP;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserEquip;
 break;
 case 162:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USEREQUIP;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserEquip;
 break;
 case 163:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USERFAVORITE;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserFavorite;
 break;
 case 164:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USERFAVORITE;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserFavorite;
 break;
 case 165:
-messageId = global::Protocol.PrpgMessageID.C2S_USE_USERGEM;
+messageId = global::Protocol.PrpgMessageID.C2S_UseUserGem;
 break;
 case 166:
-messageId = global::Protocol.PrpgMessageID.S2C_USE_USERGEM;
+messageId = global::Protocol.PrpgMessageID.S2C_UseUserGem;
 break;
 case 167:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USER_SHOP_ITEMLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserShopItemList;
 break;
 case 168:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USER_SHOP_ITEMLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserShopItemList;
 break;
 case 169:
-messageId = global::Protocol.PrpgMessageID.C2S_BUY_USERITEM;
+messageId = global::Protocol.PrpgMessageID.C2S_BuyUserItem;
 break;
 case 170:
-messageId = global::Protocol.PrpgMessageID.S2C_BUY_USERITEM;
+messageId = global::Protocol.PrpgMessageID.S2C_BuyUserItem;
 break;
 case 171:
-messageId = global::Protocol.PrpgMessageID.C2S_SALE_USERITEM;
+messageId = global::Protocol.PrpgMessageID.C2S_SaleUserItem;
 break;
 case 172:
-messageId = global::Protocol.PrpgMessageID.S2C_SALE_USERITEM;
+messageId = global::Protocol.PrpgMessageID.S2C_SaleUserItem;
 break;
 case 173:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_OPEN_SEQUENCE_INFO_LIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetOpenSequenceInfoList;
 break;
 case 174:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_OPEN_SEQUENCE_INFO_LIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetOpenSequenceInfoList;
 break;
 case 175:
-messageId = global::Protocol.PrpgMessageID.C2S_ENTRY_FACEBOOK_ID;
+messageId = global::Protocol.PrpgMessageID.C2S_EntryFacebookId;
 break;
 case 176:
-messageId = global::Protocol.PrpgMessageID.S2C_ENTRY_FACEBOOK_ID;
+messageId = global::Protocol.PrpgMessageID.S2C_EntryFacebookId;
 break;
 case 177:
-messageId = global::Protocol.PrpgMessageID.C2S_UPDATE_USER_FACEBOOK_FRIEND;
+messageId = global::Protocol.PrpgMessageID.C2S_UpdateUserFacebookFriend;
 break;
 case 178:
-messageId = global::Protocol.PrpgMessageID.S2C_UPDATE_USER_FACEBOOK_FRIEND;
+messageId = global::Protocol.PrpgMessageID.S2C_UpdateUserFacebookFriend;
 break;
 case 179:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USER_FRIEND_LIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserFriendList;
 break;
 case 180:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USER_FRIEND_LIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserFriendList;
 break;
 case 181:
-messageId = global::Protocol.PrpgMessageID.C2S_REMOVE_USER_FRIEND_LIST;
+messageId = global::Protocol.PrpgMessageID.C2S_RemoveUserFriendList;
 break;
 case 182:
-messageId = global::Protocol.PrpgMessageID.S2C_REMOVE_USER_FRIEND_LIST;
+messageId = global::Protocol.PrpgMessageID.S2C_RemoveUserFriendList;
 break;
 case 183:
-messageId = global::Protocol.PrpgMessageID.C2S_APPLY_FRIEND_MANUAL;
+messageId = global::Protocol.PrpgMessageID.C2S_ApplyFriendManual;
 break;
 case 184:
-messageId = global::Protocol.PrpgMessageID.S2C_APPLY_FRIEND_MANUAL;
+messageId = global::Protocol.PrpgMessageID.S2C_ApplyFriendManual;
 break;
 case 185:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_FRIEND_APPLICATION;
+messageId = global::Protocol.PrpgMessageID.C2S_GetFriendApplication;
 break;
 case 186:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_FRIEND_APPLICATION;
+messageId = global::Protocol.PrpgMessageID.S2C_GetFriendApplication;
 break;
 case 187:
-messageId = global::Protocol.PrpgMessageID.C2S_AGREE_FRIEND_MANUAL;
+messageId = global::Protocol.PrpgMessageID.C2S_AgreeFriendManual;
 break;
 case 188:
-messageId = global::Protocol.PrpgMessageID.S2C_AGREE_FRIEND_MANUAL;
+messageId = global::Protocol.PrpgMessageID.S2C_AgreeFriendManual;
 break;
 case 189:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_INTERESTS_STAGE_STATUS;
+messageId = global::Protocol.PrpgMessageID.C2S_GetInterestsStageStatus;
 break;
 case 190:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_INTERESTS_STAGE_STATUS;
+messageId = global::Protocol.PrpgMessageID.S2C_GetInterestsStageStatus;
 break;
 case 191:
-messageId = global::Protocol.PrpgMessageID.C2S_REMOVE_FACEBOOK_ID;
+messageId = global::Protocol.PrpgMessageID.C2S_RemoveFacebookId;
 break;
 case 192:
-messageId = global::Protocol.PrpgMessageID.S2C_REMOVE_FACEBOOK_ID;
+messageId = global::Protocol.PrpgMessageID.S2C_RemoveFacebookId;
 break;
 case 193:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_PARTNERSHIP_CANDIDATE_LIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetPartnershipCandidateList;
 break;
 case 194:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_PARTNERSHIP_CANDIDATE_LIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetPartnershipCandidateList;
 break;
 case 195:
-messageId = global::Protocol.PrpgMessageID.C2S_SEARCH_USERDATA;
+messageId = global::Protocol.PrpgMessageID.C2S_SearchUserData;
 break;
 case 196:
-messageId = global::Protocol.PrpgMessageID.S2C_SEARCH_USERDATA;
+messageId = global::Protocol.PrpgMessageID.S2C_SearchUserData;
 break;
 case 197:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERBLOCKLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserBlockList;
 break;
 case 198:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERBLOCKLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserBlockList;
 break;
 case 199:
-messageId = global::Protocol.PrpgMessageID.C2S_CREATE_USERLOCKLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_CreateUserBlockList;
 break;
 case 200:
-messageId = global::Protocol.PrpgMessageID.S2C_CREATE_USERLOCKLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_CreateUserBlockList;
 break;
 case 201:
-messageId = global::Protocol.PrpgMessageID.C2S_CANCEL_USERBLOCKLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_CancelUserBlockList;
 break;
 case 202:
-messageId = global::Protocol.PrpgMessageID.S2C_CANCEL_USERBLOCKLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_CancelUserBlockList;
 break;
 case 203:
-messageId = global::Protocol.PrpgMessageID.C2S_CHECK_NEW_ARRIVALS;
+messageId = global::Protocol.PrpgMessageID.C2S_CheckNewArrivals;
 break;
 case 204:
-messageId = global::Protocol.PrpgMessageID.S2C_CHECK_NEW_ARRIVALS;
+messageId = global::Protocol.PrpgMessageID.S2C_CheckNewArrivals;
 break;
 // 205 and 206 have no case here and go to default.
 case 207:
-messageId = global::Protocol.PrpgMessageID.C2S_RECOVER_USER_STAMINA;
+messageId = global::Protocol.PrpgMessageID.C2S_RecoverUserStamina;
 break;
 case 208:
-messageId = global::Protocol.PrpgMessageID.S2C_RECOVER_USER_STAMINA;
+messageId = global::Protocol.PrpgMessageID.S2C_RecoverUserStamina;
 break;
 case 209:
-messageId = global::Protocol.PrpgMessageID.C2S_EXPAND_USER_STAMINA;
+messageId = global::Protocol.PrpgMessageID.C2S_ExpandUserStamina;
 break;
 case 210:
-messageId = global::Protocol.PrpgMessageID.S2C_EXPAND_USER_STAMINA;
+messageId = global::Protocol.PrpgMessageID.S2C_ExpandUserStamina;
 break;
 case 211:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_CHECKSTARTSTAGE;
+messageId = global::Protocol.PrpgMessageID.C2S_CheckStartStage;
 break;
 case 212:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_CHECKSTARTSTAGE;
+messageId = global::Protocol.PrpgMessageID.S2C_CheckStartStage;
 break;
 case 213:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERFRIENDCODE;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserFriendCode;
 break;
 case 214:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERFRIENDCODE;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserFriendCode;
 break;
 case 215:
-messageId = global::Protocol.PrpgMessageID.C2S_SYNTHESIS_USERITEM;
+messageId = global::Protocol.PrpgMessageID.C2S_SynthesisUserItem;
 break;
 case 216:
-messageId = global::Protocol.PrpgMessageID.S2C_SYNTHESIS_USERITEM;
+messageId = global::Protocol.PrpgMessageID.S2C_SynthesisUserItem;
 break;
 case 217:
-messageId = global::Protocol.PrpgMessageID.C2S_UPDATE_USERITEM;
+messageId = global::Protocol.PrpgMessageID.C2S_UpdateUserItem;
 break;
 case 218:
-messageId = global::Protocol.PrpgMessageID.S2C_UPDATE_USERITEM;
+messageId = global::Protocol.PrpgMessageID.S2C_UpdateUserItem;
 break;
 case 219:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERSTAGESTAR;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserStageStar;
 break;
 case 220:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERSTAGESTAR;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserStageStar;
 break;
 case 221:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USERAVATAR;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserAvatar;
 break;
 case 222:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USERAVATAR;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserAvatar;
 break;
 case 223:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USERFACILITIESLEVEL;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserFacilitiesLevel;
 break;
 case 224:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USERFACILITIESLEVEL;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserFacilitiesLevel;
 break;
 case 225:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_FICKLEFORGINGLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetFickleForgingList;
 break;
 case 226:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_FICKLEFORGINGLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetFickleForgingList;
 break;
 case 227:
-messageId = global::Protocol.PrpgMessageID.C2S_FORGE_FICKLEITEM;
+messageId = global::Protocol.PrpgMessageID.C2S_ForgeFickleItem;
 break;
 case 228:
-messageId = global::Protocol.PrpgMessageID.S2C_FORGE_FICKLEITEM;
+messageId = global::Protocol.PrpgMessageID.S2C_ForgeFickleItem;
 break;
 case 229:
-messageId = global::Protocol.PrpgMessageID.C2S_BUY_USERSPELL;
+messageId = global::Protocol.PrpgMessageID.C2S_BuyUserSpell;
 break;
 case 230:
-messageId = global::Protocol.PrpgMessageID.S2C_BUY_USERSPELL;
+messageId = global::Protocol.PrpgMessageID.S2C_BuyUserSpell;
 break;
 case 231:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_SPELLSHOPLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetSpellShopList;
 break;
 case 232:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_SPELLSHOPLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetSpellShopList;
 break;
 case 233:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERSPELLLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserSpellList;
 break;
 case 234:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERSPELLLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserSpellList;
 break;
 case 235:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERENDSEQUENCELIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserEndSequenceList;
 break;
 case 236:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERENDSEQUENCELIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserEndSequenceList;
 break;
 case 237:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_EXCELLENT_USERINFO;
+messageId = global::Protocol.PrpgMessageID.C2S_GetExcellentUserInfo;
 break;
 case 238:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_EXCELLENT_USERINFO;
+messageId = global::Protocol.PrpgMessageID.S2C_GetExcellentUserInfo;
 break;
 case 239:
-messageId = global::Protocol.PrpgMessageID.C2S_SEND_COFFIN_ITEM;
+messageId = global::Protocol.PrpgMessageID.C2S_SendCoffinItem;
 break;
 case 240:
-messageId = global::Protocol.PrpgMessageID.S2C_SEND_COFFIN_ITEM;
+messageId = global::Protocol.PrpgMessageID.S2C_SendCoffinItem;
 break;
 case 241:
-messageId = global::Protocol.PrpgMessageID.C2S_RESET_SEQUENCE_LIST;
+messageId = global::Protocol.PrpgMessageID.C2S_ResetUserSequenceList;
 break;
 case 242:
-messageId = global::Protocol.PrpgMessageID.S2C_RESET_SEQUENCE_LIST;
+messageId = global::Protocol.PrpgMessageID.S2C_ResetUserSequenceList;
 break;
 case 243:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_CURRENT_CHAPTER;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserCurrentChapter;
 break;
 case 244:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_CURRENT_CHAPTER;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserCurrentChapter;
 break;
 case 245:
-messageId = global::Protocol.PrpgMessageID.C2S_BUY_GOLD;
+messageId = global::Protocol.PrpgMessageID.C2S_BuyUserGold;
 break;
 case 246:
-messageId = global::Protocol.PrpgMessageID.S2C_BUY_GOLD;
+messageId = global::Protocol.PrpgMessageID.S2C_BuyUserGold;
 break;
 case 247:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_STAR_LIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserStarList;
 break;
 case 248:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_STAR_LIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserStarList;
 break;
 case 249:
-messageId = global::Protocol.PrpgMessageID.C2S_CON_DUNGEON;
+messageId = global::Protocol.PrpgMessageID.C2S_ContinueUserDungeon;
 break;
 case 250:
-messageId = global::Protocol.PrpgMessageID.S2C_CON_DUNGEON;
+messageId = global::Protocol.PrpgMessageID.S2C_ContinueUserDungeon;
 break;
 case 251:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USERHELP;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserHelp;
 break;
 case 252:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USERHELP;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserHelp;
 break;
 case 253:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USERMESSAGEFLG;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserMessageFlg;
 break;
 case 254:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USERMESSAGEFLG;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserMessageFlg;
 break;
 // 255 to 258 have no case here and go to default.
 case 259:
-messageId = global::Protocol.PrpgMessageID.C2S_SYNTHESIS_USEREQUIP;
+messageId = global::Protocol.PrpgMessageID.C2S_SynthesisUserEquip;
 break;
 case 260:
-messageId = global::Protocol.PrpgMessageID.S2C_SYNTHESIS_USEREQUIP;
+messageId = global::Protocol.PrpgMessageID.S2C_SynthesisUserEquip;
 break;
 case 261:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_INFOMATION;
+messageId = global::Protocol.PrpgMessageID.C2S_GetInfomation;
 break;
 case 262:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_INFOMATION;
+messageId = global::Protocol.PrpgMessageID.S2C_GetInfomation;
 break;
 case 263:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_ASSET_SERVERINFO;
+messageId = global::Protocol.PrpgMessageID.C2S_GetAssetServerInfo;
 break;
 case 264:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_ASSET_SERVERINFO;
+messageId = global::Protocol.PrpgMessageID.S2C_GetAssetServerInfo;
 break;
 case 265:
-messageId = global::Protocol.PrpgMessageID.C2S_EXTEND_ITEMBAG;
+messageId = global::Protocol.PrpgMessageID.C2S_ExtendItemBag;
 break;
 case 266:
-messageId = global::Protocol.PrpgMessageID.S2C_EXTEND_ITEMBAG;
+messageId = global::Protocol.PrpgMessageID.S2C_ExtendItemBag;
 break;
 case 267:
-messageId = global::Protocol.PrpgMessageID.C2S_PLAY_JOB_GACHA;
+messageId = global::Protocol.PrpgMessageID.C2S_PlayJobGacha;
 break;
 case 268:
-messageId = global::Protocol.PrpgMessageID.S2C_PLAY_JOB_GACHA;
+messageId = global::Protocol.PrpgMessageID.S2C_PlayJobGacha;
 break;
 case 269:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_JOB;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeJob;
 break;
 case 270:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_JOB;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeJob;
 break;
 case 271:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERJOBLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserJobList;
 break;
 case 272:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERJOBLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserJobList;
 break;
 case 273:
-messageId = global::Protocol.PrpgMessageID.C2S_ADD_FRIEND;
+messageId = global::Protocol.PrpgMessageID.C2S_AddFriend;
 break;
 case 274:
-messageId = global::Protocol.PrpgMessageID.S2C_ADD_FRIEND;
+messageId = global::Protocol.PrpgMessageID.S2C_AddFriend;
 break;
 case 275:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERFOLLOWERLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserFollowerList;
 break;
 case 276:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERFOLLOWERLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserFollowerList;
 break;
 case 277:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERFACEBOOK_NOTFRIEND;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserFacebookNotFriend;
 break;
 case 278:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERFACEBOOK_NOTFRIEND;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserFacebookNotFriend;
 break;
 case 279:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_GENDER;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeGender;
 break;
 case 280:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_GENDER;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeGender;
 break;
 case 281:
-messageId = global::Protocol.PrpgMessageID.C2S_SEND_USERSTAMINA;
+messageId = global::Protocol.PrpgMessageID.C2S_SendUserStamina;
 break;
 case 282:
-messageId = global::Protocol.PrpgMessageID.S2C_SEND_USERSTAMINA;
+messageId = global::Protocol.PrpgMessageID.S2C_SendUserStamina;
 break;
 case 283:
-messageId = global::Protocol.PrpgMessageID.C2S_ENTRY_SERIALCODE;
+messageId = global::Protocol.PrpgMessageID.C2S_EntrySerialCode;
 break;
 case 284:
-messageId = global::Protocol.PrpgMessageID.S2C_ENTRY_SERIALCODE;
+messageId = global::Protocol.PrpgMessageID.S2C_EntrySerialCode;
 break;
 case 285:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_EVENTRANKING;
+messageId = global::Protocol.PrpgMessageID.C2S_GetEventRanking;
 break;
 case 286:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_EVENTRANKING;
+messageId = global::Protocol.PrpgMessageID.S2C_GetEventRanking;
 break;
 case 287:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_EVENTRANKINGLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetEventRankingList;
 break;
 case 288:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_EVENTRANKINGLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetEventRankingList;
 break;
 case 289:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_ACQUAINTANCELIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetAcquaintanceList;
 break;
 case 290:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_ACQUAINTANCELIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetAcquaintanceList;
 break;
 case 291:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERQUESTLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserQuestList;
 break;
 case 292:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERQUESTLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserQuestList;
 break;
 case 293:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USERQUESTSTATUS;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserQuestStatus;
 break;
 case 294:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USERQUESTSTATUS;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserQuestStatus;
 break;
 case 295:
-messageId = global::Protocol.PrpgMessageID.C2S_BUY_GEM;
+messageId = global::Protocol.PrpgMessageID.C2S_BuyGem;
 break;
 case 296:
-messageId = global::Protocol.PrpgMessageID.S2C_BUY_GEM;
+messageId = global::Protocol.PrpgMessageID.S2C_BuyGem;
 break;
 case 297:
-messageId = global::Protocol.PrpgMessageID.C2S_DESTROY_POT;
+messageId = global::Protocol.PrpgMessageID.C2S_DestroyPot;
 break;
 case 298:
-messageId = global::Protocol.PrpgMessageID.S2C_DESTROY_POT;
+messageId = global::Protocol.PrpgMessageID.S2C_DestroyPot;
 break;
 case 299:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_INVITATIONSTATUS;
+messageId = global::Protocol.PrpgMessageID.C2S_GetInvitationStatus;
 break;
 case 300:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_INVITATIONSTATUS;
+messageId = global::Protocol.PrpgMessageID.S2C_GetInvitationStatus;
 break;
 case 301:
-messageId = global::Protocol.PrpgMessageID.C2S_SEND_INVITATIONREWARD;
+messageId = global::Protocol.PrpgMessageID.C2S_SendInvitationReward;
 break;
 case 302:
-messageId = global::Protocol.PrpgMessageID.S2C_SEND_INVITATIONREWARD;
+messageId = global::Protocol.PrpgMessageID.S2C_SendInvitationReward;
 break;
 case 303:
-messageId = global::Protocol.PrpgMessageID.C2S_PLAY_ABILITYGACHA;
+messageId = global::Protocol.PrpgMessageID.C2S_PlayAbilityGacha;
 break;
 case 304:
-messageId = global::Protocol.PrpgMessageID.S2C_PLAY_ABILITYGACHA;
+messageId = global::Protocol.PrpgMessageID.S2C_PlayAbilityGacha;
 break;
 case 305:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_USERABILITY;
+messageId = global::Protocol.PrpgMessageID.C2S_GetUserAbility;
 break;
 case 306:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_USERABILITY;
+messageId = global::Protocol.PrpgMessageID.S2C_GetUserAbility;
 break;
 case 307:
-messageId = global::Protocol.PrpgMessageID.C2S_SET_USERABILITY;
+messageId = global::Protocol.PrpgMessageID.C2S_SetUserAbility;
 break;
 case 308:
-messageId = global::Protocol.PrpgMessageID.S2C_SET_USERABILITY;
+messageId = global::Protocol.PrpgMessageID.S2C_SetUserAbility;
 break;
 case 309:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_SERVERDATA;
+messageId = global::Protocol.PrpgMessageID.C2S_GetServerData;
 break;
 case 310:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_SERVERDATA;
+messageId = global::Protocol.PrpgMessageID.S2C_GetServerData;
 break;
 case 311:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USERPROFILE;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserProfile;
 break;
 case 312:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USERPROFILE;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserProfile;
 break;
 case 313:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USERRANDOMMSG;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserRandomMsg;
 break;
 case 314:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USERRANDOMMSG;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserRandomMsg;
 break;
 case 315:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_USEROPTION;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeUserOption;
 break;
 case 316:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_USEROPTION;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeUserOption;
 break;
 case 317:
-messageId = global::Protocol.PrpgMessageID.C2S_CHECK_USER_LOGINREWARD;
+messageId = global::Protocol.PrpgMessageID.C2S_CheckUserLoginReward;
 break;
 case 318:
-messageId = global::Protocol.PrpgMessageID.S2C_CHECK_USER_LOGINREWARD;
+messageId = global::Protocol.PrpgMessageID.S2C_CheckUserLoginReward;
 break;
 case 319:
-messageId = global::Protocol.PrpgMessageID.C2S_CHECK_AUTHTICKET;
+messageId = global::Protocol.PrpgMessageID.C2S_CheckAuthTicket;
 break;
 case 320:
-messageId = global::Protocol.PrpgMessageID.S2C_CHECK_AUTHTICKET;
+messageId = global::Protocol.PrpgMessageID.S2C_CheckAuthTicket;
 break;
 case 321:
-messageId = global::Protocol.PrpgMessageID.C2S_EXTEND_WAREHOUSE;
+messageId = global::Protocol.PrpgMessageID.C2S_ExtendWarehouse;
 break;
 case 322:
-messageId = global::Protocol.PrpgMessageID.S2C_EXTEND_WAREHOUSE;
+messageId = global::Protocol.PrpgMessageID.S2C_ExtendWarehouse;
 break;
 case 323:
-messageId = global::Protocol.PrpgMessageID.C2S_USE_SATORI;
+messageId = global::Protocol.PrpgMessageID.C2S_UseSatori;
 break;
 case 324:
-messageId = global::Protocol.PrpgMessageID.S2C_USE_SATORI;
+messageId = global::Protocol.PrpgMessageID.S2C_UseSatori;
 break;
 case 325:
-messageId = global::Protocol.PrpgMessageID.C2S_CHANGE_JOBCOLOR;
+messageId = global::Protocol.PrpgMessageID.C2S_ChangeJobColor;
 break;
 case 326:
-messageId = global::Protocol.PrpgMessageID.S2C_CHANGE_JOBCOLOR;
+messageId = global::Protocol.PrpgMessageID.S2C_ChangeJobColor;
 break;
 case 327:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_FLOWINGMSG;
+messageId = global::Protocol.PrpgMessageID.C2S_GetFlowingMessage;
 break;
 case 328:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_FLOWINGMSG;
+messageId = global::Protocol.PrpgMessageID.S2C_GetFlowingMessage;
 break;
 case 329:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_DESTROYPOT_COUNT;
+messageId = global::Protocol.PrpgMessageID.C2S_GetDestroyPotCount;
 break;
 case 330:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_DESTROYPOT_COUNT;
+messageId = global::Protocol.PrpgMessageID.S2C_GetDestroyPotCount;
 break;
 case 331:
-messageId = global::Protocol.PrpgMessageID.C2S_CHECK_FOLLOWER;
+messageId = global::Protocol.PrpgMessageID.C2S_CheckFollower;
 break;
 case 332:
-messageId = global::Protocol.PrpgMessageID.S2C_CHECK_FOLLOWER;
+messageId = global::Protocol.PrpgMessageID.S2C_CheckFollower;
 break;
 case 333:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_DAILYMISSIONLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetDailyMissionList;
 break;
 case 334:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_DAILYMISSIONLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetDailyMissionList;
 break;
 case 335:
-messageId = global::Protocol.PrpgMessageID.C2S_GET_COOPMISSIONLIST;
+messageId = global::Protocol.PrpgMessageID.C2S_GetCoopMissionList;
 break;
 case 336:
-messageId = global::Protocol.PrpgMessageID.S2C_GET_COOPMISSIONLIST;
+messageId = global::Protocol.PrpgMessageID.S2C_GetCoopMissionList;
 break;
 // Any other number ends the whole read with an exception from the reader. If the caller passed an
 // instance, the fields read before this point have already been written to it.

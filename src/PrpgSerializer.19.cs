@@ -4,6 +4,713 @@ using ProtoBuf.Meta;
 public sealed partial class PrpgSerializer : TypeModel
 {
     /// <summary>
+    /// Writes a PrpgMessageID as field 1, with the wire number of each member; any other value
+    /// throws.
+    /// </summary>
+    private static void Write(Protocol.PrpgMessageID value, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (value)
+        {
+            case Protocol.PrpgMessageID.First:
+                ProtoWriter.WriteInt32(0, dest);
+                break;
+            case Protocol.PrpgMessageID.ReqSample:
+                ProtoWriter.WriteInt32(101, dest);
+                break;
+            case Protocol.PrpgMessageID.ResSample:
+                ProtoWriter.WriteInt32(102, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_Echo:
+                ProtoWriter.WriteInt32(103, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_Echo:
+                ProtoWriter.WriteInt32(104, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CreateChara:
+                ProtoWriter.WriteInt32(105, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CreateChara:
+                ProtoWriter.WriteInt32(106, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_Login:
+                ProtoWriter.WriteInt32(107, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_Login:
+                ProtoWriter.WriteInt32(108, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_Logout:
+                ProtoWriter.WriteInt32(109, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_Logout:
+                ProtoWriter.WriteInt32(110, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserInfo:
+                ProtoWriter.WriteInt32(111, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserInfo:
+                ProtoWriter.WriteInt32(112, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserItemInfo:
+                ProtoWriter.WriteInt32(113, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserItemInfo:
+                ProtoWriter.WriteInt32(114, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserStageScore:
+                ProtoWriter.WriteInt32(115, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserStageScore:
+                ProtoWriter.WriteInt32(116, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserRanking:
+                ProtoWriter.WriteInt32(117, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserRanking:
+                ProtoWriter.WriteInt32(118, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_StartStage:
+                ProtoWriter.WriteInt32(119, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_StartStage:
+                ProtoWriter.WriteInt32(120, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_SetStageResult:
+                ProtoWriter.WriteInt32(121, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_SetStageResult:
+                ProtoWriter.WriteInt32(122, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserCoffinData:
+                ProtoWriter.WriteInt32(123, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserCoffinData:
+                ProtoWriter.WriteInt32(124, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserFellowshipRecord:
+                ProtoWriter.WriteInt32(125, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserFellowshipRecord:
+                ProtoWriter.WriteInt32(126, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CreateUserNpc:
+                ProtoWriter.WriteInt32(127, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CreateUserNpc:
+                ProtoWriter.WriteInt32(128, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserNpcData:
+                ProtoWriter.WriteInt32(129, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserNpcData:
+                ProtoWriter.WriteInt32(130, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CancelUserNpc:
+                ProtoWriter.WriteInt32(131, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CancelUserNpc:
+                ProtoWriter.WriteInt32(132, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserPartnershipData:
+                ProtoWriter.WriteInt32(133, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserPartnershipData:
+                ProtoWriter.WriteInt32(134, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CreateUserPartnership:
+                ProtoWriter.WriteInt32(135, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CreateUserPartnership:
+                ProtoWriter.WriteInt32(136, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CancelUserPartnership:
+                ProtoWriter.WriteInt32(137, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CancelUserPartnership:
+                ProtoWriter.WriteInt32(138, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserSimpleData:
+                ProtoWriter.WriteInt32(139, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserSimpleData:
+                ProtoWriter.WriteInt32(140, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserSequenceList:
+                ProtoWriter.WriteInt32(141, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserSequenceList:
+                ProtoWriter.WriteInt32(142, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserSequenceStatus:
+                ProtoWriter.WriteInt32(143, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserSequenceStatus:
+                ProtoWriter.WriteInt32(144, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserItemBag:
+                ProtoWriter.WriteInt32(145, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserItemBag:
+                ProtoWriter.WriteInt32(146, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserWarehouse:
+                ProtoWriter.WriteInt32(147, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserWarehouse:
+                ProtoWriter.WriteInt32(148, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserItemBox:
+                ProtoWriter.WriteInt32(149, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserItemBox:
+                ProtoWriter.WriteInt32(150, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_OpenUserItemBox:
+                ProtoWriter.WriteInt32(151, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_OpenUserItemBox:
+                ProtoWriter.WriteInt32(152, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_SetUserStageData:
+                ProtoWriter.WriteInt32(153, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_SetUserStageData:
+                ProtoWriter.WriteInt32(154, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserStageData:
+                ProtoWriter.WriteInt32(155, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserStageData:
+                ProtoWriter.WriteInt32(156, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_SetUserChapterData:
+                ProtoWriter.WriteInt32(157, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_SetUserChapterData:
+                ProtoWriter.WriteInt32(158, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserChapterData:
+                ProtoWriter.WriteInt32(159, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserChapterData:
+                ProtoWriter.WriteInt32(160, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserEquip:
+                ProtoWriter.WriteInt32(161, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserEquip:
+                ProtoWriter.WriteInt32(162, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserFavorite:
+                ProtoWriter.WriteInt32(163, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserFavorite:
+                ProtoWriter.WriteInt32(164, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_UseUserGem:
+                ProtoWriter.WriteInt32(165, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_UseUserGem:
+                ProtoWriter.WriteInt32(166, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserShopItemList:
+                ProtoWriter.WriteInt32(167, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserShopItemList:
+                ProtoWriter.WriteInt32(168, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_BuyUserItem:
+                ProtoWriter.WriteInt32(169, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_BuyUserItem:
+                ProtoWriter.WriteInt32(170, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_SaleUserItem:
+                ProtoWriter.WriteInt32(171, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_SaleUserItem:
+                ProtoWriter.WriteInt32(172, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetOpenSequenceInfoList:
+                ProtoWriter.WriteInt32(173, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetOpenSequenceInfoList:
+                ProtoWriter.WriteInt32(174, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_EntryFacebookId:
+                ProtoWriter.WriteInt32(175, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_EntryFacebookId:
+                ProtoWriter.WriteInt32(176, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_UpdateUserFacebookFriend:
+                ProtoWriter.WriteInt32(177, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_UpdateUserFacebookFriend:
+                ProtoWriter.WriteInt32(178, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserFriendList:
+                ProtoWriter.WriteInt32(179, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserFriendList:
+                ProtoWriter.WriteInt32(180, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_RemoveUserFriendList:
+                ProtoWriter.WriteInt32(181, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_RemoveUserFriendList:
+                ProtoWriter.WriteInt32(182, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ApplyFriendManual:
+                ProtoWriter.WriteInt32(183, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ApplyFriendManual:
+                ProtoWriter.WriteInt32(184, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetFriendApplication:
+                ProtoWriter.WriteInt32(185, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetFriendApplication:
+                ProtoWriter.WriteInt32(186, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_AgreeFriendManual:
+                ProtoWriter.WriteInt32(187, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_AgreeFriendManual:
+                ProtoWriter.WriteInt32(188, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetInterestsStageStatus:
+                ProtoWriter.WriteInt32(189, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetInterestsStageStatus:
+                ProtoWriter.WriteInt32(190, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_RemoveFacebookId:
+                ProtoWriter.WriteInt32(191, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_RemoveFacebookId:
+                ProtoWriter.WriteInt32(192, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetPartnershipCandidateList:
+                ProtoWriter.WriteInt32(193, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetPartnershipCandidateList:
+                ProtoWriter.WriteInt32(194, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_SearchUserData:
+                ProtoWriter.WriteInt32(195, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_SearchUserData:
+                ProtoWriter.WriteInt32(196, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserBlockList:
+                ProtoWriter.WriteInt32(197, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserBlockList:
+                ProtoWriter.WriteInt32(198, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CreateUserBlockList:
+                ProtoWriter.WriteInt32(199, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CreateUserBlockList:
+                ProtoWriter.WriteInt32(200, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CancelUserBlockList:
+                ProtoWriter.WriteInt32(201, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CancelUserBlockList:
+                ProtoWriter.WriteInt32(202, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CheckNewArrivals:
+                ProtoWriter.WriteInt32(203, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CheckNewArrivals:
+                ProtoWriter.WriteInt32(204, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_RecoverUserStamina:
+                ProtoWriter.WriteInt32(207, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_RecoverUserStamina:
+                ProtoWriter.WriteInt32(208, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ExpandUserStamina:
+                ProtoWriter.WriteInt32(209, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ExpandUserStamina:
+                ProtoWriter.WriteInt32(210, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CheckStartStage:
+                ProtoWriter.WriteInt32(211, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CheckStartStage:
+                ProtoWriter.WriteInt32(212, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserFriendCode:
+                ProtoWriter.WriteInt32(213, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserFriendCode:
+                ProtoWriter.WriteInt32(214, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_SynthesisUserItem:
+                ProtoWriter.WriteInt32(215, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_SynthesisUserItem:
+                ProtoWriter.WriteInt32(216, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_UpdateUserItem:
+                ProtoWriter.WriteInt32(217, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_UpdateUserItem:
+                ProtoWriter.WriteInt32(218, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserStageStar:
+                ProtoWriter.WriteInt32(219, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserStageStar:
+                ProtoWriter.WriteInt32(220, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserAvatar:
+                ProtoWriter.WriteInt32(221, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserAvatar:
+                ProtoWriter.WriteInt32(222, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserFacilitiesLevel:
+                ProtoWriter.WriteInt32(223, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserFacilitiesLevel:
+                ProtoWriter.WriteInt32(224, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetFickleForgingList:
+                ProtoWriter.WriteInt32(225, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetFickleForgingList:
+                ProtoWriter.WriteInt32(226, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ForgeFickleItem:
+                ProtoWriter.WriteInt32(227, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ForgeFickleItem:
+                ProtoWriter.WriteInt32(228, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_BuyUserSpell:
+                ProtoWriter.WriteInt32(229, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_BuyUserSpell:
+                ProtoWriter.WriteInt32(230, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetSpellShopList:
+                ProtoWriter.WriteInt32(231, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetSpellShopList:
+                ProtoWriter.WriteInt32(232, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserSpellList:
+                ProtoWriter.WriteInt32(233, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserSpellList:
+                ProtoWriter.WriteInt32(234, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserEndSequenceList:
+                ProtoWriter.WriteInt32(235, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserEndSequenceList:
+                ProtoWriter.WriteInt32(236, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetExcellentUserInfo:
+                ProtoWriter.WriteInt32(237, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetExcellentUserInfo:
+                ProtoWriter.WriteInt32(238, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_SendCoffinItem:
+                ProtoWriter.WriteInt32(239, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_SendCoffinItem:
+                ProtoWriter.WriteInt32(240, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ResetUserSequenceList:
+                ProtoWriter.WriteInt32(241, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ResetUserSequenceList:
+                ProtoWriter.WriteInt32(242, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserCurrentChapter:
+                ProtoWriter.WriteInt32(243, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserCurrentChapter:
+                ProtoWriter.WriteInt32(244, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_BuyUserGold:
+                ProtoWriter.WriteInt32(245, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_BuyUserGold:
+                ProtoWriter.WriteInt32(246, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserStarList:
+                ProtoWriter.WriteInt32(247, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserStarList:
+                ProtoWriter.WriteInt32(248, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ContinueUserDungeon:
+                ProtoWriter.WriteInt32(249, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ContinueUserDungeon:
+                ProtoWriter.WriteInt32(250, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserHelp:
+                ProtoWriter.WriteInt32(251, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserHelp:
+                ProtoWriter.WriteInt32(252, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserMessageFlg:
+                ProtoWriter.WriteInt32(253, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserMessageFlg:
+                ProtoWriter.WriteInt32(254, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_SynthesisUserEquip:
+                ProtoWriter.WriteInt32(259, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_SynthesisUserEquip:
+                ProtoWriter.WriteInt32(260, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetInfomation:
+                ProtoWriter.WriteInt32(261, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetInfomation:
+                ProtoWriter.WriteInt32(262, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetAssetServerInfo:
+                ProtoWriter.WriteInt32(263, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetAssetServerInfo:
+                ProtoWriter.WriteInt32(264, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ExtendItemBag:
+                ProtoWriter.WriteInt32(265, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ExtendItemBag:
+                ProtoWriter.WriteInt32(266, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_PlayJobGacha:
+                ProtoWriter.WriteInt32(267, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_PlayJobGacha:
+                ProtoWriter.WriteInt32(268, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeJob:
+                ProtoWriter.WriteInt32(269, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeJob:
+                ProtoWriter.WriteInt32(270, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserJobList:
+                ProtoWriter.WriteInt32(271, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserJobList:
+                ProtoWriter.WriteInt32(272, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_AddFriend:
+                ProtoWriter.WriteInt32(273, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_AddFriend:
+                ProtoWriter.WriteInt32(274, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserFollowerList:
+                ProtoWriter.WriteInt32(275, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserFollowerList:
+                ProtoWriter.WriteInt32(276, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserFacebookNotFriend:
+                ProtoWriter.WriteInt32(277, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserFacebookNotFriend:
+                ProtoWriter.WriteInt32(278, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeGender:
+                ProtoWriter.WriteInt32(279, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeGender:
+                ProtoWriter.WriteInt32(280, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_SendUserStamina:
+                ProtoWriter.WriteInt32(281, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_SendUserStamina:
+                ProtoWriter.WriteInt32(282, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_EntrySerialCode:
+                ProtoWriter.WriteInt32(283, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_EntrySerialCode:
+                ProtoWriter.WriteInt32(284, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetEventRanking:
+                ProtoWriter.WriteInt32(285, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetEventRanking:
+                ProtoWriter.WriteInt32(286, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetEventRankingList:
+                ProtoWriter.WriteInt32(287, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetEventRankingList:
+                ProtoWriter.WriteInt32(288, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetAcquaintanceList:
+                ProtoWriter.WriteInt32(289, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetAcquaintanceList:
+                ProtoWriter.WriteInt32(290, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserQuestList:
+                ProtoWriter.WriteInt32(291, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserQuestList:
+                ProtoWriter.WriteInt32(292, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserQuestStatus:
+                ProtoWriter.WriteInt32(293, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserQuestStatus:
+                ProtoWriter.WriteInt32(294, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_BuyGem:
+                ProtoWriter.WriteInt32(295, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_BuyGem:
+                ProtoWriter.WriteInt32(296, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_DestroyPot:
+                ProtoWriter.WriteInt32(297, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_DestroyPot:
+                ProtoWriter.WriteInt32(298, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetInvitationStatus:
+                ProtoWriter.WriteInt32(299, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetInvitationStatus:
+                ProtoWriter.WriteInt32(300, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_SendInvitationReward:
+                ProtoWriter.WriteInt32(301, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_SendInvitationReward:
+                ProtoWriter.WriteInt32(302, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_PlayAbilityGacha:
+                ProtoWriter.WriteInt32(303, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_PlayAbilityGacha:
+                ProtoWriter.WriteInt32(304, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetUserAbility:
+                ProtoWriter.WriteInt32(305, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetUserAbility:
+                ProtoWriter.WriteInt32(306, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_SetUserAbility:
+                ProtoWriter.WriteInt32(307, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_SetUserAbility:
+                ProtoWriter.WriteInt32(308, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetServerData:
+                ProtoWriter.WriteInt32(309, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetServerData:
+                ProtoWriter.WriteInt32(310, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserProfile:
+                ProtoWriter.WriteInt32(311, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserProfile:
+                ProtoWriter.WriteInt32(312, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserRandomMsg:
+                ProtoWriter.WriteInt32(313, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserRandomMsg:
+                ProtoWriter.WriteInt32(314, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeUserOption:
+                ProtoWriter.WriteInt32(315, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeUserOption:
+                ProtoWriter.WriteInt32(316, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CheckUserLoginReward:
+                ProtoWriter.WriteInt32(317, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CheckUserLoginReward:
+                ProtoWriter.WriteInt32(318, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CheckAuthTicket:
+                ProtoWriter.WriteInt32(319, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CheckAuthTicket:
+                ProtoWriter.WriteInt32(320, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ExtendWarehouse:
+                ProtoWriter.WriteInt32(321, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ExtendWarehouse:
+                ProtoWriter.WriteInt32(322, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_UseSatori:
+                ProtoWriter.WriteInt32(323, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_UseSatori:
+                ProtoWriter.WriteInt32(324, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_ChangeJobColor:
+                ProtoWriter.WriteInt32(325, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_ChangeJobColor:
+                ProtoWriter.WriteInt32(326, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetFlowingMessage:
+                ProtoWriter.WriteInt32(327, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetFlowingMessage:
+                ProtoWriter.WriteInt32(328, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetDestroyPotCount:
+                ProtoWriter.WriteInt32(329, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetDestroyPotCount:
+                ProtoWriter.WriteInt32(330, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_CheckFollower:
+                ProtoWriter.WriteInt32(331, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_CheckFollower:
+                ProtoWriter.WriteInt32(332, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetDailyMissionList:
+                ProtoWriter.WriteInt32(333, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetDailyMissionList:
+                ProtoWriter.WriteInt32(334, dest);
+                break;
+            case Protocol.PrpgMessageID.C2S_GetCoopMissionList:
+                ProtoWriter.WriteInt32(335, dest);
+                break;
+            case Protocol.PrpgMessageID.S2C_GetCoopMissionList:
+                ProtoWriter.WriteInt32(336, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, value);
+                break;
+        }
+    }
+    /// <summary>
     /// Maps a wire integer to a PrpgMessageID. The incoming value argument is ignored; the result
     /// comes only from the number read. Codes run 0, then 101 to 336 with gaps at 205, 206, 255 to
     /// 258; any code not listed here, including those gaps, goes to the default branch.
@@ -22,704 +729,704 @@ public sealed partial class PrpgSerializer : TypeModel
             // Zero is a valid code and maps to PRPG_NONE, so an absent or zero code reads as "no
             // message" rather than failing.
             case 0:
-                result = Protocol.PrpgMessageID.PRPG_NONE;
+                result = Protocol.PrpgMessageID.First;
                 break;
             case 101:
-                result = Protocol.PrpgMessageID.PrpgHeartbeat;
+                result = Protocol.PrpgMessageID.ReqSample;
                 break;
             case 102:
-                result = Protocol.PrpgMessageID.RoomStatusQuery;
+                result = Protocol.PrpgMessageID.ResSample;
                 break;
             case 103:
-                result = Protocol.PrpgMessageID.RoomStatusQueryRet;
+                result = Protocol.PrpgMessageID.C2S_Echo;
                 break;
             case 104:
-                result = Protocol.PrpgMessageID.RoomCreate;
+                result = Protocol.PrpgMessageID.S2C_Echo;
                 break;
             case 105:
-                result = Protocol.PrpgMessageID.RoomCreateRet;
+                result = Protocol.PrpgMessageID.C2S_CreateChara;
                 break;
             case 106:
-                result = Protocol.PrpgMessageID.RoomJoin;
+                result = Protocol.PrpgMessageID.S2C_CreateChara;
                 break;
             case 107:
-                result = Protocol.PrpgMessageID.RoomJoinRet;
+                result = Protocol.PrpgMessageID.C2S_Login;
                 break;
             case 108:
-                result = Protocol.PrpgMessageID.RoomRejoin;
+                result = Protocol.PrpgMessageID.S2C_Login;
                 break;
             case 109:
-                result = Protocol.PrpgMessageID.RoomRejoinRet;
+                result = Protocol.PrpgMessageID.C2S_Logout;
                 break;
             case 110:
-                result = Protocol.PrpgMessageID.RoomAbort;
+                result = Protocol.PrpgMessageID.S2C_Logout;
                 break;
             case 111:
-                result = Protocol.PrpgMessageID.RoomAbortRet;
+                result = Protocol.PrpgMessageID.C2S_GetUserInfo;
                 break;
             case 112:
-                result = Protocol.PrpgMessageID.RoomExit;
+                result = Protocol.PrpgMessageID.S2C_GetUserInfo;
                 break;
             case 113:
-                result = Protocol.PrpgMessageID.RoomExitRet;
+                result = Protocol.PrpgMessageID.C2S_GetUserItemInfo;
                 break;
             case 114:
-                result = Protocol.PrpgMessageID.RoomSelectRole;
+                result = Protocol.PrpgMessageID.S2C_GetUserItemInfo;
                 break;
             case 115:
-                result = Protocol.PrpgMessageID.RoomSelectRoleRet;
+                result = Protocol.PrpgMessageID.C2S_GetUserStageScore;
                 break;
             case 116:
-                result = Protocol.PrpgMessageID.RoomChangeRole;
+                result = Protocol.PrpgMessageID.S2C_GetUserStageScore;
                 break;
             case 117:
-                result = Protocol.PrpgMessageID.RoomChangeRoleRet;
+                result = Protocol.PrpgMessageID.C2S_GetUserRanking;
                 break;
             case 118:
-                result = Protocol.PrpgMessageID.RoomLoadingOk;
+                result = Protocol.PrpgMessageID.S2C_GetUserRanking;
                 break;
             case 119:
-                result = Protocol.PrpgMessageID.RoomStart;
+                result = Protocol.PrpgMessageID.C2S_StartStage;
                 break;
             case 120:
-                result = Protocol.PrpgMessageID.RoomFrameData;
+                result = Protocol.PrpgMessageID.S2C_StartStage;
                 break;
             case 121:
-                result = Protocol.PrpgMessageID.RoomGameOver;
+                result = Protocol.PrpgMessageID.C2S_SetStageResult;
                 break;
             case 122:
-                result = Protocol.PrpgMessageID.RoomQueryGameResult;
+                result = Protocol.PrpgMessageID.S2C_SetStageResult;
                 break;
             case 123:
-                result = Protocol.PrpgMessageID.RoomQueryGameResultRet;
+                result = Protocol.PrpgMessageID.C2S_GetUserCoffinData;
                 break;
             case 124:
-                result = Protocol.PrpgMessageID.RoomChat;
+                result = Protocol.PrpgMessageID.S2C_GetUserCoffinData;
                 break;
             case 125:
-                result = Protocol.PrpgMessageID.RoomChatRet;
+                result = Protocol.PrpgMessageID.C2S_GetUserFellowshipRecord;
                 break;
             case 126:
-                result = Protocol.PrpgMessageID.RoomContinue;
+                result = Protocol.PrpgMessageID.S2C_GetUserFellowshipRecord;
                 break;
             case 127:
-                result = Protocol.PrpgMessageID.RoomContinueRet;
+                result = Protocol.PrpgMessageID.C2S_CreateUserNpc;
                 break;
             case 128:
-                result = Protocol.PrpgMessageID.RoomMissTime;
+                result = Protocol.PrpgMessageID.S2C_CreateUserNpc;
                 break;
             case 129:
-                result = Protocol.PrpgMessageID.RoomMissTimeRet;
+                result = Protocol.PrpgMessageID.C2S_GetUserNpcData;
                 break;
             case 130:
-                result = Protocol.PrpgMessageID.RoomMissTimeTick;
+                result = Protocol.PrpgMessageID.S2C_GetUserNpcData;
                 break;
             case 131:
-                result = Protocol.PrpgMessageID.RoomChangeGame;
+                result = Protocol.PrpgMessageID.C2S_CancelUserNpc;
                 break;
             case 132:
-                result = Protocol.PrpgMessageID.RoomChangeGameRet;
+                result = Protocol.PrpgMessageID.S2C_CancelUserNpc;
                 break;
             case 133:
-                result = Protocol.PrpgMessageID.PrpgMatchOpt;
+                result = Protocol.PrpgMessageID.C2S_GetUserPartnershipData;
                 break;
             case 134:
-                result = Protocol.PrpgMessageID.RoomDuanAi;
+                result = Protocol.PrpgMessageID.S2C_GetUserPartnershipData;
                 break;
             case 135:
-                result = Protocol.PrpgMessageID.RoomDuanAiRet;
+                result = Protocol.PrpgMessageID.C2S_CreateUserPartnership;
                 break;
             case 136:
-                result = Protocol.PrpgMessageID.RoomDuanAiTimeOut;
+                result = Protocol.PrpgMessageID.S2C_CreateUserPartnership;
                 break;
             case 137:
-                result = Protocol.PrpgMessageID.PrpgSrv2GateForward;
+                result = Protocol.PrpgMessageID.C2S_CancelUserPartnership;
                 break;
             case 138:
-                result = Protocol.PrpgMessageID.PrpgGate2SrvForward;
+                result = Protocol.PrpgMessageID.S2C_CancelUserPartnership;
                 break;
             case 139:
-                result = Protocol.PrpgMessageID.RankListQuery;
+                result = Protocol.PrpgMessageID.C2S_GetUserSimpleData;
                 break;
             case 140:
-                result = Protocol.PrpgMessageID.RankListQueryRet;
+                result = Protocol.PrpgMessageID.S2C_GetUserSimpleData;
                 break;
             case 141:
-                result = Protocol.PrpgMessageID.RoomMatchModeStart;
+                result = Protocol.PrpgMessageID.C2S_GetUserSequenceList;
                 break;
             case 142:
-                result = Protocol.PrpgMessageID.RoomTotalDamage;
+                result = Protocol.PrpgMessageID.S2C_GetUserSequenceList;
                 break;
             // Hex and decimal literals are mixed from here on, but the sequence stays contiguous:
             // 0x8f is 143, following 142 above, and 0x9D is 157, followed by 158.
             case 0x8f:
-                result = Protocol.PrpgMessageID.RoomMatchModeVoteQuery;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserSequenceStatus;
                 break;
             case 0x90:
-                result = Protocol.PrpgMessageID.RoomMatchModeVoteNtf;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserSequenceStatus;
                 break;
             case 0x91:
-                result = Protocol.PrpgMessageID.RoomMatchModeVoteRet;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserItemBag;
                 break;
             case 0x92:
-                result = Protocol.PrpgMessageID.RoomMatchModeCancelNtf;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserItemBag;
                 break;
             case 0x93:
-                result = Protocol.PrpgMessageID.RoomMatchModeQuery;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserWarehouse;
                 break;
             case 0x94:
-                result = Protocol.PrpgMessageID.RoomMatchModeQueryRet;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserWarehouse;
                 break;
             case 0x95:
-                result = Protocol.PrpgMessageID.RoomMatchModeQueryCancel;
+                result = Protocol.PrpgMessageID.C2S_GetUserItemBox;
                 break;
             case 0x96:
-                result = Protocol.PrpgMessageID.DevPrpgLoaderStartSucc;
+                result = Protocol.PrpgMessageID.S2C_GetUserItemBox;
                 break;
             case 0x97:
-                result = Protocol.PrpgMessageID.DevPrpgLoaderColseSucc;
+                result = Protocol.PrpgMessageID.C2S_OpenUserItemBox;
                 break;
             case 0x98:
-                result = Protocol.PrpgMessageID.DevBeginPwnStage;
+                result = Protocol.PrpgMessageID.S2C_OpenUserItemBox;
                 break;
             case 0x99:
-                result = Protocol.PrpgMessageID.DevWin;
+                result = Protocol.PrpgMessageID.C2S_SetUserStageData;
                 break;
             case 0x9A:
-                result = Protocol.PrpgMessageID.DevLose;
+                result = Protocol.PrpgMessageID.S2C_SetUserStageData;
                 break;
             case 0x9B:
-                result = Protocol.PrpgMessageID.DevCheckPointStar;
+                result = Protocol.PrpgMessageID.C2S_GetUserStageData;
                 break;
             case 0x9C:
-                result = Protocol.PrpgMessageID.DevStartPwnPrpgStaticBosser;
+                result = Protocol.PrpgMessageID.S2C_GetUserStageData;
                 break;
             case 0x9D:
-                result = Protocol.PrpgMessageID.DevStatistics;
+                result = Protocol.PrpgMessageID.C2S_SetUserChapterData;
                 break;
             case 158:
-                result = Protocol.PrpgMessageID.RoomSelectHero;
+                result = Protocol.PrpgMessageID.S2C_SetUserChapterData;
                 break;
             case 0x9F:
-                result = Protocol.PrpgMessageID.RoomSelectHeroRet;
+                result = Protocol.PrpgMessageID.C2S_GetUserChapterData;
                 break;
             case 160:
-                result = Protocol.PrpgMessageID.RoomConfirmHero;
+                result = Protocol.PrpgMessageID.S2C_GetUserChapterData;
                 break;
             case 0xA1:
-                result = Protocol.PrpgMessageID.RoomConfirmHeroRet;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserEquip;
                 break;
             case 162:
-                result = Protocol.PrpgMessageID.RoomEexitHero;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserEquip;
                 break;
             case 0xA3:
-                result = Protocol.PrpgMessageID.RoomEexitHeroRet;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserFavorite;
                 break;
             case 164:
-                result = Protocol.PrpgMessageID.RoomNtfHeroState;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserFavorite;
                 break;
             case 0xA5:
-                result = Protocol.PrpgMessageID.RoomRepeatSelectHero;
+                result = Protocol.PrpgMessageID.C2S_UseUserGem;
                 break;
             case 0xA6:
-                result = Protocol.PrpgMessageID.RoomRepeatSelectHeroRet;
+                result = Protocol.PrpgMessageID.S2C_UseUserGem;
                 break;
             case 0xA7:
-                result = Protocol.PrpgMessageID.FightPointNtf;
+                result = Protocol.PrpgMessageID.C2S_GetUserShopItemList;
                 break;
             case 0xA8:
-                result = Protocol.PrpgMessageID.DevGMForceWin;
+                result = Protocol.PrpgMessageID.S2C_GetUserShopItemList;
                 break;
             case 0xA9:
-                result = Protocol.PrpgMessageID.DevGMForceFail;
+                result = Protocol.PrpgMessageID.C2S_BuyUserItem;
                 break;
             case 170:
-                result = Protocol.PrpgMessageID.DevGMForceCutcmd;
+                result = Protocol.PrpgMessageID.S2C_BuyUserItem;
                 break;
             case 0xAB:
-                result = Protocol.PrpgMessageID.DevGMForceInstantly;
+                result = Protocol.PrpgMessageID.C2S_SaleUserItem;
                 break;
             case 172:
-                result = Protocol.PrpgMessageID.DevGetServerTime;
+                result = Protocol.PrpgMessageID.S2C_SaleUserItem;
                 break;
             case 0xAD:
-                result = Protocol.PrpgMessageID.DevGetServerTimeRet;
+                result = Protocol.PrpgMessageID.C2S_GetOpenSequenceInfoList;
                 break;
             case 174:
-                result = Protocol.PrpgMessageID.DevSetServerTime;
+                result = Protocol.PrpgMessageID.S2C_GetOpenSequenceInfoList;
                 break;
             case 0xAF:
-                result = Protocol.PrpgMessageID.DevSetServerTimeRet;
+                result = Protocol.PrpgMessageID.C2S_EntryFacebookId;
                 break;
             case 176:
-                result = Protocol.PrpgMessageID.DevResetServerTime;
+                result = Protocol.PrpgMessageID.S2C_EntryFacebookId;
                 break;
             case 0xB1:
-                result = Protocol.PrpgMessageID.DevResetServerTimeRet;
+                result = Protocol.PrpgMessageID.C2S_UpdateUserFacebookFriend;
                 break;
             case 178:
-                result = Protocol.PrpgMessageID.ModifyFightPointBaseValue;
+                result = Protocol.PrpgMessageID.S2C_UpdateUserFacebookFriend;
                 break;
             case 0xB3:
-                result = Protocol.PrpgMessageID.ModifyFightPoint;
+                result = Protocol.PrpgMessageID.C2S_GetUserFriendList;
                 break;
             case 180:
-                result = Protocol.PrpgMessageID.ModifyFightPointRet;
+                result = Protocol.PrpgMessageID.S2C_GetUserFriendList;
                 break;
             case 0xB5:
-                result = Protocol.PrpgMessageID.ModifyMainMinLevel;
+                result = Protocol.PrpgMessageID.C2S_RemoveUserFriendList;
                 break;
             case 182:
-                result = Protocol.PrpgMessageID.ModifyMainMinLevelRet;
+                result = Protocol.PrpgMessageID.S2C_RemoveUserFriendList;
                 break;
             case 0xB7:
-                result = Protocol.PrpgMessageID.DevGMForceWinBit;
+                result = Protocol.PrpgMessageID.C2S_ApplyFriendManual;
                 break;
             case 184:
-                result = Protocol.PrpgMessageID.DevGMForceLoseBit;
+                result = Protocol.PrpgMessageID.S2C_ApplyFriendManual;
                 break;
             case 0xB9:
-                result = Protocol.PrpgMessageID.DevGMForceWinMatch;
+                result = Protocol.PrpgMessageID.C2S_GetFriendApplication;
                 break;
             case 186:
-                result = Protocol.PrpgMessageID.DevGMForceLoseMatch;
+                result = Protocol.PrpgMessageID.S2C_GetFriendApplication;
                 break;
             case 0xBB:
-                result = Protocol.PrpgMessageID.ModifyMinRetryCount;
+                result = Protocol.PrpgMessageID.C2S_AgreeFriendManual;
                 break;
             case 188:
-                result = Protocol.PrpgMessageID.ModifyMinRetryCountRet;
+                result = Protocol.PrpgMessageID.S2C_AgreeFriendManual;
                 break;
             case 0xBD:
-                result = Protocol.PrpgMessageID.ModifyDamageDealtRevertRate;
+                result = Protocol.PrpgMessageID.C2S_GetInterestsStageStatus;
                 break;
             case 190:
-                result = Protocol.PrpgMessageID.ModifyDamageDealtRevertRateRet;
+                result = Protocol.PrpgMessageID.S2C_GetInterestsStageStatus;
                 break;
             case 0xBF:
-                result = Protocol.PrpgMessageID.ModifyDamageDealtRevertRateTeam;
+                result = Protocol.PrpgMessageID.C2S_RemoveFacebookId;
                 break;
             case 192:
-                result = Protocol.PrpgMessageID.ModifyDamageDealtRevertRateTeamRet;
+                result = Protocol.PrpgMessageID.S2C_RemoveFacebookId;
                 break;
             case 0xC1:
-                result = Protocol.PrpgMessageID.GMCheckAcount;
+                result = Protocol.PrpgMessageID.C2S_GetPartnershipCandidateList;
                 break;
             case 194:
-                result = Protocol.PrpgMessageID.GMCheckAcountRet;
+                result = Protocol.PrpgMessageID.S2C_GetPartnershipCandidateList;
                 break;
             case 0xC3:
-                result = Protocol.PrpgMessageID.GMCheckDamageRank;
+                result = Protocol.PrpgMessageID.C2S_SearchUserData;
                 break;
             case 196:
-                result = Protocol.PrpgMessageID.GMCheckDamageRankRet;
+                result = Protocol.PrpgMessageID.S2C_SearchUserData;
                 break;
             case 0xC5:
-                result = Protocol.PrpgMessageID.GMForceChangeRoomInfo;
+                result = Protocol.PrpgMessageID.C2S_GetUserBlockList;
                 break;
             case 198:
-                result = Protocol.PrpgMessageID.GMForceChangeRoomInfoRet;
+                result = Protocol.PrpgMessageID.S2C_GetUserBlockList;
                 break;
             case 0xC7:
-                result = Protocol.PrpgMessageID.GMForceQryBuddy;
+                result = Protocol.PrpgMessageID.C2S_CreateUserBlockList;
                 break;
             case 200:
-                result = Protocol.PrpgMessageID.GMForceQryBuddyRet;
+                result = Protocol.PrpgMessageID.S2C_CreateUserBlockList;
                 break;
             case 0xC9:
-                result = Protocol.PrpgMessageID.GMForceGetRoomBuddy;
+                result = Protocol.PrpgMessageID.C2S_CancelUserBlockList;
                 break;
             case 202:
-                result = Protocol.PrpgMessageID.GMForceGetRoomBuddyRet;
+                result = Protocol.PrpgMessageID.S2C_CancelUserBlockList;
                 break;
             case 0xCB:
-                result = Protocol.PrpgMessageID.GMForceChangeRoomBuddy;
+                result = Protocol.PrpgMessageID.C2S_CheckNewArrivals;
                 break;
             case 204:
-                result = Protocol.PrpgMessageID.GMForceChangeRoomBuddyRet;
+                result = Protocol.PrpgMessageID.S2C_CheckNewArrivals;
                 break;
             // Codes 205 and 206 have no case, so they fall to the default branch and are rejected
             // even though their neighbours 204 and 207 are accepted.
             case 207:
-                result = Protocol.PrpgMessageID.GMForceRankChange;
+                result = Protocol.PrpgMessageID.C2S_RecoverUserStamina;
                 break;
             case 208:
-                result = Protocol.PrpgMessageID.GMForceRankChangeRet;
+                result = Protocol.PrpgMessageID.S2C_RecoverUserStamina;
                 break;
             case 209:
-                result = Protocol.PrpgMessageID.GMForceViewBattle;
+                result = Protocol.PrpgMessageID.C2S_ExpandUserStamina;
                 break;
             case 210:
-                result = Protocol.PrpgMessageID.GMForceViewBattleRet;
+                result = Protocol.PrpgMessageID.S2C_ExpandUserStamina;
                 break;
             case 211:
-                result = Protocol.PrpgMessageID.GMForceDoneStage;
+                result = Protocol.PrpgMessageID.C2S_CheckStartStage;
                 break;
             case 212:
-                result = Protocol.PrpgMessageID.GMForceDoneStageRet;
+                result = Protocol.PrpgMessageID.S2C_CheckStartStage;
                 break;
             case 213:
-                result = Protocol.PrpgMessageID.GMForceSetStopRank;
+                result = Protocol.PrpgMessageID.C2S_GetUserFriendCode;
                 break;
             case 214:
-                result = Protocol.PrpgMessageID.GMForceSetStopRankRet;
+                result = Protocol.PrpgMessageID.S2C_GetUserFriendCode;
                 break;
             case 215:
-                result = Protocol.PrpgMessageID.GMForceIgnoreCD;
+                result = Protocol.PrpgMessageID.C2S_SynthesisUserItem;
                 break;
             case 216:
-                result = Protocol.PrpgMessageID.GMForceIgnoreCDRet;
+                result = Protocol.PrpgMessageID.S2C_SynthesisUserItem;
                 break;
             case 217:
-                result = Protocol.PrpgMessageID.GMForceUnlockMap;
+                result = Protocol.PrpgMessageID.C2S_UpdateUserItem;
                 break;
             case 218:
-                result = Protocol.PrpgMessageID.GMForceUnlockMapRet;
+                result = Protocol.PrpgMessageID.S2C_UpdateUserItem;
                 break;
             case 219:
-                result = Protocol.PrpgMessageID.GMForceBrutalMode;
+                result = Protocol.PrpgMessageID.C2S_GetUserStageStar;
                 break;
             case 220:
-                result = Protocol.PrpgMessageID.GMForceBrutalModeRet;
+                result = Protocol.PrpgMessageID.S2C_GetUserStageStar;
                 break;
             case 221:
-                result = Protocol.PrpgMessageID.GMForceBossSkillWinMap;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserAvatar;
                 break;
             case 222:
-                result = Protocol.PrpgMessageID.GMForceBossSkillInstant;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserAvatar;
                 break;
             case 223:
-                result = Protocol.PrpgMessageID.GMForceAutoPass;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserFacilitiesLevel;
                 break;
             case 224:
-                result = Protocol.PrpgMessageID.GMForceCustomCmd;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserFacilitiesLevel;
                 break;
             case 225:
-                result = Protocol.PrpgMessageID.GMForceExitCustomCmd;
+                result = Protocol.PrpgMessageID.C2S_GetFickleForgingList;
                 break;
             case 226:
-                result = Protocol.PrpgMessageID.GMForceCustomCmdCutTime;
+                result = Protocol.PrpgMessageID.S2C_GetFickleForgingList;
                 break;
             case 227:
-                result = Protocol.PrpgMessageID.GMForceCustomCmdPass;
+                result = Protocol.PrpgMessageID.C2S_ForgeFickleItem;
                 break;
             case 228:
-                result = Protocol.PrpgMessageID.GMForceCustomCmdFail;
+                result = Protocol.PrpgMessageID.S2C_ForgeFickleItem;
                 break;
             case 229:
-                result = Protocol.PrpgMessageID.GMForceCustomCmdGetSpecificItem;
+                result = Protocol.PrpgMessageID.C2S_BuyUserSpell;
                 break;
             case 230:
-                result = Protocol.PrpgMessageID.GMForceCustomCmdAddITemList;
+                result = Protocol.PrpgMessageID.S2C_BuyUserSpell;
                 break;
             case 231:
-                result = Protocol.PrpgMessageID.GMForceSkipCmdTime;
+                result = Protocol.PrpgMessageID.C2S_GetSpellShopList;
                 break;
             case 232:
-                result = Protocol.PrpgMessageID.GMForceProAtk;
+                result = Protocol.PrpgMessageID.S2C_GetSpellShopList;
                 break;
             case 233:
-                result = Protocol.PrpgMessageID.HttpToGateNtf;
+                result = Protocol.PrpgMessageID.C2S_GetUserSpellList;
                 break;
             case 234:
-                result = Protocol.PrpgMessageID.DevAddHero;
+                result = Protocol.PrpgMessageID.S2C_GetUserSpellList;
                 break;
             case 235:
-                result = Protocol.PrpgMessageID.DevAddHeroRet;
+                result = Protocol.PrpgMessageID.C2S_GetUserEndSequenceList;
                 break;
             case 236:
-                result = Protocol.PrpgMessageID.RoomSelectHeroNat;
+                result = Protocol.PrpgMessageID.S2C_GetUserEndSequenceList;
                 break;
             case 237:
-                result = Protocol.PrpgMessageID.RoomSelectHeroNatRet;
+                result = Protocol.PrpgMessageID.C2S_GetExcellentUserInfo;
                 break;
             case 238:
-                result = Protocol.PrpgMessageID.RoomConfirmHeroNat;
+                result = Protocol.PrpgMessageID.S2C_GetExcellentUserInfo;
                 break;
             case 239:
-                result = Protocol.PrpgMessageID.RoomConfirmHeroNatRet;
+                result = Protocol.PrpgMessageID.C2S_SendCoffinItem;
                 break;
             case 240:
-                result = Protocol.PrpgMessageID.RoomEexitHeroNat;
+                result = Protocol.PrpgMessageID.S2C_SendCoffinItem;
                 break;
             case 241:
-                result = Protocol.PrpgMessageID.RoomEexitHeroNatRet;
+                result = Protocol.PrpgMessageID.C2S_ResetUserSequenceList;
                 break;
             case 242:
-                result = Protocol.PrpgMessageID.RoomNtfHeroStateNat;
+                result = Protocol.PrpgMessageID.S2C_ResetUserSequenceList;
                 break;
             case 243:
-                result = Protocol.PrpgMessageID.CheckDamageDegree;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserCurrentChapter;
                 break;
             case 244:
-                result = Protocol.PrpgMessageID.CheckDamageDegreeRet;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserCurrentChapter;
                 break;
             case 245:
-                result = Protocol.PrpgMessageID.CheckReceiveStar;
+                result = Protocol.PrpgMessageID.C2S_BuyUserGold;
                 break;
             case 246:
-                result = Protocol.PrpgMessageID.CheckReceiveStarRet;
+                result = Protocol.PrpgMessageID.S2C_BuyUserGold;
                 break;
             case 247:
-                result = Protocol.PrpgMessageID.RoomFriendFightStart;
+                result = Protocol.PrpgMessageID.C2S_GetUserStarList;
                 break;
             case 248:
-                result = Protocol.PrpgMessageID.RoomStop;
+                result = Protocol.PrpgMessageID.S2C_GetUserStarList;
                 break;
             case 249:
-                result = Protocol.PrpgMessageID.RoomFriendFightStartRet;
+                result = Protocol.PrpgMessageID.C2S_ContinueUserDungeon;
                 break;
             case 250:
-                result = Protocol.PrpgMessageID.CheckPartiResult;
+                result = Protocol.PrpgMessageID.S2C_ContinueUserDungeon;
                 break;
             case 251:
-                result = Protocol.PrpgMessageID.CheckPartiResultRet;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserHelp;
                 break;
             case 252:
-                result = Protocol.PrpgMessageID.QueryRecord;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserHelp;
                 break;
             case 253:
-                result = Protocol.PrpgMessageID.QueryRecordRet;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserMessageFlg;
                 break;
             case 254:
-                result = Protocol.PrpgMessageID.RoomReport;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserMessageFlg;
                 break;
             // Codes 255 through 258 have no case and are rejected; the relic messages start at
             // 259.
             case 259:
-                result = Protocol.PrpgMessageID.RelicUnlock;
+                result = Protocol.PrpgMessageID.C2S_SynthesisUserEquip;
                 break;
             case 260:
-                result = Protocol.PrpgMessageID.RelicLevelUp;
+                result = Protocol.PrpgMessageID.S2C_SynthesisUserEquip;
                 break;
             case 261:
-                result = Protocol.PrpgMessageID.LoadRelic;
+                result = Protocol.PrpgMessageID.C2S_GetInfomation;
                 break;
             case 262:
-                result = Protocol.PrpgMessageID.DownLoadRelic;
+                result = Protocol.PrpgMessageID.S2C_GetInfomation;
                 break;
             case 263:
-                result = Protocol.PrpgMessageID.EquipRandomRelics;
+                result = Protocol.PrpgMessageID.C2S_GetAssetServerInfo;
                 break;
             case 264:
-                result = Protocol.PrpgMessageID.UnequipAllRelics;
+                result = Protocol.PrpgMessageID.S2C_GetAssetServerInfo;
                 break;
             case 265:
-                result = Protocol.PrpgMessageID.EquipRelic;
+                result = Protocol.PrpgMessageID.C2S_ExtendItemBag;
                 break;
             case 266:
-                result = Protocol.PrpgMessageID.UnequipRelic;
+                result = Protocol.PrpgMessageID.S2C_ExtendItemBag;
                 break;
             case 267:
-                result = Protocol.PrpgMessageID.FreshRelic;
+                result = Protocol.PrpgMessageID.C2S_PlayJobGacha;
                 break;
             case 268:
-                result = Protocol.PrpgMessageID.RelicTestInfo;
+                result = Protocol.PrpgMessageID.S2C_PlayJobGacha;
                 break;
             case 269:
-                result = Protocol.PrpgMessageID.RelicAddExp;
+                result = Protocol.PrpgMessageID.C2S_ChangeJob;
                 break;
             case 270:
-                result = Protocol.PrpgMessageID.RelicAddRare;
+                result = Protocol.PrpgMessageID.S2C_ChangeJob;
                 break;
             case 271:
-                result = Protocol.PrpgMessageID.GuanZhan;
+                result = Protocol.PrpgMessageID.C2S_GetUserJobList;
                 break;
             case 272:
-                result = Protocol.PrpgMessageID.BenYou;
+                result = Protocol.PrpgMessageID.S2C_GetUserJobList;
                 break;
             case 273:
-                result = Protocol.PrpgMessageID.FreeSkill;
+                result = Protocol.PrpgMessageID.C2S_AddFriend;
                 break;
             case 274:
-                result = Protocol.PrpgMessageID.UnLockSkill;
+                result = Protocol.PrpgMessageID.S2C_AddFriend;
                 break;
             case 275:
-                result = Protocol.PrpgMessageID.Exchange;
+                result = Protocol.PrpgMessageID.C2S_GetUserFollowerList;
                 break;
             case 276:
-                result = Protocol.PrpgMessageID.FreeDraw;
+                result = Protocol.PrpgMessageID.S2C_GetUserFollowerList;
                 break;
             case 277:
-                result = Protocol.PrpgMessageID.GoldDraw;
+                result = Protocol.PrpgMessageID.C2S_GetUserFacebookNotFriend;
                 break;
             case 278:
-                result = Protocol.PrpgMessageID.TakeTreasureBox;
+                result = Protocol.PrpgMessageID.S2C_GetUserFacebookNotFriend;
                 break;
             case 279:
-                result = Protocol.PrpgMessageID.OneByOneBuyItem;
+                result = Protocol.PrpgMessageID.C2S_ChangeGender;
                 break;
             case 280:
-                result = Protocol.PrpgMessageID.SelneStartBattle;
+                result = Protocol.PrpgMessageID.S2C_ChangeGender;
                 break;
             case 281:
-                result = Protocol.PrpgMessageID.SelfStopBattle;
+                result = Protocol.PrpgMessageID.C2S_SendUserStamina;
                 break;
             case 282:
-                result = Protocol.PrpgMessageID.SelfSetCb;
+                result = Protocol.PrpgMessageID.S2C_SendUserStamina;
                 break;
             case 283:
-                result = Protocol.PrpgMessageID.SelfSkipGuide;
+                result = Protocol.PrpgMessageID.C2S_EntrySerialCode;
                 break;
             case 284:
-                result = Protocol.PrpgMessageID.SelfDoneGuideStep;
+                result = Protocol.PrpgMessageID.S2C_EntrySerialCode;
                 break;
             case 285:
-                result = Protocol.PrpgMessageID.SelfSetRoleInfo;
+                result = Protocol.PrpgMessageID.C2S_GetEventRanking;
                 break;
             case 286:
-                result = Protocol.PrpgMessageID.SelfSetPlayerQuestData;
+                result = Protocol.PrpgMessageID.S2C_GetEventRanking;
                 break;
             case 287:
-                result = Protocol.PrpgMessageID.NarrativeOver;
+                result = Protocol.PrpgMessageID.C2S_GetEventRankingList;
                 break;
             case 288:
-                result = Protocol.PrpgMessageID.ClickHeroList;
+                result = Protocol.PrpgMessageID.S2C_GetEventRankingList;
                 break;
             case 289:
-                result = Protocol.PrpgMessageID.GetGunpowderBox;
+                result = Protocol.PrpgMessageID.C2S_GetAcquaintanceList;
                 break;
             case 290:
-                result = Protocol.PrpgMessageID.GetGunpowderBoxTenClicksReward;
+                result = Protocol.PrpgMessageID.S2C_GetAcquaintanceList;
                 break;
             case 291:
-                result = Protocol.PrpgMessageID.GetGunpowderBoxAchieveReward;
+                result = Protocol.PrpgMessageID.C2S_GetUserQuestList;
                 break;
             case 292:
-                result = Protocol.PrpgMessageID.SelfPve;
+                result = Protocol.PrpgMessageID.S2C_GetUserQuestList;
                 break;
             case 293:
-                result = Protocol.PrpgMessageID.SweepRet;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserQuestStatus;
                 break;
             case 294:
-                result = Protocol.PrpgMessageID.SelfHeroData;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserQuestStatus;
                 break;
             case 295:
-                result = Protocol.PrpgMessageID.SelfLevelUp;
+                result = Protocol.PrpgMessageID.C2S_BuyGem;
                 break;
             case 296:
-                result = Protocol.PrpgMessageID.SelfEquipMent;
+                result = Protocol.PrpgMessageID.S2C_BuyGem;
                 break;
             case 297:
-                result = Protocol.PrpgMessageID.SelfGodNum;
+                result = Protocol.PrpgMessageID.C2S_DestroyPot;
                 break;
             case 298:
-                result = Protocol.PrpgMessageID.CollectionGodBook;
+                result = Protocol.PrpgMessageID.S2C_DestroyPot;
                 break;
             case 299:
-                result = Protocol.PrpgMessageID.EquipGodHelper;
+                result = Protocol.PrpgMessageID.C2S_GetInvitationStatus;
                 break;
             case 300:
-                result = Protocol.PrpgMessageID.UnequipGodHelper;
+                result = Protocol.PrpgMessageID.S2C_GetInvitationStatus;
                 break;
             case 301:
-                result = Protocol.PrpgMessageID.GmSendItem;
+                result = Protocol.PrpgMessageID.C2S_SendInvitationReward;
                 break;
             case 302:
-                result = Protocol.PrpgMessageID.GmLvItem;
+                result = Protocol.PrpgMessageID.S2C_SendInvitationReward;
                 break;
             case 303:
-                result = Protocol.PrpgMessageID.GmReInitPlayer;
+                result = Protocol.PrpgMessageID.C2S_PlayAbilityGacha;
                 break;
             case 304:
-                result = Protocol.PrpgMessageID.RefreshBox;
+                result = Protocol.PrpgMessageID.S2C_PlayAbilityGacha;
                 break;
             case 305:
-                result = Protocol.PrpgMessageID.ExchangeCashGold;
+                result = Protocol.PrpgMessageID.C2S_GetUserAbility;
                 break;
             case 306:
-                result = Protocol.PrpgMessageID.QueryCashStore;
+                result = Protocol.PrpgMessageID.S2C_GetUserAbility;
                 break;
             case 307:
-                result = Protocol.PrpgMessageID.SelfExchagne;
+                result = Protocol.PrpgMessageID.C2S_SetUserAbility;
                 break;
             case 308:
-                result = Protocol.PrpgMessageID.GmQuerySendMsgOK;
+                result = Protocol.PrpgMessageID.S2C_SetUserAbility;
                 break;
             case 309:
-                result = Protocol.PrpgMessageID.TenDraw;
+                result = Protocol.PrpgMessageID.C2S_GetServerData;
                 break;
             case 310:
-                result = Protocol.PrpgMessageID.JustHurtedInfo;
+                result = Protocol.PrpgMessageID.S2C_GetServerData;
                 break;
             case 311:
-                result = Protocol.PrpgMessageID.SelfSetGuide;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserProfile;
                 break;
             case 312:
-                result = Protocol.PrpgMessageID.SelfGetPveRecord;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserProfile;
                 break;
             case 313:
-                result = Protocol.PrpgMessageID.StopHurtRank;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserRandomMsg;
                 break;
             case 314:
-                result = Protocol.PrpgMessageID.DraftExpand;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserRandomMsg;
                 break;
             case 315:
-                result = Protocol.PrpgMessageID.QuitDraft;
+                result = Protocol.PrpgMessageID.C2S_ChangeUserOption;
                 break;
             case 316:
-                result = Protocol.PrpgMessageID.QuestEvents;
+                result = Protocol.PrpgMessageID.S2C_ChangeUserOption;
                 break;
             // 0x13D is 317, keeping the run from 316 to 318 unbroken.
             case 0x13D:
-                result = Protocol.PrpgMessageID.SelfClaimDaily;
+                result = Protocol.PrpgMessageID.C2S_CheckUserLoginReward;
                 break;
             case 318:
-                result = Protocol.PrpgMessageID.StartTalk;
+                result = Protocol.PrpgMessageID.S2C_CheckUserLoginReward;
                 break;
             case 319:
-                result = Protocol.PrpgMessageID.EndTalk;
+                result = Protocol.PrpgMessageID.C2S_CheckAuthTicket;
                 break;
             case 320:
-                result = Protocol.PrpgMessageID.SelfPveStaminaCost;
+                result = Protocol.PrpgMessageID.S2C_CheckAuthTicket;
                 break;
             case 321:
-                result = Protocol.PrpgMessageID.StShowName;
+                result = Protocol.PrpgMessageID.C2S_ExtendWarehouse;
                 break;
             case 322:
-                result = Protocol.PrpgMessageID.RegStartOpration;
+                result = Protocol.PrpgMessageID.S2C_ExtendWarehouse;
                 break;
             case 323:
-                result = Protocol.PrpgMessageID.NtfQuestMessage;
+                result = Protocol.PrpgMessageID.C2S_UseSatori;
                 break;
             case 324:
-                result = Protocol.PrpgMessageID.EndBalance;
+                result = Protocol.PrpgMessageID.S2C_UseSatori;
                 break;
             case 325:
-                result = Protocol.PrpgMessageID.ExitBalance;
+                result = Protocol.PrpgMessageID.C2S_ChangeJobColor;
                 break;
             case 326:
-                result = Protocol.PrpgMessageID.DraftRefresh;
+                result = Protocol.PrpgMessageID.S2C_ChangeJobColor;
                 break;
             case 327:
-                result = Protocol.PrpgMessageID.CheckPoropFinish;
+                result = Protocol.PrpgMessageID.C2S_GetFlowingMessage;
                 break;
             case 328:
-                result = Protocol.PrpgMessageID.ReqPropFinishStatic;
+                result = Protocol.PrpgMessageID.S2C_GetFlowingMessage;
                 break;
             case 329:
-                result = Protocol.PrpgMessageID.ReqPropLuckReward;
+                result = Protocol.PrpgMessageID.C2S_GetDestroyPotCount;
                 break;
             case 330:
-                result = Protocol.PrpgMessageID.InitialBuff;
+                result = Protocol.PrpgMessageID.S2C_GetDestroyPotCount;
                 break;
             case 331:
-                result = Protocol.PrpgMessageID.PveEnriched;
+                result = Protocol.PrpgMessageID.C2S_CheckFollower;
                 break;
             case 332:
-                result = Protocol.PrpgMessageID.SelfHeroLvChallenge;
+                result = Protocol.PrpgMessageID.S2C_CheckFollower;
                 break;
             case 333:
-                result = Protocol.PrpgMessageID.SelfSweepDevilDoam;
+                result = Protocol.PrpgMessageID.C2S_GetDailyMissionList;
                 break;
             case 334:
-                result = Protocol.PrpgMessageID.SelfPracticeDevilDoam;
+                result = Protocol.PrpgMessageID.S2C_GetDailyMissionList;
                 break;
             case 335:
-                result = Protocol.PrpgMessageID.SelfResetDevilDoam;
+                result = Protocol.PrpgMessageID.C2S_GetCoopMissionList;
                 break;
             case 336:
-                result = Protocol.PrpgMessageID.ReqGateOverloadInfo;
+                result = Protocol.PrpgMessageID.S2C_GetCoopMissionList;
                 break;
             // An unknown code is not mapped to PRPG_NONE; it raises an enum exception through the
             // reader, so the caller sees a failure rather than a default value.

@@ -66,7 +66,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         long num;
         num = ____instance.user_id;
         // user_id is written even when it is zero, so field 1 is always present in the output.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         {
             // A null list writes nothing for field 2, and so does an empty one. A reader cannot
@@ -74,7 +74,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             List<int> list = ____instance.help_ids;
             if(list != null) {
                 foreach(int i in list) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     // int32 values go out as plain varints, not zigzag. Under the protobuf
                     // encoding, a negative id therefore costs ten bytes.
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
@@ -87,7 +87,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             List<int> list = ____instance.remove_help_ids;
             if(list != null) {
                 foreach(int i in list) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
                 }
             }
@@ -154,7 +154,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                         // HasSubValue stops at the end of the packed block's declared length, so a
                         // zero-length block adds nothing. EndSubItem then checks that the reader
                         // finished exactly at that boundary.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             _2.Add(source.ReadInt32());
                         }
@@ -179,7 +179,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         ProtoBuf.SubItemToken _6_pack;
                         _6_pack = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             _5.Add(source.ReadInt32());
                         }
@@ -201,7 +201,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.SubItemToken token;
         long num;
         num = ____instance.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         {
             List<global::Protocol.ItemInfo> list = ____instance.add_item;
@@ -305,7 +305,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         if(____instance.GetType() != typeof(global::Protocol.C2S_ChangeUserMessageFlg)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserMessageFlg), ____instance.GetType()); }
         long num;
         num = ____instance.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         {
             // message_flg_ids follows the same unpacked varint form as help_ids. A null or empty
@@ -313,7 +313,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             List<int> list = ____instance.message_flg_ids;
             if(list != null) {
                 foreach(int i in list) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
                 }
             }
@@ -322,7 +322,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             List<int> list = ____instance.remove_message_flg_ids;
             if(list != null) {
                 foreach(int i in list) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
                 }
             }
@@ -371,7 +371,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         ProtoBuf.SubItemToken _3_pack;
                         _3_pack = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             _2.Add(source.ReadInt32());
                         }
@@ -398,7 +398,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         ProtoBuf.SubItemToken _6_pack;
                         _6_pack = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             _5.Add(source.ReadInt32());
                         }
@@ -422,22 +422,22 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         if((____instance.change_language) != false) {
             bool value;
             value = ____instance.change_language;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
         }
         {
             global::Protocol.LanguageType value = ____instance.language_type;
             // LANGUAGE_TYPE_JA is never written. On read, an absent field 2 leaves language_type
             // at whatever value the instance already held.
-            if(value != global::Protocol.LanguageType.LANGUAGE_TYPE_JA) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            if(value != global::Protocol.LanguageType.Japanese) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 switch(value) {
-                    case global::Protocol.LanguageType.LANGUAGE_TYPE_JA : {
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::Protocol.LanguageType.LANGUAGE_TYPE_JA), dest);
+                    case global::Protocol.LanguageType.Japanese : {
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::Protocol.LanguageType.Japanese), dest);
             break;
                     }
-                    case global::Protocol.LanguageType.LANGUAGE_TYPE_EN : {
-            global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::Protocol.LanguageType.LANGUAGE_TYPE_EN), dest);
+                    case global::Protocol.LanguageType.English : {
+            global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::Protocol.LanguageType.English), dest);
             break;
                     }
                     default: {
@@ -482,12 +482,12 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                     // reported with its number in the exception.
                     int _2_raw = source.ReadInt32();
                     switch((global::Protocol.LanguageType)_2_raw) {
-                        case global::Protocol.LanguageType.LANGUAGE_TYPE_JA : {
-                    ____result.language_type = global::Protocol.LanguageType.LANGUAGE_TYPE_JA;
+                        case global::Protocol.LanguageType.Japanese : {
+                    ____result.language_type = global::Protocol.LanguageType.Japanese;
                     break;
                         }
-                        case global::Protocol.LanguageType.LANGUAGE_TYPE_EN : {
-                    ____result.language_type = global::Protocol.LanguageType.LANGUAGE_TYPE_EN;
+                        case global::Protocol.LanguageType.English : {
+                    ____result.language_type = global::Protocol.LanguageType.English;
                     break;
                         }
                         default: {
@@ -628,7 +628,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             List<int> list = ____instance.serial_ids;
             if(list != null) {
                 foreach(int i in list) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
                 }
             }
@@ -637,7 +637,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             List<int> list = ____instance.remove_serial_ids;
             if(list != null) {
                 foreach(int i in list) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
                 }
             }
@@ -678,7 +678,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         ProtoBuf.SubItemToken _3_pack;
                         _3_pack = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             _2.Add(source.ReadInt32());
                         }
@@ -705,7 +705,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                     {
                         ProtoBuf.SubItemToken _6_pack;
                         _6_pack = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             _5.Add(source.ReadInt32());
                         }
@@ -729,7 +729,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         long num;
         bool flag;
         num = ____instance.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         // sequence_data is skipped when null, but user_id before it and is_clear after it are
         // always written. A reader therefore always sees fields 1 and 3.
@@ -741,7 +741,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         }
         // is_clear is written even when false, as field 3 with varint 0 (bytes 18 00).
         flag = ____instance.is_clear;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(____instance, dest);
     }

@@ -302,13 +302,13 @@ public sealed partial class PrpgSerializer : TypeModel
         // BuySpellType member needs a case in both this switch and the one in Read.
         switch (spellType)
         {
-            case global::Protocol.BuySpellType.SPELL_NORMAL: ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+            case global::Protocol.BuySpellType.ONLY_FREE: ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-            case global::Protocol.BuySpellType.SPELL_3RD_EGO: ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+            case global::Protocol.BuySpellType.ONLY_VALID: ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-            case global::Protocol.BuySpellType.SPELL_4TH_EGO: ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+            case global::Protocol.BuySpellType.CHECK: ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-            case global::Protocol.BuySpellType.SPELL_5TH_EGO: ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+            case global::Protocol.BuySpellType.OPERATOR: ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, spellType);
             break;
@@ -337,13 +337,13 @@ public sealed partial class PrpgSerializer : TypeModel
             // before testing it again, so this does not affect field dispatch.
             switch (fieldNumber = reader.ReadInt32())
             {
-                case 0: obj.buy_spell_type = global::Protocol.BuySpellType.SPELL_NORMAL;
+                case 0: obj.buy_spell_type = global::Protocol.BuySpellType.ONLY_FREE;
                 break;
-                case 1: obj.buy_spell_type = global::Protocol.BuySpellType.SPELL_3RD_EGO;
+                case 1: obj.buy_spell_type = global::Protocol.BuySpellType.ONLY_VALID;
                 break;
-                case 2: obj.buy_spell_type = global::Protocol.BuySpellType.SPELL_4TH_EGO;
+                case 2: obj.buy_spell_type = global::Protocol.BuySpellType.CHECK;
                 break;
-                case 3: obj.buy_spell_type = global::Protocol.BuySpellType.SPELL_5TH_EGO;
+                case 3: obj.buy_spell_type = global::Protocol.BuySpellType.OPERATOR;
                 break;
                 // An unknown wire value throws instead of being stored. Older code reading newer
                 // data fails on this field rather than keeping it as extension data.

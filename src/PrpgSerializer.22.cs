@@ -723,11 +723,11 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             Protocol.LanguageType value = languageType;
-            if (value == Protocol.LanguageType.Jp)
+            if (value == Protocol.LanguageType.Japanese)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else if (value == Protocol.LanguageType.En)
+            else if (value == Protocol.LanguageType.English)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
@@ -758,10 +758,10 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                     case 0:
-                        languageType = Protocol.LanguageType.Jp;
+                        languageType = Protocol.LanguageType.Japanese;
                         break;
                     case 1:
-                        languageType = Protocol.LanguageType.En;
+                        languageType = Protocol.LanguageType.English;
                         break;
                     default:
                         // An unknown wire number throws instead of being kept as extension data,

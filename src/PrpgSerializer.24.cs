@@ -49,7 +49,7 @@ public sealed partial class PrpgSerializer : TypeModel {
     if((object)instance.GetType() != typeof(Protocol.S2C_CreateUserNpc)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_CreateUserNpc), instance.GetType());
     long value = instance.user_id;
       // user_id is written even when zero, so field 1 is always present on the wire.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64(value, writer);
     // Extension data goes after the known fields. Readers accept fields in any order, so this
     // placement does not change how the message decodes.
@@ -119,36 +119,36 @@ public sealed partial class PrpgSerializer : TypeModel {
       // All ten counters are written unconditionally. A zero still costs two bytes, one for the
       // header and one for the value, and the reader sees an explicit zero rather than an absent
       // field.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // A negative int32 is sign-extended to 64 bits before varint encoding, so -1 takes 10 bytes
       // where 1 takes a single byte.
       ProtoWriter.WriteInt32(value, writer);
       value = instance.get_gem;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       value = instance.get_stamina;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       value = instance.have_gold;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       value = instance.have_gold_art;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       value = instance.have_gem;
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       value = instance.have_gem_art;
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       value = instance.have_stamina;
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       value = instance.recover_stamina_sec;
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       value = instance.today_destroy_count;
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       // A null list writes nothing and an empty list also writes nothing, so the reader cannot
       // tell the two apart.
@@ -356,17 +356,17 @@ public sealed partial class PrpgSerializer : TypeModel {
       // Fields 1 to 3 are always written, but gem_art only when non-zero. On read, a missing field
       // 4 leaves gem_art at its current value, which is zero on a new instance.
       value = instance.extension_level;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       value = instance.item_bag_max;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       value = instance.gem;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       value = instance.gem_art;
       if(value != 0) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       }
     ProtoWriter.AppendExtensionData(instance, writer);
@@ -409,22 +409,22 @@ public sealed partial class PrpgSerializer : TypeModel {
       // Every field in this message is omitted when zero. With all four values at zero, nothing is
       // written except extension data.
       if(value != 0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       }
       value = instance.warehouse_max;
       if(value != 0) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       }
       value = instance.gem;
       if(value != 0) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       }
       value = instance.gem_art;
       if(value != 0) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(value, writer);
       }
     ProtoWriter.AppendExtensionData(instance, writer);
@@ -476,19 +476,19 @@ public sealed partial class PrpgSerializer : TypeModel {
       // gem and gold are always written, while gem_art and gold_art are skipped at zero. A reader
       // therefore gets zero for the latter two only when it starts from a new instance.
       num = instance.gem;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       num = instance.gold;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       num = instance.gem_art;
       if(num != 0) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       }
       num = instance.gold_art;
       if(num != 0) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       }
     ProtoWriter.AppendExtensionData(instance, writer);

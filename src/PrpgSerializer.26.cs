@@ -20,8 +20,8 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         // sending an unknown number.
         switch (payType)
         {
-            case Protocol.PayType.PAY_TYPE_GEM : ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case Protocol.PayType.PAY_TYPE_GOLD : ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case Protocol.PayType.PaySuccess : ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case Protocol.PayType.PayCancel : ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, payType); break;
         }
         int useGem = message.use_gem;
@@ -85,8 +85,8 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                     // extension data the way an unknown field is.
                     switch (num2)
                     {
-                        case 0: payType = Protocol.PayType.PAY_TYPE_GEM; break;
-                        case 1: payType = Protocol.PayType.PAY_TYPE_GOLD; break;
+                        case 0: payType = Protocol.PayType.PaySuccess; break;
+                        case 1: payType = Protocol.PayType.PayCancel; break;
                         default: reader.ThrowEnumException(typeof(Protocol.PayType), num2); break;
                     }
                     message.pay_type = payType;
@@ -343,11 +343,11 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         // Wire numbers 0 to 4 follow the case order here and must match the reader's switch below.
         switch (statusType)
         {
-            case Protocol.InvitationStatusType.INVITATION_STATUS_TYPE_INVITATION : ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case Protocol.InvitationStatusType.INVITATION_STATUS_TYPE_IN_PROVISIONAL_MEMBERSHIP : ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case Protocol.InvitationStatusType.INVITATION_STATUS_TYPE_ALREADY_INVITED : ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-            case Protocol.InvitationStatusType.INVITATION_STATUS_TYPE_OVER_MAX_INVITE_BY_ONEDAY : ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-            case Protocol.InvitationStatusType.INVITATION_STATUS_TYPE_INVALID : ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case Protocol.InvitationStatusType.INVITATION_NONE : ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case Protocol.InvitationStatusType.INVITATION_INVITATING : ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case Protocol.InvitationStatusType.INVITATION_INVITED : ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case Protocol.InvitationStatusType.INVITATION_REQUESTED : ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case Protocol.InvitationStatusType.INVITATION_FRIEND : ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, statusType); break;
         }
         int invitedCount = message.invited_count;
@@ -383,11 +383,11 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                     // touched.
                     switch (value)
                     {
-                        case 0: statusType = Protocol.InvitationStatusType.INVITATION_STATUS_TYPE_INVITATION; break;
-                        case 1: statusType = Protocol.InvitationStatusType.INVITATION_STATUS_TYPE_IN_PROVISIONAL_MEMBERSHIP; break;
-                        case 2: statusType = Protocol.InvitationStatusType.INVITATION_STATUS_TYPE_ALREADY_INVITED; break;
-                        case 3: statusType = Protocol.InvitationStatusType.INVITATION_STATUS_TYPE_OVER_MAX_INVITE_BY_ONEDAY; break;
-                        case 4: statusType = Protocol.InvitationStatusType.INVITATION_STATUS_TYPE_INVALID; break;
+                        case 0: statusType = Protocol.InvitationStatusType.INVITATION_NONE; break;
+                        case 1: statusType = Protocol.InvitationStatusType.INVITATION_INVITATING; break;
+                        case 2: statusType = Protocol.InvitationStatusType.INVITATION_INVITED; break;
+                        case 3: statusType = Protocol.InvitationStatusType.INVITATION_REQUESTED; break;
+                        case 4: statusType = Protocol.InvitationStatusType.INVITATION_FRIEND; break;
                         default: reader.ThrowEnumException(typeof(Protocol.InvitationStatusType), value); break;
                     }
                     message.invitation_status_type = statusType;

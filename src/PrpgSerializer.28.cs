@@ -95,7 +95,7 @@ public sealed partial class PrpgSerializer : TypeModel
 					ProtoBuf.SubItemToken key10 = ProtoBuf.ProtoReader.StartSubItem(data);
 					// Each element is read into a fresh instance (null target), so elements never
 					// merge with one another.
-					Protocol.ItemBoxInfo object11 = Read(null, data);
+					Protocol.ItemBoxInfo object11 = Read((Protocol.ItemBoxInfo)null, data);
 					// EndSubItem restores the parent's limit after the element. It must follow
 					// Read even when the element is empty.
 					ProtoBuf.ProtoReader.EndSubItem(key10, data);
@@ -185,7 +185,7 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.ItemInfo> info6 = list3;
 					ProtoBuf.SubItemToken key7 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.ItemInfo object8 = Read(null, data);
+					Protocol.ItemInfo object8 = Read((Protocol.ItemInfo)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key7, data);
 					info6.Add(object8);
 				}
@@ -267,7 +267,7 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.JobInfo> info6 = list3;
 					ProtoBuf.SubItemToken key7 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.JobInfo object8 = Read(null, data);
+					Protocol.JobInfo object8 = Read((Protocol.JobInfo)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key7, data);
 					info6.Add(object8);
 				}
@@ -423,7 +423,7 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.LinkUserInfo> info6 = list3;
 					ProtoBuf.SubItemToken key7 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.LinkUserInfo object8 = Read(null, data);
+					Protocol.LinkUserInfo object8 = Read((Protocol.LinkUserInfo)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key7, data);
 					info6.Add(object8);
 				}
@@ -505,7 +505,7 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.QuestData> info6 = list3;
 					ProtoBuf.SubItemToken key7 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.QuestData object8 = Read(null, data);
+					Protocol.QuestData object8 = Read((Protocol.QuestData)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key7, data);
 					info6.Add(object8);
 				}
@@ -620,7 +620,7 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.StageRanking> info13 = list10;
 					ProtoBuf.SubItemToken key14 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.StageRanking object15 = Read(null, data);
+					Protocol.StageRanking object15 = Read((Protocol.StageRanking)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key14, data);
 					info13.Add(object15);
 				}
@@ -703,7 +703,7 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.SequenceData> info6 = list3;
 					ProtoBuf.SubItemToken key7 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.SequenceData object8 = Read(null, data);
+					Protocol.SequenceData object8 = Read((Protocol.SequenceData)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key7, data);
 					info6.Add(object8);
 				}
@@ -810,7 +810,7 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.ShopItemData> info5 = normal_item_info3;
 					ProtoBuf.SubItemToken key6 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.ShopItemData object7 = Read(null, data);
+					Protocol.ShopItemData object7 = Read((Protocol.ShopItemData)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key6, data);
 					info5.Add(object7);
 				}
@@ -834,7 +834,7 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.ShopItemData> info11 = option_item_info9;
 					ProtoBuf.SubItemToken key12 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.ShopItemData object13 = Read(null, data);
+					Protocol.ShopItemData object13 = Read((Protocol.ShopItemData)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key12, data);
 					info11.Add(object13);
 				}

@@ -287,19 +287,19 @@ using scg = global::System.Collections.Generic;
         // match the case table in Read.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       switch(start_floor_type) {
-        case Protocol.StartFloorType.STARTFLOORTYPE_NORMAL:
+        case Protocol.StartFloorType.START_FLOOR_TYPE_NORMAL:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case Protocol.StartFloorType.STARTFLOORTYPE_EXPLORE_PHASE1:
+        case Protocol.StartFloorType.START_FLOOR_TYPE_SPAWN_START:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case Protocol.StartFloorType.STARTFLOORTYPE_OLD_SYSTEM:
+        case Protocol.StartFloorType.START_FLOOR_TYPE_GATE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case Protocol.StartFloorType.STARTFLOORTYPE_EXPLORE_OPEN_PHASE1_2:
+        case Protocol.StartFloorType.START_FLOOR_TYPE_GATE_CHALLENGE:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case Protocol.StartFloorType.STARTFLOORTYPE_TIME_ATTACK_OPEN:
+        case Protocol.StartFloorType.START_FLOOR_TYPE_GATE_CHEST:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         default:
@@ -312,19 +312,19 @@ using scg = global::System.Collections.Generic;
         Protocol.StartLevelType start_level_type = obj.start_level_type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       switch(start_level_type) {
-        case Protocol.StartLevelType.STARTLEVELTYPE_NONE:
+        case Protocol.StartLevelType.START_LEVEL_TYPE_NORMAL:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case Protocol.StartLevelType.STARTLEVELTYPE_LEVEL_1_MAX:
+        case Protocol.StartLevelType.START_LEVEL_TYPE_FREE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case Protocol.StartLevelType.STARTLEVELTYPE_LEVEL_2_MIN:
+        case Protocol.StartLevelType.START_LEVEL_TYPE_FAST_STAGE_CLEAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case Protocol.StartLevelType.STARTLEVELTYPE_EX_LEVEL_MAX:
+        case Protocol.StartLevelType.START_LEVEL_TYPE_BACK_UP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case Protocol.StartLevelType.STARTLEVELTYPE_LEVEL_90:
+        case Protocol.StartLevelType.START_LEVEL_PLAY_TICKET:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         default:
@@ -343,13 +343,13 @@ using scg = global::System.Collections.Generic;
               // accepts the packed form.
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         switch(val) {
-        case Protocol.StartOptionType.STARTOPTIONTYPE_NONE:
+        case Protocol.StartOptionType.START_OPTION_TYPE_NORMAL:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case Protocol.StartOptionType.STARTOPTIONTYPE_AUTO_USE_WARP_POINT:
+        case Protocol.StartOptionType.START_OPTION_TYPE_HIGH_SCORE_PLAY_DATA:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case Protocol.StartOptionType.STARTOPTIONTYPE_AUTO_USE_TICKET:
+        case Protocol.StartOptionType.START_OPTION_TYPE_TRAINING_HARLEQUIN:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:
@@ -462,11 +462,11 @@ using scg = global::System.Collections.Generic;
             // unknown enum value.
             switch(enumValue) {
               default: source.ThrowEnumException(typeof(Protocol.StartFloorType), enumValue); break;
-              case 0: obj.start_floor_type = Protocol.StartFloorType.STARTFLOORTYPE_NORMAL; break;
-              case 1: obj.start_floor_type = Protocol.StartFloorType.STARTFLOORTYPE_EXPLORE_PHASE1; break;
-              case 2: obj.start_floor_type = Protocol.StartFloorType.STARTFLOORTYPE_OLD_SYSTEM; break;
-              case 3: obj.start_floor_type = Protocol.StartFloorType.STARTFLOORTYPE_EXPLORE_OPEN_PHASE1_2; break;
-              case 4: obj.start_floor_type = Protocol.StartFloorType.STARTFLOORTYPE_TIME_ATTACK_OPEN; break;
+              case 0: obj.start_floor_type = Protocol.StartFloorType.START_FLOOR_TYPE_NORMAL; break;
+              case 1: obj.start_floor_type = Protocol.StartFloorType.START_FLOOR_TYPE_SPAWN_START; break;
+              case 2: obj.start_floor_type = Protocol.StartFloorType.START_FLOOR_TYPE_GATE; break;
+              case 3: obj.start_floor_type = Protocol.StartFloorType.START_FLOOR_TYPE_GATE_CHALLENGE; break;
+              case 4: obj.start_floor_type = Protocol.StartFloorType.START_FLOOR_TYPE_GATE_CHEST; break;
             }
             
             break;
@@ -481,11 +481,11 @@ using scg = global::System.Collections.Generic;
             // Wire numbers 0 to 4 map to members; any other number throws.
             switch(enumValue) {
               default: source.ThrowEnumException(typeof(Protocol.StartLevelType), enumValue); break;
-              case 0: obj.start_level_type = Protocol.StartLevelType.STARTLEVELTYPE_NONE; break;
-              case 1: obj.start_level_type = Protocol.StartLevelType.STARTLEVELTYPE_LEVEL_1_MAX; break;
-              case 2: obj.start_level_type = Protocol.StartLevelType.STARTLEVELTYPE_LEVEL_2_MIN; break;
-              case 3: obj.start_level_type = Protocol.StartLevelType.STARTLEVELTYPE_EX_LEVEL_MAX; break;
-              case 4: obj.start_level_type = Protocol.StartLevelType.STARTLEVELTYPE_LEVEL_90; break;
+              case 0: obj.start_level_type = Protocol.StartLevelType.START_LEVEL_TYPE_NORMAL; break;
+              case 1: obj.start_level_type = Protocol.StartLevelType.START_LEVEL_TYPE_FREE; break;
+              case 2: obj.start_level_type = Protocol.StartLevelType.START_LEVEL_TYPE_FAST_STAGE_CLEAR; break;
+              case 3: obj.start_level_type = Protocol.StartLevelType.START_LEVEL_TYPE_BACK_UP; break;
+              case 4: obj.start_level_type = Protocol.StartLevelType.START_LEVEL_PLAY_TICKET; break;
             }
             
             break;
@@ -511,9 +511,9 @@ using scg = global::System.Collections.Generic;
               // Any option number other than 0, 1 or 2 throws, even in the middle of a packed
               // block.
               default: source.ThrowEnumException(typeof(Protocol.StartOptionType), enumValue); break;
-              case 0: __vals0.Add(Protocol.StartOptionType.STARTOPTIONTYPE_NONE); break;
-              case 1: __vals0.Add(Protocol.StartOptionType.STARTOPTIONTYPE_AUTO_USE_WARP_POINT); break;
-              case 2: __vals0.Add(Protocol.StartOptionType.STARTOPTIONTYPE_AUTO_USE_TICKET); break;
+              case 0: __vals0.Add(Protocol.StartOptionType.START_OPTION_TYPE_NORMAL); break;
+              case 1: __vals0.Add(Protocol.StartOptionType.START_OPTION_TYPE_HIGH_SCORE_PLAY_DATA); break;
+              case 2: __vals0.Add(Protocol.StartOptionType.START_OPTION_TYPE_TRAINING_HARLEQUIN); break;
             }
         }
             global::ProtoBuf.ProtoReader.EndSubItem(__token, source);
@@ -524,9 +524,9 @@ using scg = global::System.Collections.Generic;
         enumValue = source.ReadInt32();
         switch(enumValue) {
           default: source.ThrowEnumException(typeof(Protocol.StartOptionType), enumValue); break;
-          case 0: __vals0.Add(Protocol.StartOptionType.STARTOPTIONTYPE_NONE); break;
-          case 1: __vals0.Add(Protocol.StartOptionType.STARTOPTIONTYPE_AUTO_USE_WARP_POINT); break;
-          case 2: __vals0.Add(Protocol.StartOptionType.STARTOPTIONTYPE_AUTO_USE_TICKET); break;
+          case 0: __vals0.Add(Protocol.StartOptionType.START_OPTION_TYPE_NORMAL); break;
+          case 1: __vals0.Add(Protocol.StartOptionType.START_OPTION_TYPE_HIGH_SCORE_PLAY_DATA); break;
+          case 2: __vals0.Add(Protocol.StartOptionType.START_OPTION_TYPE_TRAINING_HARLEQUIN); break;
         }
         } while(source.TryReadFieldHeader(num));}
       

@@ -30,151 +30,151 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                 // the same number.
                 switch (f) {
                     case -1:
-                        c = ResultCode.RESULT_INCORRECT_VERSION;
+                        c = ResultCode.NULL;
                         break;
                     case -3:
-                        c = ResultCode.RESULT_REQ_HASH_INVALID;
+                        c = ResultCode.TOAST;
                         break;
                     case -4:
-                        c = ResultCode.RESULT_CLIENT_ERR_ABORT;
+                        c = ResultCode.ERROR;
                         break;
                     case -5:
-                        c = ResultCode.RESULT_DEVICE_INCORRECT;
+                        c = ResultCode.BAND;
                         break;
                     case -20:
-                        c = ResultCode.RESULT_SERVER_LOCAL_ERROR;
+                        c = ResultCode.SYSTEM_PASSWORD_MISMATCH;
                         break;
                     case -21:
-                        c = ResultCode.RESULT_SERVER_GLOBAL_ERROR;
+                        c = ResultCode.SYSTEM_DECODE_ERROR;
                         break;
                     case -30:
-                        c = ResultCode.RESULT_CLIENT_GET_URL_ERROR;
+                        c = ResultCode.TOKEN_EXPIRED;
                         break;
                     case -31:
-                        c = ResultCode.RESULT_CLIENT_GET_VERSION_ERROR;
+                        c = ResultCode.TOKEN_BAND;
                         break;
                     case -32:
-                        c = ResultCode.RESULT_CLIENT_NOT_ENOUGH_SPACE;
+                        c = ResultCode.TOKEN_TIME_EXPIRED;
                         break;
                     case -33:
-                        c = ResultCode.RESULT_CLIENT_FATAL_ERROR_GET_NATIVE_URL;
+                        c = ResultCode.TOKEN_PASSWORD_CHASE;
                         break;
                     case -34:
-                        c = ResultCode.RESULT_CLIENT_FATAL_ERROR_GET_WSA_URL;
+                        c = ResultCode.TOKEN_MAKE_ERROR;
                         break;
                     case 35:
-                        c = ResultCode.RESULT_CLIENT_FATAL_ERROR_USER_ITEM_COUNT;
+                        c = ResultCode.PACKET_HEADER_ERROR;
                         break;
                     case -40:
-                        c = ResultCode.RESULT_NOT_LOGGEDIN;
+                        c = ResultCode.PACKET_UNPACK_ERROR;
                         break;
                     case -41:
-                        c = ResultCode.RESULT_ILLEGAL_PROC;
+                        c = ResultCode.AUTH_UID_NOT_FOUND;
                         break;
                     case -42:
-                        c = ResultCode.RESULT_MAINTENANCE;
+                        c = ResultCode.AUTH_SETTING_ERROR;
                         break;
                     case -43:
-                        c = ResultCode.RESULT_PROTOCOL_ERROR;
+                        c = ResultCode.AUTH_USER_NOT_SETUP;
                         break;
                     case -44:
-                        c = ResultCode.RESULT_AREA_RESTRICTION;
+                        c = ResultCode.AUTH_IP;
                         break;
                     case -51:
-                        c = ResultCode.RESULT_USER_DATA_NOT_EXISTS;
+                        c = ResultCode.AUTH_NOT_PASSED_IN_DEVICE;
                         break;
                     case -52:
-                        c = ResultCode.RESULT_PARAMETER_ERROR;
+                        c = ResultCode.AUTH_USER_NOT_REGISTERED;
                         break;
                     case -53:
-                        c = ResultCode.RESULT_AUTHENTICATION_ERROR;
+                        c = ResultCode.AUTH_USER_BAND;
                         break;
                     case -54:
-                        c = ResultCode.RESULT_USER_DATA_TIMEOUT;
+                        c = ResultCode.AUTH_LOGIN_BAND;
                         break;
                     case -55:
-                        c = ResultCode.RESULT_BAN_USER;
+                        c = ResultCode.AUTH_FAILED;
                         break;
                     case -60:
-                        c = ResultCode.RESULT_DB_ERROR;
+                        c = ResultCode.USER_DATA_HASH_MISMATCH;
                         break;
                     case 0:
-                        c = ResultCode.RESULT_OK;
+                        c = ResultCode.OK;
                         break;
                     case 2:
-                        c = ResultCode.RESULT_ERROR;
+                        c = ResultCode.BACK_DOWNLOAD;
                         break;
                     case 3:
-                        c = ResultCode.RESULT_FREE_GEM_NOT_ENOUGH;
+                        c = ResultCode.DOWNLOAD_IS_NEWEST;
                         break;
                     case 10:
-                        c = ResultCode.RESULT_SERVICE_MAINTENANCE;
+                        c = ResultCode.USER_NOT_FOUND;
                         break;
                     case 11:
-                        c = ResultCode.RESULT_NEWS_ALREADY_DELETE;
+                        c = ResultCode.DIRECT_NOT_FOUND;
                         break;
                     case 12:
-                        c = ResultCode.RESULT_NEWS_ALREADY_READ;
+                        c = ResultCode.HERO_NOT_FOUND;
                         break;
                     case 13:
-                        c = ResultCode.RESULT_PURCHASE_HISTORY_NOT_ENOUGH;
+                        c = ResultCode.ITEM_NOT_FOUND;
                         break;
                     case 14:
-                        c = ResultCode.RESULT_OPENED_ITEM_BOX_NOT_FOUND;
+                        c = ResultCode.DIRECT_LOCKED;
                         break;
                     case 15:
-                        c = ResultCode.RESULT_ITEM_BOX_EXPIRE_NOT_END;
+                        c = ResultCode.DIRECT_NOT_OPENED;
                         break;
                     case 16:
-                        c = ResultCode.RESULT_KIT_BOX_ACT_NOT_HAVE_ITEM;
+                        c = ResultCode.ITEM_NOT_ENOUGH;
                         break;
                     case 17:
-                        c = ResultCode.RESULT_TRANSLATE_ERROR;
+                        c = ResultCode.ITEM_NOT_ENOUGH_TEMP;
                         break;
                     case 18:
-                        c = ResultCode.RESULT_TRANSLATED_TEXT_NOT_FOUND;
+                        c = ResultCode.FILE_NOT_FOUND;
                         break;
                     case 19:
-                        c = ResultCode.RESULT_ORIGINAL_TEXT_NOT_FOUND;
+                        c = ResultCode.CSV_NOT_FOUND;
                         break;
                     case 20:
-                        c = ResultCode.RESULT_ENERGY_NOT_ENOUGH;
+                        c = ResultCode.GUILD_NOT_FOUND;
                         break;
                     case 21:
-                        c = ResultCode.RESULT_PRODUCT_ID_DIFFERENCE;
+                        c = ResultCode.GUILD_MEMBER_NOT_FOUND;
                         break;
                     case 50:
-                        c = ResultCode.RESULT_INVALID_INPUT;
+                        c = ResultCode.BATTLE_LOG_OLD;
                         break;
                     case 51:
-                        c = ResultCode.RESULT_PLAYER_NAME_PERMITTED;
+                        c = ResultCode.LOGIN_PROCESSED;
                         break;
                     case 52:
-                        c = ResultCode.RESULT_PLAYER_NAME_PROHIBITED;
+                        c = ResultCode.AWAKE_NOT_ENOUGH;
                         break;
                     case 53:
-                        c = ResultCode.RESULT_PLAYER_ID_TWICE;
+                        c = ResultCode.ITEM_MATERIALS_NOT_ENOUGH;
                         break;
                     case 54:
-                        c = ResultCode.RESULT_RENAME_USED_ITEM_NOT_FOUND;
+                        c = ResultCode.TOWER_BATTLE_NEW;
                         break;
                     case 55:
-                        c = ResultCode.RESULT_SELECT_ERROR;
+                        c = ResultCode.COLLECTION_SAME;
                         break;
                     case 56:
-                        c = ResultCode.RESULT_MAX_CHIP_COUNT_OVER;
+                        c = ResultCode.SACRIFICE;
                         break;
                     case 57:
-                        c = ResultCode.RESULT_MAX_DECK_COUNT_OVER;
+                        c = ResultCode.NEW_INFORMATION_ARRIVED;
                         break;
                     case 58:
-                        c = ResultCode.RESULT_BOX_EMPTY;
+                        c = ResultCode.SYSTEM_FULL;
                         break;
                     case 59:
-                        c = ResultCode.RESULT_INSUFFICIENT_FUNDS;
+                        c = ResultCode.AUTH_DUPLICATE_BIRTHDAY;
                         break;
                     case 60:
-                        c = ResultCode.RESULT_CHARGE_ERROR;
+                        c = ResultCode.AUTH_CREATE_USER_ERROR;
                         break;
                     default:
                         // An integer with no matching case makes the read fail with an enum
@@ -201,37 +201,37 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                 // the same way as for the result code.
                 switch (f) {
                     case 0:
-                        d = CriticalCode.CRITICAL_NONE;
+                        d = CriticalCode.INVALID;
                         break;
                     case 1:
-                        d = CriticalCode.CRITICAL_ERROR_DIALOG;
+                        d = CriticalCode.OUT_GAME;
                         break;
                     case 2:
-                        d = CriticalCode.CRITICAL_CONFIRM_DIALOG;
+                        d = CriticalCode.INVALID_CLIENT_VERSION;
                         break;
                     case 3:
-                        d = CriticalCode.CRITICAL_CONFIRM_APP_FINISH;
+                        d = CriticalCode.INVALID_ASSET_VERSION;
                         break;
                     case 4:
-                        d = CriticalCode.CRITICAL_SET_EVENT_ID;
+                        d = CriticalCode.SYSTEM_FAIL;
                         break;
                     case 5:
-                        d = CriticalCode.CRITICAL_FORCE_END_DUEL_INVAID_ROLE;
+                        d = CriticalCode.INVALID_CHANNEL_INFO;
                         break;
                     case 6:
-                        d = CriticalCode.CRITICAL_PLAY_OF_THE_TV_PROGRAM;
+                        d = CriticalCode.REQUEST_LOGIN_CHANNEL_NULL;
                         break;
                     case 7:
-                        d = CriticalCode.CRITICAL_UPDATE_ENERGY_INFO;
+                        d = CriticalCode.REQUEST_CSONNECT_CHANNEL_NULL;
                         break;
                     case 8:
-                        d = CriticalCode.CRITICAL_UNLOCK_UI;
+                        d = CriticalCode.LOGIN_CHANNEL_NULL;
                         break;
                     case 9:
-                        d = CriticalCode.CRITICAL_FORCE_END_DUNGEON;
+                        d = CriticalCode.CONNECT_CSHANNEL_NULL;
                         break;
                     case 10:
-                        d = CriticalCode.CRITICAL_WEBBROWSER;
+                        d = CriticalCode.USER_ACCESS_AUTH;
                         break;
                     default:
                         b.ThrowEnumException(typeof(Protocol.CriticalCode), f);
@@ -346,13 +346,13 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
         // LANGUAGE_JA is treated as the default and is not written. Because of this the JA case
         // inside the switch is never reached. A value outside the two mapped members throws after
         // the field header has already been written.
-        if (r != LanguageType.LANGUAGE_JA) {
+        if (r != LanguageType.Japanese) {
             ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
             switch (r) {
-                case LanguageType.LANGUAGE_JA:
+                case LanguageType.Japanese:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case LanguageType.LANGUAGE_EN:
+                case LanguageType.English:
                     ProtoWriter.WriteInt32(1, b);
                     break;
                 default:
@@ -370,16 +370,16 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
         global::Protocol.InterruptStageStatusType t = a.interrupt_stage_status;
         // NONE is the default and is skipped. ON is written as 1 and OFF as 2, and these numbers
         // must match the Read switch for field 14.
-        if (t != InterruptStageStatusType.INTERRUPT_STAGE_STATUS_NONE) {
+        if (t != InterruptStageStatusType.INTERRUPT_STATUS_NONE) {
             ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, b);
             switch (t) {
-                case InterruptStageStatusType.INTERRUPT_STAGE_STATUS_NONE:
+                case InterruptStageStatusType.INTERRUPT_STATUS_NONE:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case InterruptStageStatusType.INTERRUPT_STAGE_STATUS_ON:
+                case InterruptStageStatusType.INTERRUPT_STATUS_WIN:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case InterruptStageStatusType.INTERRUPT_STAGE_STATUS_OFF:
+                case InterruptStageStatusType.INTERRUPT_STATUS_LOSE:
                     ProtoWriter.WriteInt32(2, b);
                     break;
                 default:
@@ -391,19 +391,19 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
         global::Protocol.DungeonStartStatusType u = a.dungeon_start_status;
         // The dungeon status values map to 0 through 3, with NONE omitted as the default. Any
         // unmapped value throws rather than writing a number the reader would reject.
-        if (u != DungeonStartStatusType.DUNGEON_START_STATUS_NONE) {
+        if (u != DungeonStartStatusType.None) {
             ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, b);
             switch (u) {
-                case DungeonStartStatusType.DUNGEON_START_STATUS_NONE:
+                case DungeonStartStatusType.None:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case DungeonStartStatusType.DUNGEON_START_STATUS_SUCCESS:
+                case DungeonStartStatusType.Success:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case DungeonStartStatusType.DUNGEON_START_STATUS_SCENARIO:
+                case DungeonStartStatusType.InstanceMaximumOver:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case DungeonStartStatusType.DUNGEON_START_STATUS_CLOSED:
+                case DungeonStartStatusType.ServerError:
                     ProtoWriter.WriteInt32(3, b);
                     break;
                 default:
@@ -547,10 +547,10 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
 
                 switch (f) {
                     case 0:
-                        c = LanguageType.LANGUAGE_JA;
+                        c = LanguageType.Japanese;
                         break;
                     case 1:
-                        c = LanguageType.LANGUAGE_EN;
+                        c = LanguageType.English;
                         break;
                     default:
                         // An unknown language number throws, in the same way as the header codes.
@@ -570,13 +570,13 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                 
                 switch (f) {
                     case 0:
-                        d = InterruptStageStatusType.INTERRUPT_STAGE_STATUS_NONE;
+                        d = InterruptStageStatusType.INTERRUPT_STATUS_NONE;
                         break;
                     case 1:
-                        d = InterruptStageStatusType.INTERRUPT_STAGE_STATUS_ON;
+                        d = InterruptStageStatusType.INTERRUPT_STATUS_WIN;
                         break;
                     case 2:
-                        d = InterruptStageStatusType.INTERRUPT_STAGE_STATUS_OFF;
+                        d = InterruptStageStatusType.INTERRUPT_STATUS_LOSE;
                         break;
                     default:
                         b.ThrowEnumException(typeof(Protocol.InterruptStageStatusType), f);
@@ -589,16 +589,16 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
 
                 switch (f) {
                     case 0:
-                        e = DungeonStartStatusType.DUNGEON_START_STATUS_NONE;
+                        e = DungeonStartStatusType.None;
                         break;
                     case 1:
-                        e = DungeonStartStatusType.DUNGEON_START_STATUS_SUCCESS;
+                        e = DungeonStartStatusType.Success;
                         break;
                     case 2:
-                        e = DungeonStartStatusType.DUNGEON_START_STATUS_SCENARIO;
+                        e = DungeonStartStatusType.InstanceMaximumOver;
                         break;
                     case 3:
-                        e = DungeonStartStatusType.DUNGEON_START_STATUS_CLOSED;
+                        e = DungeonStartStatusType.ServerError;
                         break;
                     default:
                         b.ThrowEnumException(typeof(Protocol.DungeonStartStatusType), f);

@@ -83,7 +83,7 @@ public sealed partial class PrpgSerializer : TypeModel
                         SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                         // Each list element is read into a fresh instance (null is passed), unlike
                         // single sub-messages, which merge into an existing value.
-                        ItemInfo value = PrpgSerializer.Read(null, source);
+                        ItemInfo value = PrpgSerializer.Read((ItemInfo)null, source);
                         // EndSubItem must pair with the StartSubItem above. It checks that the
                         // element consumed exactly its length prefix, and it restores the outer
                         // message's bounds.

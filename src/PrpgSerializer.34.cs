@@ -239,37 +239,37 @@ public sealed partial class PrpgSerializer : TypeModel
     // writing it throws.
     switch (progressStatusType)
     {
-      case global::Protocol.GameProgressStatusType.EXIST:
+      case global::Protocol.GameProgressStatusType.eGameStart:
         ProtoWriter.WriteInt32(0, dest);
         break;
-      case global::Protocol.GameProgressStatusType.NOT_RUNING:
+      case global::Protocol.GameProgressStatusType.eGameInit:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case global::Protocol.GameProgressStatusType.WANDER:
+      case global::Protocol.GameProgressStatusType.eGameStartPos:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case global::Protocol.GameProgressStatusType.EXPLORER:
+      case global::Protocol.GameProgressStatusType.eGameTutorialIn:
         ProtoWriter.WriteInt32(3, dest);
         break;
-      case global::Protocol.GameProgressStatusType.RETURN:
+      case global::Protocol.GameProgressStatusType.eGameTutorialOut:
         ProtoWriter.WriteInt32(4, dest);
         break;
-      case global::Protocol.GameProgressStatusType.FAIL:
+      case global::Protocol.GameProgressStatusType.eGameTutorialEnd:
         ProtoWriter.WriteInt32(5, dest);
         break;
-      case global::Protocol.GameProgressStatusType.REBIRTH:
+      case global::Protocol.GameProgressStatusType.eGameMain:
         ProtoWriter.WriteInt32(6, dest);
         break;
-      case global::Protocol.GameProgressStatusType.ESCAPE:
+      case global::Protocol.GameProgressStatusType.eGameMainDead:
         ProtoWriter.WriteInt32(7, dest);
         break;
-      case global::Protocol.GameProgressStatusType.SOLD:
+      case global::Protocol.GameProgressStatusType.eGameDungeon:
         ProtoWriter.WriteInt32(8, dest);
         break;
-      case global::Protocol.GameProgressStatusType.CONTINUE_INFO:
+      case global::Protocol.GameProgressStatusType.eGameEnd:
         ProtoWriter.WriteInt32(9, dest);
         break;
-      case global::Protocol.GameProgressStatusType.CONTINUE_RESULT:
+      case global::Protocol.GameProgressStatusType.eGameWebView:
         ProtoWriter.WriteInt32(10, dest);
         break;
       default:
@@ -469,37 +469,37 @@ public sealed partial class PrpgSerializer : TypeModel
           switch (value)
           {
             case 0:
-              progressStatusType = global::Protocol.GameProgressStatusType.EXIST;
+              progressStatusType = global::Protocol.GameProgressStatusType.eGameStart;
               break;
             case 1:
-              progressStatusType = global::Protocol.GameProgressStatusType.NOT_RUNING;
+              progressStatusType = global::Protocol.GameProgressStatusType.eGameInit;
               break;
             case 2:
-              progressStatusType = global::Protocol.GameProgressStatusType.WANDER;
+              progressStatusType = global::Protocol.GameProgressStatusType.eGameStartPos;
               break;
             case 3:
-              progressStatusType = global::Protocol.GameProgressStatusType.EXPLORER;
+              progressStatusType = global::Protocol.GameProgressStatusType.eGameTutorialIn;
               break;
             case 4:
-              progressStatusType = global::Protocol.GameProgressStatusType.RETURN;
+              progressStatusType = global::Protocol.GameProgressStatusType.eGameTutorialOut;
               break;
             case 5:
-              progressStatusType = global::Protocol.GameProgressStatusType.FAIL;
+              progressStatusType = global::Protocol.GameProgressStatusType.eGameTutorialEnd;
               break;
             case 6:
-              progressStatusType = global::Protocol.GameProgressStatusType.REBIRTH;
+              progressStatusType = global::Protocol.GameProgressStatusType.eGameMain;
               break;
             case 7:
-              progressStatusType = global::Protocol.GameProgressStatusType.ESCAPE;
+              progressStatusType = global::Protocol.GameProgressStatusType.eGameMainDead;
               break;
             case 8:
-              progressStatusType = global::Protocol.GameProgressStatusType.SOLD;
+              progressStatusType = global::Protocol.GameProgressStatusType.eGameDungeon;
               break;
             case 9:
-              progressStatusType = global::Protocol.GameProgressStatusType.CONTINUE_INFO;
+              progressStatusType = global::Protocol.GameProgressStatusType.eGameEnd;
               break;
             case 10:
-              progressStatusType = global::Protocol.GameProgressStatusType.CONTINUE_RESULT;
+              progressStatusType = global::Protocol.GameProgressStatusType.eGameWebView;
               break;
             default:
               source.ThrowEnumException(typeof (global::Protocol.GameProgressStatusType), value);

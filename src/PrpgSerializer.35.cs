@@ -220,16 +220,16 @@ using System;
                 // the enum is never used directly.
                 switch(tmp0)
                 {
-                    case global::Protocol.BuySpellType.BUY_SPELL_0:
+                    case global::Protocol.BuySpellType.ONLY_FREE:
                         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::Protocol.BuySpellType.BUY_SPELL_1:
+                    case global::Protocol.BuySpellType.ONLY_VALID:
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::Protocol.BuySpellType.BUY_SPELL_2:
+                    case global::Protocol.BuySpellType.CHECK:
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::Protocol.BuySpellType.BUY_SPELL_3:
+                    case global::Protocol.BuySpellType.OPERATOR:
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
@@ -265,16 +265,16 @@ using System;
                             switch(tmp1)
                             {
                                 case 0:
-                                    tmp0 = global::Protocol.BuySpellType.BUY_SPELL_0;
+                                    tmp0 = global::Protocol.BuySpellType.ONLY_FREE;
                                     break;
                                 case 1:
-                                    tmp0 = global::Protocol.BuySpellType.BUY_SPELL_1;
+                                    tmp0 = global::Protocol.BuySpellType.ONLY_VALID;
                                     break;
                                 case 2:
-                                    tmp0 = global::Protocol.BuySpellType.BUY_SPELL_2;
+                                    tmp0 = global::Protocol.BuySpellType.CHECK;
                                     break;
                                 case 3:
-                                    tmp0 = global::Protocol.BuySpellType.BUY_SPELL_3;
+                                    tmp0 = global::Protocol.BuySpellType.OPERATOR;
                                     break;
                                 default:
                                     // An unknown wire number throws rather than being stored as an
@@ -333,7 +333,7 @@ using System;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 switch(tmp2)
                 {
-                    case global::Protocol.MapState.MAP_STATE_CLOSE:
+                    case global::Protocol.MapState.MAPSTATE_NONE:
                         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
                     default:
@@ -381,7 +381,7 @@ using System;
                             switch(tmp1)
                             {
                                 case 0:
-                                    tmp0 = global::Protocol.MapState.MAP_STATE_CLOSE;
+                                    tmp0 = global::Protocol.MapState.MAPSTATE_NONE;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(global::Protocol.MapState), tmp1);
@@ -467,61 +467,61 @@ using System;
                     // protocol.
                     switch(tmp7)
                     {
-                        case global::Protocol.ResultDungeon._COMMON_FAIL:
+                        case global::Protocol.ResultDungeon.RESULT_STATUS_TEAM:
                             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_UNKNOWN_ERROR:
+                        case global::Protocol.ResultDungeon.DUNGEON_INFO:
                             ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_PARAM_ERROR:
+                        case global::Protocol.ResultDungeon.DUNGEON_LAYERS:
                             ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_PACKET_CORRUPT:
+                        case global::Protocol.ResultDungeon.BATTLE:
                             ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_NOT_LOGIN:
+                        case global::Protocol.ResultDungeon.STATUS_TEAM:
                             ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_DB_ERROR:
+                        case global::Protocol.ResultDungeon.BATTLE_END_WIN:
                             ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_BAD_SESSION_TYPE:
+                        case global::Protocol.ResultDungeon.BATTLE_END_LOSE:
                             ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_NOT_SUPPORT_PACKET:
+                        case global::Protocol.ResultDungeon.CAST_SKILL:
                             ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_SHUTDOWN_IN_SHORTTIME:
+                        case global::Protocol.ResultDungeon.INIT_WAVE:
                             ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_SIGNIN_OTHER_PLACE:
+                        case global::Protocol.ResultDungeon.CLEAR_WAVE:
                             ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_TEMPORARY_USER_LIMIT:
+                        case global::Protocol.ResultDungeon.CHANGE_SITUATION:
                             ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_SERVER_UPDATE:
+                        case global::Protocol.ResultDungeon.SPECIAL_SKILL:
                             ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_SERVER_LIST_READ_FAIL:
+                        case global::Protocol.ResultDungeon.SILENCE:
                             ProtoBuf.ProtoWriter.WriteInt32(120, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_SERVER_DOWN:
+                        case global::Protocol.ResultDungeon.FREEZE:
                             ProtoBuf.ProtoWriter.WriteInt32(130, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_SERVER_FULL:
+                        case global::Protocol.ResultDungeon.STATUS_BUFF:
                             ProtoBuf.ProtoWriter.WriteInt32(140, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_OVER_USER_TIME:
+                        case global::Protocol.ResultDungeon.STATUS_DEBUFF:
                             ProtoBuf.ProtoWriter.WriteInt32(150, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_CASH_ERROR:
+                        case global::Protocol.ResultDungeon.QTE:
                             // Only ResultDungeon has the 151 and 152 codes. ResultDungeonSituation
                             // stops at 150, so the two enums must not be treated as
                             // interchangeable.
                             ProtoBuf.ProtoWriter.WriteInt32(151, dest);
                             break;
-                        case global::Protocol.ResultDungeon.COMMON_NEED_CONSUME_ITEM:
+                        case global::Protocol.ResultDungeon.RESULT_QTE:
                             ProtoBuf.ProtoWriter.WriteInt32(152, dest);
                             break;
                         default:
@@ -545,52 +545,52 @@ using System;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                     switch(tmp9)
                     {
-                        case global::Protocol.ResultDungeonSituation._COMMON_FAIL:
+                        case global::Protocol.ResultDungeonSituation.BATTLE_MANUAL:
                             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_UNKNOWN_ERROR:
+                        case global::Protocol.ResultDungeonSituation.CAST_SKILL_USER_0:
                             ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_PARAM_ERROR:
+                        case global::Protocol.ResultDungeonSituation.CAST_SKILL_USER_1:
                             ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_PACKET_CORRUPT:
+                        case global::Protocol.ResultDungeonSituation.CAST_SKILL_USER_2:
                             ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_NOT_LOGIN:
+                        case global::Protocol.ResultDungeonSituation.CAST_SKILL_USER_3:
                             ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_DB_ERROR:
+                        case global::Protocol.ResultDungeonSituation.CAST_SKILL_USER_4:
                             ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_BAD_SESSION_TYPE:
+                        case global::Protocol.ResultDungeonSituation.DAMAGED_USER_0:
                             ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_NOT_SUPPORT_PACKET:
+                        case global::Protocol.ResultDungeonSituation.DAMAGED_USER_1:
                             ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_SHUTDOWN_IN_SHORTTIME:
+                        case global::Protocol.ResultDungeonSituation.DAMAGED_USER_2:
                             ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_SIGNIN_OTHER_PLACE:
+                        case global::Protocol.ResultDungeonSituation.DAMAGED_USER_3:
                             ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_TEMPORARY_USER_LIMIT:
+                        case global::Protocol.ResultDungeonSituation.DAMAGED_USER_4:
                             ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_SERVER_UPDATE:
+                        case global::Protocol.ResultDungeonSituation.DEAD_USER_0:
                             ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_SERVER_LIST_READ_FAIL:
+                        case global::Protocol.ResultDungeonSituation.DEAD_USER_1:
                             ProtoBuf.ProtoWriter.WriteInt32(120, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_SERVER_DOWN:
+                        case global::Protocol.ResultDungeonSituation.DEAD_USER_2:
                             ProtoBuf.ProtoWriter.WriteInt32(130, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_SERVER_FULL:
+                        case global::Protocol.ResultDungeonSituation.DEAD_USER_3:
                             ProtoBuf.ProtoWriter.WriteInt32(140, dest);
                             break;
-                        case global::Protocol.ResultDungeonSituation.COMMON_OVER_USER_TIME:
+                        case global::Protocol.ResultDungeonSituation.DEAD_USER_4:
                             ProtoBuf.ProtoWriter.WriteInt32(150, dest);
                             break;
                         default:

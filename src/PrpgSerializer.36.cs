@@ -124,92 +124,92 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                             {
                                 case 0:
                                     {
-                                        e = Protocol.ResultDungeon.END;
+                                        e = Protocol.ResultDungeon.RESULT_STATUS_TEAM;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        e = Protocol.ResultDungeon.FLOOR_CLEAR;
+                                        e = Protocol.ResultDungeon.DUNGEON_INFO;
                                         break;
                                     }
                                 case 20:
                                     {
-                                        e = Protocol.ResultDungeon.BOSS_CLEAR;
+                                        e = Protocol.ResultDungeon.DUNGEON_LAYERS;
                                         break;
                                     }
                                 case 30:
                                     {
-                                        e = Protocol.ResultDungeon.STAGE_CLEAR;
+                                        e = Protocol.ResultDungeon.BATTLE;
                                         break;
                                     }
                                 case 40:
                                     {
-                                        e = Protocol.ResultDungeon.DUNGEON_CLEAR;
+                                        e = Protocol.ResultDungeon.STATUS_TEAM;
                                         break;
                                     }
                                 case 50:
                                     {
-                                        e = Protocol.ResultDungeon.MASTER_DUNGEON;
+                                        e = Protocol.ResultDungeon.BATTLE_END_WIN;
                                         break;
                                     }
                                 case 60:
                                     {
-                                        e = Protocol.ResultDungeon.AVOID_DEATH;
+                                        e = Protocol.ResultDungeon.BATTLE_END_LOSE;
                                         break;
                                     }
                                 case 70:
                                     {
-                                        e = Protocol.ResultDungeon.FINISH_CLEAR;
+                                        e = Protocol.ResultDungeon.CAST_SKILL;
                                         break;
                                     }
                                 case 80:
                                     {
-                                        e = Protocol.ResultDungeon.STRANGE_CLEAR;
+                                        e = Protocol.ResultDungeon.INIT_WAVE;
                                         break;
                                     }
                                 case 90:
                                     {
-                                        e = Protocol.ResultDungeon.GUILD;
+                                        e = Protocol.ResultDungeon.CLEAR_WAVE;
                                         break;
                                     }
                                 case 100:
                                     {
-                                        e = Protocol.ResultDungeon.ACTIVE;
+                                        e = Protocol.ResultDungeon.CHANGE_SITUATION;
                                         break;
                                     }
                                 case 110:
                                     {
-                                        e = Protocol.ResultDungeon.SCOUT;
+                                        e = Protocol.ResultDungeon.SPECIAL_SKILL;
                                         break;
                                     }
                                 case 120:
                                     {
-                                        e = Protocol.ResultDungeon.BIGBOSS;
+                                        e = Protocol.ResultDungeon.SILENCE;
                                         break;
                                     }
                                 case 130:
                                     {
-                                        e = Protocol.ResultDungeon.TREASURE;
+                                        e = Protocol.ResultDungeon.FREEZE;
                                         break;
                                     }
                                 case 140:
                                     {
-                                        e = Protocol.ResultDungeon.BOSS_RAID;
+                                        e = Protocol.ResultDungeon.STATUS_BUFF;
                                         break;
                                     }
                                 case 150:
                                     {
-                                        e = Protocol.ResultDungeon.WAVE;
+                                        e = Protocol.ResultDungeon.STATUS_DEBUFF;
                                         break;
                                     }
                                 case 151:
                                     {
-                                        e = Protocol.ResultDungeon.TOWER;
+                                        e = Protocol.ResultDungeon.QTE;
                                         break;
                                     }
                                 case 152:
                                     {
-                                        e = Protocol.ResultDungeon.TEST_DUNGEON;
+                                        e = Protocol.ResultDungeon.RESULT_QTE;
                                         break;
                                     }
                                 default:
@@ -254,82 +254,82 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                             {
                                 case 0:
                                     {
-                                        h = Protocol.ResultDungeonSituation.SITUATION_NONE;
+                                        h = Protocol.ResultDungeonSituation.BATTLE_MANUAL;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        h = Protocol.ResultDungeonSituation.ALREADY_GOLD;
+                                        h = Protocol.ResultDungeonSituation.CAST_SKILL_USER_0;
                                         break;
                                     }
                                 case 20:
                                     {
-                                        h = Protocol.ResultDungeonSituation.ALREADY_SILVER;
+                                        h = Protocol.ResultDungeonSituation.CAST_SKILL_USER_1;
                                         break;
                                     }
                                 case 30:
                                     {
-                                        h = Protocol.ResultDungeonSituation.ALREADY_BRONZE;
+                                        h = Protocol.ResultDungeonSituation.CAST_SKILL_USER_2;
                                         break;
                                     }
                                 case 40:
                                     {
-                                        h = Protocol.ResultDungeonSituation.ALREADY_DEATH_TIMES;
+                                        h = Protocol.ResultDungeonSituation.CAST_SKILL_USER_3;
                                         break;
                                     }
                                 case 50:
                                     {
-                                        h = Protocol.ResultDungeonSituation.TABLE_MAX;
+                                        h = Protocol.ResultDungeonSituation.CAST_SKILL_USER_4;
                                         break;
                                     }
                                 case 60:
                                     {
-                                        h = Protocol.ResultDungeonSituation.DEATH_ANY;
+                                        h = Protocol.ResultDungeonSituation.DAMAGED_USER_0;
                                         break;
                                     }
                                 case 70:
                                     {
-                                        h = Protocol.ResultDungeonSituation.NO_ANY_TRAP;
+                                        h = Protocol.ResultDungeonSituation.DAMAGED_USER_1;
                                         break;
                                     }
                                 case 80:
                                     {
-                                        h = Protocol.ResultDungeonSituation.SILVER_MEDAL;
+                                        h = Protocol.ResultDungeonSituation.DAMAGED_USER_2;
                                         break;
                                     }
                                 case 90:
                                     {
-                                        h = Protocol.ResultDungeonSituation.KILL_COUNT;
+                                        h = Protocol.ResultDungeonSituation.DAMAGED_USER_3;
                                         break;
                                     }
                                 case 100:
                                     {
-                                        h = Protocol.ResultDungeonSituation.EXTEND_COUNT;
+                                        h = Protocol.ResultDungeonSituation.DAMAGED_USER_4;
                                         break;
                                     }
                                 case 110:
                                     {
-                                        h = Protocol.ResultDungeonSituation.COMBO_COUNT;
+                                        h = Protocol.ResultDungeonSituation.DEAD_USER_0;
                                         break;
                                     }
                                 case 120:
                                     {
-                                        h = Protocol.ResultDungeonSituation.ALREADY_GOLD_ALL;
+                                        h = Protocol.ResultDungeonSituation.DEAD_USER_1;
                                         break;
                                     }
                                 case 130:
                                     {
-                                        h = Protocol.ResultDungeonSituation.DEATH_EACH_PLAYER;
+                                        h = Protocol.ResultDungeonSituation.DEAD_USER_2;
                                         break;
                                     }
                                 case 140:
                                     {
-                                        h = Protocol.ResultDungeonSituation.OPEN_ALL_CHEST;
+                                        h = Protocol.ResultDungeonSituation.DEAD_USER_3;
                                         break;
                                     }
                                 case 150:
                                     {
-                                        h = Protocol.ResultDungeonSituation.KILL_WAVE_BOSS;
+                                        h = Protocol.ResultDungeonSituation.DEAD_USER_4;
                                         break;
                                     }
                                 default:
@@ -428,80 +428,80 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             // Varint encoding: small non-negative values take one byte, e.g. 5 is the single byte
             // 0x05, while a negative int takes ten bytes because WriteInt32 sign-extends it to 64
             // bits.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(c, b);
 
             int d = a.play_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(d, b);
 
             int e = a.death_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(e, b);
 
             int f = a.last_floor;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(f, b);
 
             bool g = a.last_floor_cleared;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(g, b);
 
             int h = a.best_floor;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(h, b);
 
             bool i = a.best_floor_cleared;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(i, b);
 
             int j = a.last_monster_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(j, b);
 
             int k = a.best_monster_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(k, b);
 
             int l = a.last_weapon;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(l, b);
 
             int m = a.last_skill;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(m, b);
 
             int n = a.death_position_x;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(n, b);
 
             int o = a.death_position_y;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(o, b);
 
             int p = a.death_reason;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(p, b);
 
             int q = a.death_reason_param;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(q, b);
 
             // The date fields are written as 32-bit ints like the counters.
             int r = a.death_date;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(r, b);
 
             int s = a.last_date;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(s, b);
 
             int t = a.best_date;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(t, b);
 
             int u = a.clear_date;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(u, b);
 
             // A false medal flag is left out entirely; the reader then keeps whatever the target
@@ -509,21 +509,21 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             bool v = a.bronze_clear;
             if (v)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteBoolean(v, b);
             }
 
             bool w = a.silver_clear;
             if (w)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteBoolean(w, b);
             }
 
             bool x = a.gold_clear;
             if (x)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteBoolean(x, b);
             }
 
@@ -842,11 +842,11 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             }
 
             int c = a.stage_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(c, b);
 
             int d = a.value;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(d, b);
 
             int e = a.best_floor;
@@ -854,14 +854,14 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             // default of 0, but a merge into an existing object keeps its old best_floor.
             if (e != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(e, b);
             }
 
             bool f = a.best_floor_cleared;
             if (f)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteBoolean(f, b);
             }
 
@@ -953,7 +953,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(Protocol.StartFloorType a, ProtoBuf.ProtoWriter b)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // The header is written before the switch, so an unknown member throws after the
             // header is already in the output; the caller must treat the writer as unusable after
             // that exception.
@@ -1047,7 +1047,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(Protocol.StartLevelType a, ProtoBuf.ProtoWriter b)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             switch (a)
             {
                 case Protocol.StartLevelType.START_LEVEL_TYPE_NORMAL:
@@ -1135,7 +1135,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static void Write(Protocol.StartOptionType a, ProtoBuf.ProtoWriter b)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             switch (a)
             {
                 case Protocol.StartOptionType.START_OPTION_TYPE_NORMAL:

@@ -274,18 +274,18 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         oldVal_stamina_ready_0 = obj.stamina_ready;
         // Fields 1 and 2 are written even when they are false or 0, so they always appear on the
         // wire.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(oldVal_stamina_ready_0, dest);
         int oldVal_stamina_wait_sec_1;
         oldVal_stamina_wait_sec_1 = obj.stamina_wait_sec;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(oldVal_stamina_wait_sec_1, dest);
         long oldVal_user_id_2;
         oldVal_user_id_2 = obj.user_id;
         // user_id is omitted when it is 0. A reader that finds field 3 missing leaves the member
         // at its default, which gives the same 0.
         if (oldVal_user_id_2 != default(long)) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(oldVal_user_id_2, dest);
         }
         // Must come after the known fields. It emits the unknown fields captured by Read, in the
@@ -337,19 +337,19 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes the enum as field 1, varint. Only the four named values are accepted.
     /// </summary>
     private static void Write(global::Protocol.UserSearchType obj, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (obj) {
-        case global::Protocol.UserSearchType.NickName:
-            ProtoWriter.WriteInt32(((int)global::Protocol.UserSearchType.NickName), dest);
+        case global::Protocol.UserSearchType.FRIEND_CODE:
+            ProtoWriter.WriteInt32(((int)global::Protocol.UserSearchType.FRIEND_CODE), dest);
             break;
-        case global::Protocol.UserSearchType.FacebookID:
-            ProtoWriter.WriteInt32(((int)global::Protocol.UserSearchType.FacebookID), dest);
+        case global::Protocol.UserSearchType.RECOMMENDED:
+            ProtoWriter.WriteInt32(((int)global::Protocol.UserSearchType.RECOMMENDED), dest);
             break;
-        case global::Protocol.UserSearchType.UserID:
-            ProtoWriter.WriteInt32(((int)global::Protocol.UserSearchType.UserID), dest);
+        case global::Protocol.UserSearchType.FRIEND_ID:
+            ProtoWriter.WriteInt32(((int)global::Protocol.UserSearchType.FRIEND_ID), dest);
             break;
-        case global::Protocol.UserSearchType.PrpgUserID:
-            ProtoWriter.WriteInt32(((int)global::Protocol.UserSearchType.PrpgUserID), dest);
+        case global::Protocol.UserSearchType.FACEBOOK_ID:
+            ProtoWriter.WriteInt32(((int)global::Protocol.UserSearchType.FACEBOOK_ID), dest);
             break;
         // Any unnamed value, such as a cast integer or a combination, throws instead of being
         // written.
@@ -365,14 +365,14 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     private static global::Protocol.UserSearchType Read(global::Protocol.UserSearchType value, ProtoReader source) {
         int readValue = source.ReadInt32();
         switch (((global::Protocol.UserSearchType)readValue)) {
-        case global::Protocol.UserSearchType.NickName:
-            return global::Protocol.UserSearchType.NickName;
-        case global::Protocol.UserSearchType.FacebookID:
-            return global::Protocol.UserSearchType.FacebookID;
-        case global::Protocol.UserSearchType.UserID:
-            return global::Protocol.UserSearchType.UserID;
-        case global::Protocol.UserSearchType.PrpgUserID:
-            return global::Protocol.UserSearchType.PrpgUserID;
+        case global::Protocol.UserSearchType.FRIEND_CODE:
+            return global::Protocol.UserSearchType.FRIEND_CODE;
+        case global::Protocol.UserSearchType.RECOMMENDED:
+            return global::Protocol.UserSearchType.RECOMMENDED;
+        case global::Protocol.UserSearchType.FRIEND_ID:
+            return global::Protocol.UserSearchType.FRIEND_ID;
+        case global::Protocol.UserSearchType.FACEBOOK_ID:
+            return global::Protocol.UserSearchType.FACEBOOK_ID;
         default:
             source.ThrowEnumException(typeof(global::Protocol.UserSearchType), readValue);
             // This line satisfies the compiler's need for a return value. It is reached only if
@@ -392,7 +392,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         oldVal_user_id_28 = obj.user_id;
         // user_id, facebook_id, last_login_date and total_floor_count are always written, even
         // when they are 0.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(oldVal_user_id_28, dest);
         string oldVal_name_29;
         oldVal_name_29 = obj.name;
@@ -410,15 +410,15 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         }
         long oldVal_facebook_id_31;
         oldVal_facebook_id_31 = obj.facebook_id;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt64(oldVal_facebook_id_31, dest);
         int oldVal_last_login_date_32;
         oldVal_last_login_date_32 = obj.last_login_date;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(oldVal_last_login_date_32, dest);
         int oldVal_total_floor_count_33;
         oldVal_total_floor_count_33 = obj.total_floor_count;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(oldVal_total_floor_count_33, dest);
         global::Protocol.JobInfo oldVal_job_info_34;
         oldVal_job_info_34 = obj.job_info;
@@ -452,7 +452,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         oldVal_stamina_37 = obj.stamina;
         // stamina is written only when it is not 0, unlike the other integers in this message.
         if (oldVal_stamina_37 != default(int)) {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(oldVal_stamina_37, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);

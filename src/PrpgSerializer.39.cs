@@ -12,7 +12,7 @@ public sealed partial class PrpgSerializer : TypeModel
     /// unchanged and reaches Write as null, but an unboxing cast to a value type throws
     /// NullReferenceException.
     /// </summary>
-    protected internal void Serialize(Int32 index, object obj, ProtoWriter writer)
+    protected override void Serialize(Int32 index, object obj, ProtoWriter writer)
     {
         // An index outside 0–309 matches no case. Control then leaves the switch and the method
         // returns with nothing written and no exception raised, so a wrong index shows up only as

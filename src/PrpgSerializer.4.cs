@@ -53,7 +53,7 @@ public sealed partial class PrpgSerializer : TypeModel {
     // Female is treated as the default and never written. The round trip only gives back Female if
     // a freshly constructed object's gender_type already starts as Female, because Read leaves the
     // member untouched when field 5 is absent.
-    if (val4 != Protocol.GenderType.Female) {
+    if (val4 != Protocol.GenderType.eMale) {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       switch ((int)val4) {
         case 0: ProtoWriter.WriteInt32(0, dest); break;
@@ -125,13 +125,13 @@ public sealed partial class PrpgSerializer : TypeModel {
         // Wire numbers 0 to 3 are the only accepted platforms. Anything else throws instead of
         // storing an out-of-range enum. For example, a value of 4 is rejected.
         if (tmp5 == 0)
-          var0 = Protocol.PlatformType.Ios;
+          var0 = Protocol.PlatformType.OFFLINE;
         else if (tmp5 == 1)
-          var0 = Protocol.PlatformType.Android;
+          var0 = Protocol.PlatformType.ANDROID_MARKET;
         else if (tmp5 == 2)
-          var0 = Protocol.PlatformType.Alice;
+          var0 = Protocol.PlatformType.APPSTORE;
         else if (tmp5 == 3)
-          var0 = Protocol.PlatformType.Guest;
+          var0 = Protocol.PlatformType.ANDROID_MOSTORE;
         else
           source.ThrowEnumException(typeof(Protocol.PlatformType), tmp5);
         obj.platform_type = var0;
@@ -157,11 +157,11 @@ public sealed partial class PrpgSerializer : TypeModel {
         var tmp9 = source.ReadInt32();
         // Only 0, 1 and 2 are accepted for gender. Other numbers throw.
         if (tmp9 == 0)
-          var1 = Protocol.GenderType.Male;
+          var1 = Protocol.GenderType.eNone;
         else if (tmp9 == 1)
-          var1 = Protocol.GenderType.Female;
+          var1 = Protocol.GenderType.eMale;
         else if (tmp9 == 2)
-          var1 = Protocol.GenderType.Other;
+          var1 = Protocol.GenderType.eFemale;
         else
           source.ThrowEnumException(typeof(Protocol.GenderType), tmp9);
         obj.gender_type = var1;

@@ -9,7 +9,7 @@ public sealed partial class PrpgSerializer : TypeModel
     /// identified by the integer key this model assigns to that type; the key, not the runtime type
     /// of value, decides which reader runs.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Each key maps to exactly one type, so the numbering here must stay in step with whatever
         // assigns keys on the lookup side; inserting or reordering a type shifts every later key

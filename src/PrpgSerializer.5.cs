@@ -16,22 +16,22 @@ public sealed partial class PrpgSerializer : TypeModel
     if(obj.GetType() != typeof(Protocol.C2S_ForgeFickleItem))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_ForgeFickleItem), obj.GetType());
     long num1 = obj.user_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(num1, writer);
     Protocol.ForgingType num2 = obj.forging_type;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     // Enum members are mapped to wire numbers by name, not by their CLR value, so reordering or
     // renumbering ForgingType in C# does not change what is sent. Item, Essence and SuperEssence
     // go out as 0, 1 and 2.
     switch(num2)
     {
-      case Protocol.ForgingType.Item:
+      case Protocol.ForgingType.eMelding:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case Protocol.ForgingType.Essence:
+      case Protocol.ForgingType.eFusion:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case Protocol.ForgingType.SuperEssence:
+      case Protocol.ForgingType.eRefine:
         ProtoWriter.WriteInt32(2, writer);
         break;
       // Any value outside the named members, such as a cast integer, throws instead of writing an
@@ -41,14 +41,14 @@ public sealed partial class PrpgSerializer : TypeModel
         break;
     }
     Protocol.PayType num3 = obj.pay_type;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     switch(num3)
     {
       // PayType uses the same name-based mapping: CRUNCHYROLL is 0 and PAID_MASTER is 1.
-      case Protocol.PayType.CRUNCHYROLL:
+      case Protocol.PayType.PaySuccess:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case Protocol.PayType.PAID_MASTER:
+      case Protocol.PayType.PayCancel:
         ProtoWriter.WriteInt32(1, writer);
         break;
       default:
@@ -94,13 +94,13 @@ public sealed partial class PrpgSerializer : TypeModel
           switch(int32_1)
           {
             case 0:
-              local1 = Protocol.ForgingType.Item;
+              local1 = Protocol.ForgingType.eMelding;
               break;
             case 1:
-              local1 = Protocol.ForgingType.Essence;
+              local1 = Protocol.ForgingType.eFusion;
               break;
             case 2:
-              local1 = Protocol.ForgingType.SuperEssence;
+              local1 = Protocol.ForgingType.eRefine;
               break;
             default:
               // A wire number with no matching member makes the read fail instead of being stored
@@ -117,10 +117,10 @@ public sealed partial class PrpgSerializer : TypeModel
           switch(int32_2)
           {
             case 0:
-              local2 = Protocol.PayType.CRUNCHYROLL;
+              local2 = Protocol.PayType.PaySuccess;
               break;
             case 1:
-              local2 = Protocol.PayType.PAID_MASTER;
+              local2 = Protocol.PayType.PayCancel;
               break;
             default:
               reader.ThrowEnumException(typeof (Protocol.PayType), int32_2);
@@ -180,20 +180,20 @@ public sealed partial class PrpgSerializer : TypeModel
     if(obj.GetType() != typeof(Protocol.C2S_GetAssetServerInfo))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetAssetServerInfo), obj.GetType());
     Protocol.PlatformType num1 = obj.platform_type;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // Mapping by name: UNKNOWN 0, iOS 1, Android 2, WP8 3. Any other value throws.
     switch(num1)
     {
-      case Protocol.PlatformType.UNKNOWN:
+      case Protocol.PlatformType.OFFLINE:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case Protocol.PlatformType.iOS:
+      case Protocol.PlatformType.ANDROID_MARKET:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case Protocol.PlatformType.Android:
+      case Protocol.PlatformType.APPSTORE:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case Protocol.PlatformType.WP8:
+      case Protocol.PlatformType.ANDROID_MOSTORE:
         ProtoWriter.WriteInt32(3, writer);
         break;
       default:
@@ -203,7 +203,7 @@ public sealed partial class PrpgSerializer : TypeModel
     // bundle_version is written as a plain int32 varint, so a negative version takes ten bytes on
     // the wire.
     int num2 = obj.bundle_version;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num2, writer);
     ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
   }
@@ -224,16 +224,16 @@ public sealed partial class PrpgSerializer : TypeModel
           switch(int32_1)
           {
             case 0:
-              local1 = Protocol.PlatformType.UNKNOWN;
+              local1 = Protocol.PlatformType.OFFLINE;
               break;
             case 1:
-              local1 = Protocol.PlatformType.iOS;
+              local1 = Protocol.PlatformType.ANDROID_MARKET;
               break;
             case 2:
-              local1 = Protocol.PlatformType.Android;
+              local1 = Protocol.PlatformType.APPSTORE;
               break;
             case 3:
-              local1 = Protocol.PlatformType.WP8;
+              local1 = Protocol.PlatformType.ANDROID_MOSTORE;
               break;
             default:
               reader.ThrowEnumException(typeof (Protocol.PlatformType), int32_1);
@@ -339,7 +339,7 @@ public sealed partial class PrpgSerializer : TypeModel
     if(obj.GetType() != typeof(Protocol.C2S_GetEventRanking))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetEventRanking), obj.GetType());
     int num = obj.event_dungeon_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num, writer);
     ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
   }
@@ -378,16 +378,16 @@ public sealed partial class PrpgSerializer : TypeModel
     if(obj.GetType() != typeof(Protocol.C2S_GetEventRankingList))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetEventRankingList), obj.GetType());
     int num1 = obj.event_dungeon_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num1, writer);
     bool num2 = obj.all;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(num2, writer);
     int num3 = obj.offset;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num3, writer);
     int num4 = obj.limit;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num4, writer);
     ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
   }
@@ -447,10 +447,10 @@ public sealed partial class PrpgSerializer : TypeModel
     if(obj.GetType() != typeof(Protocol.C2S_GetExcellentUserInfo))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetExcellentUserInfo), obj.GetType());
     long num1 = obj.user_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(num1, writer);
     int num2 = obj.map_id;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num2, writer);
     ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
   }
@@ -495,19 +495,19 @@ public sealed partial class PrpgSerializer : TypeModel
     if(obj.GetType() != typeof(Protocol.C2S_GetFickleForgingList))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetFickleForgingList), obj.GetType());
     long num1 = obj.user_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(num1, writer);
     Protocol.ForgingType num2 = obj.forging_type;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     switch(num2)
     {
-      case Protocol.ForgingType.Item:
+      case Protocol.ForgingType.eMelding:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case Protocol.ForgingType.Essence:
+      case Protocol.ForgingType.eFusion:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case Protocol.ForgingType.SuperEssence:
+      case Protocol.ForgingType.eRefine:
         ProtoWriter.WriteInt32(2, writer);
         break;
       default:
@@ -538,13 +538,13 @@ public sealed partial class PrpgSerializer : TypeModel
           switch(int32)
           {
             case 0:
-              local1 = Protocol.ForgingType.Item;
+              local1 = Protocol.ForgingType.eMelding;
               break;
             case 1:
-              local1 = Protocol.ForgingType.Essence;
+              local1 = Protocol.ForgingType.eFusion;
               break;
             case 2:
-              local1 = Protocol.ForgingType.SuperEssence;
+              local1 = Protocol.ForgingType.eRefine;
               break;
             default:
               reader.ThrowEnumException(typeof (Protocol.ForgingType), int32);
@@ -574,17 +574,17 @@ public sealed partial class PrpgSerializer : TypeModel
     Protocol.LanguageType num1 = obj.language_type;
     // JAPAN is treated as the default and is not written. A reader that sees no field 1 keeps the
     // CLR default, which matches JAPAN only if JAPAN is the zero value of LanguageType.
-    if(num1 != Protocol.LanguageType.JAPAN)
+    if(num1 != Protocol.LanguageType.Japanese)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch(num1)
       {
         // Unreachable through the guard above; it is kept so the mapping stays complete, with
         // JAPAN as 0 and GLOBAL as 1.
-        case Protocol.LanguageType.JAPAN:
+        case Protocol.LanguageType.Japanese:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case Protocol.LanguageType.GLOBAL:
+        case Protocol.LanguageType.English:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -610,10 +610,10 @@ public sealed partial class PrpgSerializer : TypeModel
           switch(int32)
           {
             case 0:
-              languageType = Protocol.LanguageType.JAPAN;
+              languageType = Protocol.LanguageType.Japanese;
               break;
             case 1:
-              languageType = Protocol.LanguageType.GLOBAL;
+              languageType = Protocol.LanguageType.English;
               break;
             default:
               reader.ThrowEnumException(typeof (Protocol.LanguageType), int32);
@@ -642,26 +642,26 @@ public sealed partial class PrpgSerializer : TypeModel
     if(obj.GetType() != typeof(Protocol.C2S_GetFriendApplication))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetFriendApplication), obj.GetType());
     long num1 = obj.user_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(num1, writer);
     bool num2 = obj.is_recipient;
     // Skipping false keeps the message short; the reader then keeps the default false.
     if(num2)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(num2, writer);
     }
     int num3 = obj.limit;
     // A limit of 0 is indistinguishable from an absent limit once encoded.
     if(num3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num3, writer);
     }
     int num4 = obj.offset;
     if(num4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num4, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) obj, writer);

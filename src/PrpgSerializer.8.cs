@@ -15,7 +15,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			// list writes nothing, so the field is absent on the wire.
 			foreach (var tmp3 in tmp2)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest);
 			}
 		}
@@ -57,7 +57,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 						// The token from StartSubItem must be handed back to EndSubItem. That call
 						// checks the packed block was consumed to exactly its stated length.
 						var tmp3 = ProtoBuf.ProtoReader.StartSubItem(source);
-						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 							tmp2.Add(source.ReadInt64());
 						ProtoBuf.ProtoReader.EndSubItem(tmp3, source);
 					}
@@ -86,13 +86,13 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		// value, so zero survives the round trip only if that value is zero.
 		if (tmp1 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 		}
 		var tmp2 = obj.current_gold;
 		if (tmp2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -135,18 +135,18 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		if (((object)obj).GetType() != typeof(global::Protocol.C2S_PlayJobGacha)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_PlayJobGacha), ((object)obj).GetType());
 		var tmp1 = obj.job_gacha_id;
 		// Unlike the gem and gold fields, job_gacha_id is written even when it is zero.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 		var tmp2 = obj.current_gem;
 		if (tmp2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 		}
 		var tmp3 = obj.current_gold;
 		if (tmp3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -196,7 +196,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		if (((object)obj).GetType() != typeof(global::Protocol.C2S_RecoverUserStamina)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_RecoverUserStamina), ((object)obj).GetType());
 		var tmp1 = obj.user_id;
 		// user_id is always written, including zero, so the receiving side always sees field 1.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
 		var tmp2 = obj.shop_key_name;
 		// A null string is omitted. An empty string is still written as a zero-length field.
@@ -246,7 +246,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::Protocol.C2S_RemoveFacebookId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_RemoveFacebookId), ((object)obj).GetType());
 		var tmp1 = obj.user_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
 	}
@@ -280,10 +280,10 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::Protocol.C2S_RemoveUserFriendList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_RemoveUserFriendList), ((object)obj).GetType());
 		var tmp1 = obj.user_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
 		var tmp2 = obj.target_user_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp2, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
 	}
@@ -324,10 +324,10 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::Protocol.C2S_ResetUserSequenceList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ResetUserSequenceList), ((object)obj).GetType());
 		var tmp1 = obj.user_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
 		var tmp2 = obj.reset_all;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		// reset_all is always written, so false is sent explicitly rather than implied by absence.
 		ProtoBuf.ProtoWriter.WriteBoolean(tmp2, dest);
 		var tmp3 = obj.sequence_id;
@@ -338,7 +338,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			// accepts that form as well as the packed form.
 			foreach (var tmp5 in tmp4)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
 			}
 		}
@@ -380,7 +380,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 					else
 					{
 						var tmp3 = ProtoBuf.ProtoReader.StartSubItem(source);
-						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 							tmp2.Add(source.ReadInt32());
 						ProtoBuf.ProtoReader.EndSubItem(tmp3, source);
 					}
@@ -401,7 +401,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::Protocol.C2S_SaleUserItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_SaleUserItem), ((object)obj).GetType());
 		var tmp1 = obj.user_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
 		var tmp2 = obj.item_info;
 		if (tmp2 != null)
@@ -469,7 +469,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::Protocol.C2S_Sample)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_Sample), ((object)obj).GetType());
 		var tmp1 = obj.int_value;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 		var tmp2 = obj.stirng_value;
 		if (tmp2 != null)
@@ -515,24 +515,24 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::Protocol.C2S_SearchUserData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_SearchUserData), ((object)obj).GetType());
 		var tmp1 = obj.user_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
 		var tmp2 = obj.search_type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		// The enum is mapped explicitly to wire numbers rather than cast. For example,
 		// SEARCH_FACEBOOK_FRIEND_REQUEST goes out as 2.
 		switch (tmp2)
 		{
-		case global::Protocol.UserSearchType.SEARCH_FRIEND_CODE:
+		case global::Protocol.UserSearchType.FRIEND_CODE:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::Protocol.UserSearchType.SEARCH_FACEBOOK_FRIEND:
+		case global::Protocol.UserSearchType.RECOMMENDED:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::Protocol.UserSearchType.SEARCH_FACEBOOK_FRIEND_REQUEST:
+		case global::Protocol.UserSearchType.FRIEND_ID:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::Protocol.UserSearchType.SEARCH_FACEBOOK_FRIEND_RECOMMEND:
+		case global::Protocol.UserSearchType.FACEBOOK_ID:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -544,7 +544,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		// A zero facebook_id is left out, which fits searches that do not use it.
 		if (tmp3 != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest);
 		}
 		var tmp4 = obj.friend_code;
@@ -584,16 +584,16 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 					switch (tmp5)
 					{
 					case 0:
-						tmp2 = global::Protocol.UserSearchType.SEARCH_FRIEND_CODE;
+						tmp2 = global::Protocol.UserSearchType.FRIEND_CODE;
 						break;
 					case 1:
-						tmp2 = global::Protocol.UserSearchType.SEARCH_FACEBOOK_FRIEND;
+						tmp2 = global::Protocol.UserSearchType.RECOMMENDED;
 						break;
 					case 2:
-						tmp2 = global::Protocol.UserSearchType.SEARCH_FACEBOOK_FRIEND_REQUEST;
+						tmp2 = global::Protocol.UserSearchType.FRIEND_ID;
 						break;
 					case 3:
-						tmp2 = global::Protocol.UserSearchType.SEARCH_FACEBOOK_FRIEND_RECOMMEND;
+						tmp2 = global::Protocol.UserSearchType.FACEBOOK_ID;
 						break;
 					default:
 						// An unknown wire number throws rather than storing an out-of-range enum.
@@ -632,28 +632,28 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		if (((object)obj).GetType() != typeof(global::Protocol.C2S_SendCoffinItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_SendCoffinItem), ((object)obj).GetType());
 		var tmp1 = obj.user_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
 		var tmp2 = obj.map_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 		var tmp3 = obj.stage_id;
 		// Field numbers jump from 2 to 4, so stage_id is field 4. Any reader of this message must
 		// use the same numbering.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
 		var tmp4 = obj.dungeon_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
 		var tmp5 = obj.floor_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
 		var tmp6 = obj.clear_flg;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 		// clear_flg is always written, false included.
 		ProtoBuf.ProtoWriter.WriteBoolean(tmp6, dest);
 		var tmp7 = obj.gold;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
 		var tmp8 = obj.coffin_get_data;
 		if (tmp8 != null)

@@ -6,21 +6,21 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         // no place in this layout.
         if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserRanking)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserRanking), obj.GetType()); }
         long val = obj.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The int64 varint takes 1 to 10 bytes. A negative id always takes 10, for example -1 is
         // ten bytes. Because of this, ids are best kept non-negative.
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         int val0 = obj.map_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // A negative int32 is sign-extended and also takes 10 bytes, for example map_id -1.
         global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         int val1 = obj.stage_id;
         // Field numbers skip 3. Any field 3 that arrives is stored as extension data by Read, not
         // put into a member.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         int val2 = obj.dungeon_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         int val3 = obj.ranking_type;
         // Fields 6, 7 and 8 are only written when nonzero. A reader that gets none of them keeps
@@ -28,19 +28,19 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         // are written even when zero.
         if (val3 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         }
         int val4 = obj.offset;
         if (val4 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
         }
         int val5 = obj.limit;
         if (val5 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
         }
         // Unknown fields kept from an earlier Read are written after the known ones, so a message
@@ -124,7 +124,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserSequenceList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserSequenceList), obj.GetType()); }
         long val = obj.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -155,17 +155,17 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserShopItemList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserShopItemList), obj.GetType()); }
         long val = obj.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         long val0 = obj.seller_user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val0, dest);
         int val1 = obj.shop_type;
         // shop_type and base_shop_flg are left out when 0 or false. user_id and seller_user_id are
         // always written.
         if (val1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         bool val2 = obj.base_shop_flg;
@@ -173,7 +173,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         // resetting a flag to false on an existing object cannot be done through this field.
         if (val2 != default(bool))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -223,7 +223,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserSimpleData)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserSimpleData), obj.GetType()); }
         long val = obj.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -254,7 +254,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserSpellList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserSpellList), obj.GetType()); }
         long val = obj.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -285,14 +285,14 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserStageData)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserStageData), obj.GetType()); }
         long val = obj.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         int val0 = obj.map_id;
         // map_id goes as field 3 and only when nonzero. There is no field 2 in this message, so a
         // field 2 from a peer becomes extension data.
         if (val0 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -332,16 +332,16 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         // Unlike the ranking request, all four known fields here are always written, zero
         // included. Field 3 is skipped the same way.
         long val = obj.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         int val0 = obj.map_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         int val1 = obj.stage_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         int val2 = obj.dungeon_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -390,12 +390,12 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserStageStar)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserStageStar), obj.GetType()); }
         long val = obj.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         int val0 = obj.map_id;
         // map_id is always written here, even 0, unlike in the stage data request where 0 is left
         // out.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -432,12 +432,12 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserStarList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserStarList), obj.GetType()); }
         long val = obj.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         int val0 = obj.map_id;
         // This has the same layout as the stage star request: field 1 user_id and field 2 map_id,
         // both always written.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -486,22 +486,22 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(val, dest);
         }
         global::Protocol.PlatformType val0 = obj.platform_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // Platform type is written for every value, even 0, because it has no default check. Only
         // the four named members are accepted; any other cast value throws rather than being sent
         // as a raw number.
         switch (val0)
         {
-            case global::Protocol.PlatformType.Android:
+            case global::Protocol.PlatformType.OFFLINE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val0, dest);
                 break;
-            case global::Protocol.PlatformType.Ios:
+            case global::Protocol.PlatformType.ANDROID_MARKET:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val0, dest);
                 break;
-            case global::Protocol.PlatformType.Windows:
+            case global::Protocol.PlatformType.APPSTORE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val0, dest);
                 break;
-            case global::Protocol.PlatformType.Web:
+            case global::Protocol.PlatformType.ANDROID_MOSTORE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val0, dest);
                 break;
             default:
@@ -557,16 +557,16 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (enumValue)
                     {
                         case 0:
-                            __pbn__platform_type = global::Protocol.PlatformType.Android;
+                            __pbn__platform_type = global::Protocol.PlatformType.OFFLINE;
                             break;
                         case 1:
-                            __pbn__platform_type = global::Protocol.PlatformType.Ios;
+                            __pbn__platform_type = global::Protocol.PlatformType.ANDROID_MARKET;
                             break;
                         case 2:
-                            __pbn__platform_type = global::Protocol.PlatformType.Windows;
+                            __pbn__platform_type = global::Protocol.PlatformType.APPSTORE;
                             break;
                         case 3:
-                            __pbn__platform_type = global::Protocol.PlatformType.Web;
+                            __pbn__platform_type = global::Protocol.PlatformType.ANDROID_MOSTORE;
                             break;
                         default:
                             // This throws before obj.platform_type is set, so a bad value never
@@ -616,7 +616,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_Logout)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_Logout), obj.GetType()); }
         long val = obj.user_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

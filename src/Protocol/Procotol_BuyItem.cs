@@ -40,6 +40,12 @@ namespace Protocol
     public class S2C_BuyGem : Extensible
     {
 
+        /// <summary>
+        /// Read and written by PrpgSerializer only; no [ProtoMember], since its numbers would clash
+        /// with the contract's own.
+        /// </summary>
+        public Int32 gem;
+        public Int32 gem_art;
     }
 
     //ガチャ専用の購入
@@ -109,6 +115,15 @@ namespace Protocol
         /// </summary>
         [ProtoMember(4, IsRequired = true)]
         public Int32 result;
+
+        /// <summary>
+        /// Read and written by PrpgSerializer only; no [ProtoMember], since its numbers would clash
+        /// with the contract's own.
+        /// </summary>
+        public Int32 gem;
+        public Int32 gem_art;
+        public Int32 gold;
+        public Int32 gold_art;
     }
 
 
@@ -177,6 +192,15 @@ namespace Protocol
         [ProtoMember(3, IsRequired = true)]
         public Int32 reslut;
 
+        /// <summary>
+        /// Read and written by PrpgSerializer only; no [ProtoMember], since its numbers would clash
+        /// with the contract's own.
+        /// </summary>
+        public Int32 gem;
+        public Int32 gem_art;
+        public Int32 gold;
+        public Int32 gold_art;
+        public readonly List<DailyMissionInfo> update_daily_mission = new List<DailyMissionInfo>();
     }
 
     //バトル情報を付与

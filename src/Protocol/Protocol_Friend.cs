@@ -50,6 +50,12 @@ namespace Protocol
         /// </summary>
         [ProtoMember(1, IsRequired = true)]
         public Int32 result;
+
+        /// <summary>
+        /// Read and written by PrpgSerializer only; no [ProtoMember], since its numbers would clash
+        /// with the contract's own.
+        /// </summary>
+        public UserSimpleInfo info;
     }
 
     /// <summary>
@@ -323,6 +329,13 @@ namespace Protocol
     {
         [ProtoMember(1, IsRequired = true)]
         public Int32 result;
+
+        /// <summary>
+        /// Read and written by PrpgSerializer only; no [ProtoMember], since its numbers would clash
+        /// with the contract's own.
+        /// </summary>
+        public Int32 friend_count;
+        public Int32 apply_count;
     }
 
     /// <summary>
@@ -352,6 +365,13 @@ namespace Protocol
     {
         [ProtoMember(1, IsRequired = true)]
         public Int32 result;
+
+        /// <summary>
+        /// Read and written by PrpgSerializer only; no [ProtoMember], since its numbers would clash
+        /// with the contract's own.
+        /// </summary>
+        public Int32 friend_count;
+        public Int32 apply_count;
     }
 
     /// <summary>

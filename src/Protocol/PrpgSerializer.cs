@@ -2,17 +2,16 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using Protocol;
 
 using Prpg.Extension;
 
-namespace Protocol
-{
     // ------------------------------------ protobuf用シリアライザ
 
     public sealed partial class PrpgSerializer : TypeModel
     {
         /// <summary>
-        /// A shared static map; nothing shown fills it.
+        /// Type to key; the static constructor in PrpgSerializer.42.cs fills it.
         /// </summary>
         private static readonly Dictionary<Type, Int32> knownTypes = new Dictionary<Type, Int32>();
 
@@ -728,4 +727,3 @@ namespace Protocol
             return value;
         }
     }
-}

@@ -1,8 +1,8 @@
 using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class PrpgSerializer : TypeModel
     {        
         /// <summary>
@@ -53,7 +53,7 @@ namespace ProtoBuf.Meta
                 // byte 0x10, from (2 << 3) | 0 = 16. Because the header is already written, a
                 // throw from the default case below leaves this key, and field 1 if it was set, in
                 // dest as an incomplete message.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // Each member is matched by name and mapped to a literal wire number. The output
                 // therefore depends only on the numbers written here, not on the enum's own
                 // underlying values. The wire numbers are 0, then 101 to 204, 207 to 254 and 259
@@ -1960,5 +1960,4 @@ namespace ProtoBuf.Meta
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Protocol;
+using Xunit;
+
+public class SerializerTests
+{
+    static readonly PrpgSerializer model = new PrpgSerializer();
+
+    static byte[] Write(object value)
+    {
+        var stream = new MemoryStream();
+        model.Serialize(stream, value);
+        return stream.ToArray();
+    }
+
+    static object Read(byte[] bytes, Type type) => model.Deserialize(new MemoryStream(bytes), null, type);
+
+    // Job 1: the envelope with its session info, id and payload.
+    [Fact]
+    public void EnvelopeRoundTrips()
+    {
+        var message = new PrpgMessage
+        {
+            session_info = new SessionInfo { user_id = 42, request_id = 3, authTicket = "ticket" },
+            msg_id = PrpgMessageID.C2S_Echo,
+            msg_103 = new C2S_Echo { message = "hello" },
+        };
+        byte[] bytes = Write(message);
+        var read = (PrpgMessage)Read(bytes, typeof(PrpgMessage));
+
+        Assert.Equal(PrpgMessageID.C2S_Echo, read.msg_id);
+        Assert.Equal(42UL, read.session_info.user_id);
+        Assert.Equal(3, read.session_info.request_id);
+        Assert.Equal("ticket", read.session_info.authTicket);
+        Assert.Equal("hello", read.msg_103.message);
+        // msg_id is field 2 as a varint: key 0x10, then the id's wire number 103.
+        Assert.Contains("-10-67-", BitConverter.ToString(bytes));
+    }
+
+    public static IEnumerable<object[]> RegisteredTypes() =>
+        ((Dictionary<Type, int>)typeof(PrpgSerializer).GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))
+            .OrderBy(pair => pair.Value).Select(pair => new object[] { pair.Key });
+
+    // Job 2: every registered type, filled with values other than the defaults, comes back equal.
+    [Theory]
+    [MemberData(nameof(RegisteredTypes))]
+    public void RegisteredTypeRoundTrips(Type type)
+    {
+        object value = Values.Make(type);
+        Values.AssertSame(value, Read(Write(value), type), type.Name);
+        Values.AssertSame(value, model.DeepClone(value), type.Name);
+    }
+}
