@@ -447,7 +447,7 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(OBJ_user_id, writer);
     global::Protocol.DungeonBuyType OBJ_buy_type = @obj.buy_type;
-    // buy_type and param are always written, even at zero, so the server can tell DBT_FRIEND (wire
+    // buy_type and param are always written, even at zero, so the server can tell CanRevive (wire
     // 0) was chosen deliberately.
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     // Wire numbers 0 to 4 are fixed per member; adding a member means adding a case here and in

@@ -23,7 +23,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 				}
 
 				// Wire codes are spaced by 10 and are not declaration ordinals, so 30 reads as
-				// eDead. Reordering or renumbering the enum members must keep these codes, or
+				// BATTLE. Reordering or renumbering the enum members must keep these codes, or
 				// stored and peer data decode to the wrong member.
 				int num2 = b.ReadInt32();
 				Protocol.ResultDungeon result_dungeon;
@@ -76,7 +76,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 				case 150:
 					result_dungeon = Protocol.ResultDungeon.STATUS_DEBUFF;
 					break;
-				// 151 and 152 break the step of 10 and sit between eEventLast (150) and the next
+				// 151 and 152 break the step of 10 and sit between STATUS_DEBUFF (150) and the next
 				// decade.
 				case 151:
 					result_dungeon = Protocol.ResultDungeon.QTE;
@@ -101,8 +101,8 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 					a = value2;
 				}
 
-				// The same wire codes mean different members in this field: 140 maps to eNotSoon
-				// here but to eEventFirst in field 1, and 151 and 152 are not accepted at all.
+				// The same wire codes mean different members in this field: 140 maps to DEAD_USER_3
+				// here but to STATUS_BUFF in field 1, and 151 and 152 are not accepted at all.
 				int num3 = b.ReadInt32();
 				Protocol.ResultDungeonSituation result_dungeon_situation;
 				switch (num3) {

@@ -428,7 +428,7 @@ public sealed partial class PrpgSerializer : TypeModel
 
   private static void Write(Protocol.LanguageType obj, ProtoWriter dest)
   {
-    // LanguageType accepts only None (0) and Japanese (1). Any other value throws.
+    // LanguageType accepts only Japanese (0) and English (1). Any other value throws.
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (obj)
     {
@@ -645,8 +645,8 @@ public sealed partial class PrpgSerializer : TypeModel
       ProtoWriter.WriteInt64(rewardId, dest);
     }
     Protocol.ItemBoxType type = obj.type;
-    // When the type is ItemBoxType_None, field 2 is left out entirely. A reader then keeps
-    // whatever value the target object already holds, so None is never sent explicitly for this
+    // When the type is ITEMBOX_SKILL_CARD, field 2 is left out entirely. A reader then keeps
+    // whatever value the target object already holds, so ITEMBOX_SKILL_CARD is never sent explicitly for this
     // field.
     if (type != Protocol.ItemBoxType.ITEMBOX_SKILL_CARD)
     {
@@ -671,7 +671,7 @@ public sealed partial class PrpgSerializer : TypeModel
       }
     }
     Protocol.InventoryType inventoryType = obj.inventory_type;
-    // The same rule applies to field 3: InventoryType_None is never sent and is recovered only
+    // The same rule applies to field 3: INVENTORY_NONE is never sent and is recovered only
     // from the absence of the field.
     if (inventoryType != Protocol.InventoryType.INVENTORY_NONE)
     {

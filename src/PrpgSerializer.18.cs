@@ -56,7 +56,7 @@ int rawId = reader.ReadInt32();
 // and the next even number to the matching S2C name, pairing 101/102 through 335/336. There are no
 // cases for 205, 206 and 255 to 258, so they fail like any unknown number.
 switch (rawId) {
-// Zero is accepted and maps to OK. No payload field is numbered zero, so this id has no body
+// Zero is accepted and maps to First. No payload field is numbered zero, so this id has no body
 // branch below.
 case 0:
 messageId = global::Protocol.PrpgMessageID.First;

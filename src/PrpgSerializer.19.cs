@@ -726,7 +726,7 @@ public sealed partial class PrpgSerializer : TypeModel
         // accepts, and adding a member does nothing until a case is added for it.
         switch (num)
         {
-            // Zero is a valid code and maps to PRPG_NONE, so an absent or zero code reads as "no
+            // Zero is a valid code and maps to First, so an absent or zero code reads as "no
             // message" rather than failing.
             case 0:
                 result = Protocol.PrpgMessageID.First;
@@ -1428,7 +1428,7 @@ public sealed partial class PrpgSerializer : TypeModel
             case 336:
                 result = Protocol.PrpgMessageID.S2C_GetCoopMissionList;
                 break;
-            // An unknown code is not mapped to PRPG_NONE; it raises an enum exception through the
+            // An unknown code is not mapped to First; it raises an enum exception through the
             // reader, so the caller sees a failure rather than a default value.
             default:
                 source.ThrowEnumException(typeof(Protocol.PrpgMessageID), num);

@@ -427,7 +427,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         }
         {
             global::Protocol.LanguageType value = ____instance.language_type;
-            // LANGUAGE_TYPE_JA is never written. On read, an absent field 2 leaves language_type
+            // Japanese is never written. On read, an absent field 2 leaves language_type
             // at whatever value the instance already held.
             if(value != global::Protocol.LanguageType.Japanese) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);

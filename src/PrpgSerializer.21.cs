@@ -294,8 +294,8 @@ public sealed partial class PrpgSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::Protocol.S2C_BuyUserSpell)) ThrowUnexpectedSubtype(typeof(global::Protocol.S2C_BuyUserSpell), obj.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.gem, writer);
-        // The enum is always written, including SPELL_NORMAL. Wire values are fixed explicitly,
-        // for example SPELL_4TH_EGO is sent as 2, so reordering the enum members does not change
+        // The enum is always written, including ONLY_FREE. Wire values are fixed explicitly,
+        // for example CHECK is sent as 2, so reordering the enum members does not change
         // the encoding.
         var spellType = obj.buy_spell_type; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // A value with no case here throws instead of writing an arbitrary number. A new

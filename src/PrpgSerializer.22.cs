@@ -717,7 +717,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
         }
         Protocol.LanguageType languageType = obj.language_type;
         // A value whose underlying number is zero is left off the wire entirely. On read the
-        // property then keeps whatever the constructor gave it. Otherwise Jp goes out as 0 and En
+        // property then keeps whatever the constructor gave it. Otherwise Japanese goes out as 0 and English
         // as 1, and any other value throws.
         if (languageType != 0)
         {

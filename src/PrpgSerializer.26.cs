@@ -12,7 +12,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (message.GetType() != typeof(Protocol.S2C_GetFickleForgingList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_GetFickleForgingList), message.GetType());
         { System.Collections.Generic.List<Protocol.ForgeItemInfo> items = message.forge_item_info; if (items != null) foreach (Protocol.ForgeItemInfo item in items) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
         Protocol.PayType payType = message.pay_type;
-        // Unlike use_gem and use_gold, pay_type has no default check. PAY_TYPE_GEM therefore goes
+        // Unlike use_gem and use_gold, pay_type has no default check. PaySuccess therefore goes
         // out as an explicit 0, and the field always appears.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // The wire number comes from this switch, not from casting the enum, so the C# values of

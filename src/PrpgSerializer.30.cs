@@ -343,7 +343,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
         }
 
         Protocol.LanguageType r = a.language_type;
-        // LANGUAGE_JA is treated as the default and is not written. Because of this the JA case
+        // Japanese is treated as the default and is not written. Because of this the Japanese case
         // inside the switch is never reached. A value outside the two mapped members throws after
         // the field header has already been written.
         if (r != LanguageType.Japanese) {

@@ -337,7 +337,7 @@ using System;
                         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
                     default:
-                        // Any state other than MAP_STATE_CLOSE throws, but only after the field 4
+                        // Any state other than MAPSTATE_NONE throws, but only after the field 4
                         // header has already gone out. The output buffer is then left half
                         // written.
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp2);
@@ -455,7 +455,7 @@ using System;
                     ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest);
                 }
                 var tmp7 = instance.result_dungeon;
-                // When the value is default (numeric 0, which is _COMMON_FAIL if that member is
+                // When the value is default (numeric 0, which is RESULT_STATUS_TEAM if that member is
                 // 0), the whole field is left out. A reader then sees no field 8 and gets the
                 // default again.
                 if(tmp7 != default(global::Protocol.ResultDungeon))

@@ -246,7 +246,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                                 ProtoBuf.ProtoReader.NoteObject(a = new Protocol.StageRanking(), b);
                             }
 
-                            // Situation codes run 0 to 150 in steps of 10; 0 is SITUATION_NONE,
+                            // Situation codes run 0 to 150 in steps of 10; 0 is BATTLE_MANUAL,
                             // which is also the default value of h.
                             Protocol.ResultDungeonSituation h = default(Protocol.ResultDungeonSituation);
                             int raw = b.ReadInt32();

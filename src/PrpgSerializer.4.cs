@@ -50,8 +50,8 @@ public sealed partial class PrpgSerializer : TypeModel {
     }
 
     var val4 = obj.gender_type;
-    // Female is treated as the default and never written. The round trip only gives back Female if
-    // a freshly constructed object's gender_type already starts as Female, because Read leaves the
+    // eMale is treated as the default and never written. The round trip only gives back eMale if
+    // a freshly constructed object's gender_type already starts as eMale, because Read leaves the
     // member untouched when field 5 is absent.
     if (val4 != Protocol.GenderType.eMale) {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);

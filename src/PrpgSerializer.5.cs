@@ -21,7 +21,7 @@ public sealed partial class PrpgSerializer : TypeModel
     Protocol.ForgingType num2 = obj.forging_type;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     // Enum members are mapped to wire numbers by name, not by their CLR value, so reordering or
-    // renumbering ForgingType in C# does not change what is sent. Item, Essence and SuperEssence
+    // renumbering ForgingType in C# does not change what is sent. eMelding, eFusion and eRefine
     // go out as 0, 1 and 2.
     switch(num2)
     {
@@ -44,7 +44,7 @@ public sealed partial class PrpgSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     switch(num3)
     {
-      // PayType uses the same name-based mapping: CRUNCHYROLL is 0 and PAID_MASTER is 1.
+      // PayType uses the same name-based mapping: PaySuccess is 0 and PayCancel is 1.
       case Protocol.PayType.PaySuccess:
         ProtoWriter.WriteInt32(0, writer);
         break;
@@ -89,8 +89,8 @@ public sealed partial class PrpgSerializer : TypeModel
           if(obj == null)
             ProtoReader.NoteObject(obj = new Protocol.C2S_ForgeFickleItem(), reader);
           int int32_1 = reader.ReadInt32();
-          // The reverse of the write mapping: wire 0, 1 and 2 become Item, Essence and
-          // SuperEssence. The numbers are decoded independently of the CLR enum values.
+          // The reverse of the write mapping: wire 0, 1 and 2 become eMelding, eFusion and
+          // eRefine. The numbers are decoded independently of the CLR enum values.
           switch(int32_1)
           {
             case 0:
@@ -172,7 +172,7 @@ public sealed partial class PrpgSerializer : TypeModel
   }
 
   /// <summary>
-  /// platform_type and bundle_version are both always written, including UNKNOWN (wire 0) and a
+  /// platform_type and bundle_version are both always written, including OFFLINE (wire 0) and a
   /// zero version.
   /// </summary>
   private static void Write(Protocol.C2S_GetAssetServerInfo obj, ProtoWriter writer)
@@ -181,7 +181,7 @@ public sealed partial class PrpgSerializer : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetAssetServerInfo), obj.GetType());
     Protocol.PlatformType num1 = obj.platform_type;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    // Mapping by name: UNKNOWN 0, iOS 1, Android 2, WP8 3. Any other value throws.
+    // Mapping by name: OFFLINE 0, ANDROID_MARKET 1, APPSTORE 2, ANDROID_MOSTORE 3. Any other value throws.
     switch(num1)
     {
       case Protocol.PlatformType.OFFLINE:
@@ -572,15 +572,15 @@ public sealed partial class PrpgSerializer : TypeModel
     if(obj.GetType() != typeof(Protocol.C2S_GetFlowingMessage))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetFlowingMessage), obj.GetType());
     Protocol.LanguageType num1 = obj.language_type;
-    // JAPAN is treated as the default and is not written. A reader that sees no field 1 keeps the
-    // CLR default, which matches JAPAN only if JAPAN is the zero value of LanguageType.
+    // Japanese is treated as the default and is not written. A reader that sees no field 1 keeps the
+    // CLR default, which matches Japanese only if Japanese is the zero value of LanguageType.
     if(num1 != Protocol.LanguageType.Japanese)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch(num1)
       {
         // Unreachable through the guard above; it is kept so the mapping stays complete, with
-        // JAPAN as 0 and GLOBAL as 1.
+        // Japanese as 0 and English as 1.
         case Protocol.LanguageType.Japanese:
           ProtoWriter.WriteInt32(0, writer);
           break;

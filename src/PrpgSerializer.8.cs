@@ -520,7 +520,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		var tmp2 = obj.search_type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		// The enum is mapped explicitly to wire numbers rather than cast. For example,
-		// SEARCH_FACEBOOK_FRIEND_REQUEST goes out as 2.
+		// FRIEND_ID goes out as 2.
 		switch (tmp2)
 		{
 		case global::Protocol.UserSearchType.FRIEND_CODE:

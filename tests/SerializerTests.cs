@@ -53,5 +53,9 @@ public class SerializerTests
         object value = Values.Make(type);
         Values.AssertSame(value, Read(Write(value), type), type.Name);
         Values.AssertSame(value, model.DeepClone(value), type.Name);
+        // Every member of an enum maps to a wire number that reads back as the same member.
+        if (type.IsEnum)
+            foreach (object member in Enum.GetValues(type))
+                Assert.Equal(member, Read(Write(member), type));
     }
 }
