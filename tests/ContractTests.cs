@@ -33,4 +33,21 @@ public class ContractTests
         Assert.Equal((8L, 90, 3L, 40L), (info.user_id, info.play_time, info.get_star_num, info.rate_cover));
         Assert.NotNull(info.battle_pattern_board_info);
     }
+
+    // ItemInfo and HspItemInfo are nested by contract messages, so both models must agree on them.
+    [Fact]
+    public void NestedRegisteredTypesGiveTheSameBytesInBothModels()
+    {
+        var item = new ItemInfo { unique_item_id = 1L << 40, item_id = 5, count = 2, skill3 = 9, in_bag_flg = true };
+        var hsp = new HspItemInfo { item_id = "gem", sequence = 4, quantity = 6 };
+        var model = new PrpgSerializer();
+        foreach (object value in new object[] { item, hsp })
+        {
+            var runtime = new MemoryStream();
+            Serializer.NonGeneric.Serialize(runtime, value);
+            var precompiled = new MemoryStream();
+            model.Serialize(precompiled, value);
+            Assert.Equal(precompiled.ToArray(), runtime.ToArray());
+        }
+    }
 }

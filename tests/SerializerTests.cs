@@ -58,4 +58,34 @@ public class SerializerTests
             foreach (object member in Enum.GetValues(type))
                 Assert.Equal(member, Read(Write(member), type));
     }
+
+    // Job 3: a field the reader does not know is kept as extension data and written back.
+    [Fact]
+    public void UnknownFieldsAreKeptAndWrittenBack()
+    {
+        // C2S_Echo: field 1 "hi" (known), then field 9 as the varint 5 (unknown).
+        byte[] bytes = { 0x0A, 0x02, 0x68, 0x69, 0x48, 0x05 };
+        var echo = (C2S_Echo)Read(bytes, typeof(C2S_Echo));
+
+        Assert.Equal("hi", echo.message);
+        Assert.Equal(bytes, Write(echo));
+    }
+
+    class DerivedAddFriend : C2S_AddFriend { }
+
+    // Job 4: bad input is refused.
+    [Fact]
+    public void BadInputIsRefused()
+    {
+        // An enum value outside the mapping throws on write.
+        Assert.Throws<ProtoBuf.ProtoException>(() => Write(new C2S_ChangeGender { gender_type = (GenderType)7 }));
+        // A wire number outside the mapping throws on read: msg_id 205 is a gap in PrpgMessageID.
+        Assert.Throws<ProtoBuf.ProtoException>(() => Read(new byte[] { 0x10, 0xCD, 0x01 }, typeof(PrpgMessage)));
+        // A subclass of a message is rejected where its base type is expected.
+        var envelope = new PrpgMessage { msg_id = PrpgMessageID.C2S_AddFriend, msg_273 = new DerivedAddFriend() };
+        Assert.Contains("sub-type", Assert.Throws<InvalidOperationException>(() => Write(envelope)).Message);
+        // A type the model does not register is refused both ways.
+        Assert.Throws<InvalidOperationException>(() => Write(new C2S_ChaseDecideSortie()));
+        Assert.Throws<InvalidOperationException>(() => Read(new byte[0], typeof(C2S_ChaseDecideSortie)));
+    }
 }
