@@ -57,6 +57,12 @@ public class SerializerTests
         if (type.IsEnum)
             foreach (object member in Enum.GetValues(type))
                 Assert.Equal(member, Read(Write(member), type));
+        else
+        {
+            // A field no reader knows (number 1000, varint 1) is kept and written back.
+            byte[] bytes = Write(value).Concat(new byte[] { 0xC0, 0x3E, 0x01 }).ToArray();
+            Assert.Equal(bytes, Write(Read(bytes, type)));
+        }
     }
 
     // Job 3: a field the reader does not know is kept as extension data and written back.
