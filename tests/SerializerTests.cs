@@ -59,6 +59,14 @@ public class SerializerTests
                 Assert.Equal(member, Read(Write(member), type));
         else
         {
+            // Each piece maps an enum field by wire number: every member comes back as itself.
+            foreach (var property in type.GetProperties().Where(p => p.PropertyType.IsEnum && p.CanWrite))
+                foreach (object member in Enum.GetValues(property.PropertyType))
+                {
+                    object message = Activator.CreateInstance(type);
+                    property.SetValue(message, member);
+                    Assert.Equal(member, property.GetValue(Read(Write(message), type)));
+                }
             // A field no reader knows (number 1000, varint 1) is kept and written back.
             byte[] bytes = Write(value).Concat(new byte[] { 0xC0, 0x3E, 0x01 }).ToArray();
             Assert.Equal(bytes, Write(Read(bytes, type)));
