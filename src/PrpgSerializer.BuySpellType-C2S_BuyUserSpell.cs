@@ -11,7 +11,7 @@ using Prpg.Extension;
     public sealed partial class PrpgSerializer : TypeModel
     {
         /// <summary>
-        /// Type to key; the static constructor in PrpgSerializer.42.cs fills it.
+        /// Type to key; the static constructor in PrpgSerializer.KnownTypes.cs fills it.
         /// </summary>
         private static readonly Dictionary<Type, Int32> knownTypes = new Dictionary<Type, Int32>();
 
