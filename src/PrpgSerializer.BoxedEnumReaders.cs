@@ -7,7 +7,7 @@ public sealed partial class PrpgSerializer : TypeModel
     /// the typed Read overload. The result comes back boxed, so callers must cast it to
     /// BuySpellType again.
     /// </summary>
-    internal static object _0(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedBuySpellType(object value, global::ProtoBuf.ProtoReader reader)
     {
         // A null value is replaced rather than passed on, because unboxing null into a value type
         // would throw NullReferenceException.
@@ -22,9 +22,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.BuySpellType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for ChangeItemReason.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for ChangeItemReason.
     /// </summary>
-    internal static object _116(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedChangeItemReason(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -33,9 +33,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.ChangeItemReason), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for Consts.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for Consts.
     /// </summary>
-    internal static object _121(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedConsts(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -44,9 +44,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.Consts), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for CriticalCode.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for CriticalCode.
     /// </summary>
-    internal static object _123(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedCriticalCode(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -55,9 +55,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.CriticalCode), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for DungeonBuyType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for DungeonBuyType.
     /// </summary>
-    internal static object _125(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedDungeonBuyType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -66,9 +66,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.DungeonBuyType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for DungeonStartStatusType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for DungeonStartStatusType.
     /// </summary>
-    internal static object _127(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedDungeonStartStatusType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -77,9 +77,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.DungeonStartStatusType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for FacilitiesType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for FacilitiesType.
     /// </summary>
-    internal static object _128(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedFacilitiesType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -88,9 +88,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.FacilitiesType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for Failed_reason.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for Failed_reason.
     /// </summary>
-    internal static object _129(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedFailed_reason(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -99,9 +99,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.Failed_reason), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for ForgingType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for ForgingType.
     /// </summary>
-    internal static object _133(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedForgingType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -110,9 +110,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.ForgingType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for FriendType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for FriendType.
     /// </summary>
-    internal static object _134(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedFriendType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -121,9 +121,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.FriendType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for GameProgressStatusType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for GameProgressStatusType.
     /// </summary>
-    internal static object _135(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedGameProgressStatusType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -132,9 +132,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.GameProgressStatusType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for GenderType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for GenderType.
     /// </summary>
-    internal static object _136(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedGenderType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -143,9 +143,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.GenderType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for InfomationType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for InfomationType.
     /// </summary>
-    internal static object _140(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedInfomationType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -154,9 +154,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.InfomationType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for InterruptStageStatusType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for InterruptStageStatusType.
     /// </summary>
-    internal static object _142(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedInterruptStageStatusType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -165,9 +165,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.InterruptStageStatusType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for InventoryType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for InventoryType.
     /// </summary>
-    internal static object _143(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedInventoryType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -176,9 +176,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.InventoryType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for InvitationStatusType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for InvitationStatusType.
     /// </summary>
-    internal static object _144(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedInvitationStatusType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -187,9 +187,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.InvitationStatusType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for ItemBoxType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for ItemBoxType.
     /// </summary>
-    internal static object _146(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedItemBoxType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -198,9 +198,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.ItemBoxType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for ItemCategory.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for ItemCategory.
     /// </summary>
-    internal static object _147(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedItemCategory(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -209,9 +209,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.ItemCategory), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for ItemType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for ItemType.
     /// </summary>
-    internal static object _149(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedItemType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -220,9 +220,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.ItemType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for LanguageType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for LanguageType.
     /// </summary>
-    internal static object _151(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedLanguageType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -231,9 +231,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.LanguageType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for MapFlag.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for MapFlag.
     /// </summary>
-    internal static object _153(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedMapFlag(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -242,9 +242,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.MapFlag), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for MapState.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for MapState.
     /// </summary>
-    internal static object _154(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedMapState(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -253,9 +253,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.MapState), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for PartnerSelectType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for PartnerSelectType.
     /// </summary>
-    internal static object _157(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedPartnerSelectType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -264,9 +264,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.PartnerSelectType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for PayType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for PayType.
     /// </summary>
-    internal static object _158(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedPayType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -275,9 +275,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.PayType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for PlatformType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for PlatformType.
     /// </summary>
-    internal static object _159(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedPlatformType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -286,9 +286,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.PlatformType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for PrpgMessageID.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for PrpgMessageID.
     /// </summary>
-    internal static object _162(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedPrpgMessageID(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -297,9 +297,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.PrpgMessageID), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for QuestStatusType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for QuestStatusType.
     /// </summary>
-    internal static object _164(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedQuestStatusType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -308,9 +308,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.QuestStatusType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for ResultCode.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for ResultCode.
     /// </summary>
-    internal static object _168(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedResultCode(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -319,9 +319,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.ResultCode), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for ResultDungeon.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for ResultDungeon.
     /// </summary>
-    internal static object _169(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedResultDungeon(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -330,9 +330,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.ResultDungeon), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for ResultDungeonSituation.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for ResultDungeonSituation.
     /// </summary>
-    internal static object _170(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedResultDungeonSituation(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -341,9 +341,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.ResultDungeonSituation), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for StartFloorType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for StartFloorType.
     /// </summary>
-    internal static object _297(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedStartFloorType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -352,9 +352,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.StartFloorType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for StartLevelType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for StartLevelType.
     /// </summary>
-    internal static object _298(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedStartLevelType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -363,9 +363,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.StartLevelType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for StartOptionType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for StartOptionType.
     /// </summary>
-    internal static object _299(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedStartOptionType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -374,9 +374,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.StartOptionType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for UserGameStatusType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for UserGameStatusType.
     /// </summary>
-    internal static object _305(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedUserGameStatusType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -385,9 +385,9 @@ public sealed partial class PrpgSerializer : TypeModel
         return PrpgSerializer.Read(default(global::Protocol.UserGameStatusType), reader);
     }
     /// <summary>
-    /// Same null-to-zero rule as _0, for UserSearchType.
+    /// Same null-to-zero rule as ReadBoxedBuySpellType, for UserSearchType.
     /// </summary>
-    internal static object _308(object value, global::ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedUserSearchType(object value, global::ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {

@@ -16,10 +16,9 @@ public sealed partial class PrpgSerializer : TypeModel
         // and sends data to the wrong reader.
         switch (key)
         {
-            // Keys routed to an underscore-numbered helper rather than a typed Read overload
-            // receive value uncast, so any cast or creation for those types happens inside the
-            // helper.
-            case 0: return _0(value, source);
+            // Keys routed to a ReadBoxed helper rather than a typed Read overload receive value
+            // uncast, so any cast or creation for those types happens inside the helper.
+            case 0: return ReadBoxedBuySpellType(value, source);
             // The cast to the key's type throws InvalidCastException if value is a non-null object
             // of some other type; a null value passes the cast, and the Read overload then works
             // from null.
@@ -140,63 +139,63 @@ public sealed partial class PrpgSerializer : TypeModel
             case 113: return Read((C2S_UpdateUserItem)value, source);
             case 114: return Read((C2S_UseSatori)value, source);
             case 115: return Read((C2S_UseUserGem)value, source);
-            case 116: return _116(value, source);
+            case 116: return ReadBoxedChangeItemReason(value, source);
             case 117: return Read((ChapterData)value, source);
             case 118: return Read((CoffinData)value, source);
             case 119: return Read((CoffinGetData)value, source);
             case 120: return Read((CoffinMailData)value, source);
-            case 121: return _121(value, source);
+            case 121: return ReadBoxedConsts(value, source);
             case 122: return Read((CoopUserInfo)value, source);
-            case 123: return _123(value, source);
+            case 123: return ReadBoxedCriticalCode(value, source);
             case 124: return Read((DailyMissionInfo)value, source);
-            case 125: return _125(value, source);
+            case 125: return ReadBoxedDungeonBuyType(value, source);
             case 126: return Read((DungeonDailyMissionRecord)value, source);
-            case 127: return _127(value, source);
-            case 128: return _128(value, source);
-            case 129: return _129(value, source);
+            case 127: return ReadBoxedDungeonStartStatusType(value, source);
+            case 128: return ReadBoxedFacilitiesType(value, source);
+            case 129: return ReadBoxedFailed_reason(value, source);
             case 130: return Read((FailedData)value, source);
             case 131: return Read((FlowingInfo)value, source);
             case 132: return Read((ForgeItemInfo)value, source);
-            case 133: return _133(value, source);
-            case 134: return _134(value, source);
-            case 135: return _135(value, source);
-            case 136: return _136(value, source);
+            case 133: return ReadBoxedForgingType(value, source);
+            case 134: return ReadBoxedFriendType(value, source);
+            case 135: return ReadBoxedGameProgressStatusType(value, source);
+            case 136: return ReadBoxedGenderType(value, source);
             case 137: return Read((HandlingLog)value, source);
             case 138: return Read((HspItemInfo)value, source);
             case 139: return Read((InfomationData)value, source);
-            case 140: return _140(value, source);
+            case 140: return ReadBoxedInfomationType(value, source);
             case 141: return Read((InterruptStageData)value, source);
-            case 142: return _142(value, source);
-            case 143: return _143(value, source);
-            case 144: return _144(value, source);
+            case 142: return ReadBoxedInterruptStageStatusType(value, source);
+            case 143: return ReadBoxedInventoryType(value, source);
+            case 144: return ReadBoxedInvitationStatusType(value, source);
             case 145: return Read((ItemBoxInfo)value, source);
             // The envelope type is read through this same switch as the request, response and data
             // types; it has no key range of its own.
-            case 146: return _146(value, source);
-            case 147: return _147(value, source);
+            case 146: return ReadBoxedItemBoxType(value, source);
+            case 147: return ReadBoxedItemCategory(value, source);
             case 148: return Read((ItemInfo)value, source);
-            case 149: return _149(value, source);
+            case 149: return ReadBoxedItemType(value, source);
             case 150: return Read((JobInfo)value, source);
-            case 151: return _151(value, source);
+            case 151: return ReadBoxedLanguageType(value, source);
             case 152: return Read((LinkUserInfo)value, source);
-            case 153: return _153(value, source);
-            case 154: return _154(value, source);
+            case 153: return ReadBoxedMapFlag(value, source);
+            case 154: return ReadBoxedMapState(value, source);
             case 155: return Read((MissionReward)value, source);
             case 156: return Read((MonsterAttackData)value, source);
-            case 157: return _157(value, source);
-            case 158: return _158(value, source);
-            case 159: return _159(value, source);
+            case 157: return ReadBoxedPartnerSelectType(value, source);
+            case 158: return ReadBoxedPayType(value, source);
+            case 159: return ReadBoxedPlatformType(value, source);
             case 160: return Read((PlayLog)value, source);
             case 161: return Read((PrpgMessage)value, source);
-            case 162: return _162(value, source);
+            case 162: return ReadBoxedPrpgMessageID(value, source);
             case 163: return Read((QuestData)value, source);
-            case 164: return _164(value, source);
+            case 164: return ReadBoxedQuestStatusType(value, source);
             case 165: return Read((RankingInfo)value, source);
             case 166: return Read((ReqSample)value, source);
             case 167: return Read((ResSample)value, source);
-            case 168: return _168(value, source);
-            case 169: return _169(value, source);
-            case 170: return _170(value, source);
+            case 168: return ReadBoxedResultCode(value, source);
+            case 169: return ReadBoxedResultDungeon(value, source);
+            case 170: return ReadBoxedResultDungeonSituation(value, source);
             case 171: return Read((S2C_AddFriend)value, source);
             case 172: return Read((S2C_AgreeFriendManual)value, source);
             case 173: return Read((S2C_ApplyFriendManual)value, source);
@@ -328,18 +327,18 @@ public sealed partial class PrpgSerializer : TypeModel
             case 294: return Read((StageRanking)value, source);
             case 295: return Read((StageScore)value, source);
             case 296: return Read((StarData)value, source);
-            case 297: return _297(value, source);
-            case 298: return _298(value, source);
-            case 299: return _299(value, source);
+            case 297: return ReadBoxedStartFloorType(value, source);
+            case 298: return ReadBoxedStartLevelType(value, source);
+            case 299: return ReadBoxedStartOptionType(value, source);
             case 300: return Read((UserAbilityInfo)value, source);
             case 301: return Read((UserApplication)value, source);
             case 302: return Read((UserComment)value, source);
             case 303: return Read((UserDungeonStatus)value, source);
             case 304: return Read((UserFacilities)value, source);
-            case 305: return _305(value, source);
+            case 305: return ReadBoxedUserGameStatusType(value, source);
             case 306: return Read((UserInfo)value, source);
             case 307: return Read((UserReceiveStaminaStatus)value, source);
-            case 308: return _308(value, source);
+            case 308: return ReadBoxedUserSearchType(value, source);
             case 309: return Read((UserSimpleInfo)value, source);
         }
         // Any key outside 0 to 309 falls through to null instead of throwing, so callers must
