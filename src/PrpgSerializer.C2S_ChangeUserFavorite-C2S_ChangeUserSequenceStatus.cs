@@ -6,9 +6,9 @@ using global::System.Collections.Generic;
 
 public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
-    private static global::Protocol.C2S_ChangeUserFavorite Read(global::Protocol.C2S_ChangeUserFavorite ____result, global::ProtoBuf.ProtoReader source)
+    private static global::Protocol.C2S_ChangeUserFavorite Read(global::Protocol.C2S_ChangeUserFavorite result, global::ProtoBuf.ProtoReader source)
     {
-        // Reads one C2S_ChangeUserFavorite. A non-null ____result is filled in place, so existing
+        // Reads one C2S_ChangeUserFavorite. A non-null result is filled in place, so existing
         // values are overwritten only by fields present in the input. When a field number appears
         // twice, the later value wins. The loop ends when ReadFieldHeader returns 0 at the end of
         // the message or enclosing sub-item.
@@ -21,57 +21,57 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 // The instance is created only when the first field arrives, because the caller
                 // may have passed an object to merge into. NoteObject registers the new object
                 // with the reader before any of its fields are read.
-                if(____result == null) {
-                    ____result = new global::Protocol.C2S_ChangeUserFavorite();
-                    global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                if(result == null) {
+                    result = new global::Protocol.C2S_ChangeUserFavorite();
+                    global::ProtoBuf.ProtoReader.NoteObject(result, source);
                 }
-                source.AppendExtensionData(____result);
+                source.AppendExtensionData(result);
                 break;
                 case 1: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserFavorite();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserFavorite();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    ____result.user_id = source.ReadInt64();
+                    result.user_id = source.ReadInt64();
                 } break;
                 case 2: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserFavorite();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserFavorite();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    ____result.target_user_id = source.ReadInt64();
+                    result.target_user_id = source.ReadInt64();
                 } break;
                 case 3: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserFavorite();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserFavorite();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    ____result.is_add = source.ReadBoolean();
+                    result.is_add = source.ReadBoolean();
                 } break;
             }
         }
         // Input with no fields at all still yields a new default instance, never null.
-        if(____result == null) {
-            ____result = new global::Protocol.C2S_ChangeUserFavorite();
-            global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+        if(result == null) {
+            result = new global::Protocol.C2S_ChangeUserFavorite();
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
         }
-        return ____result;
+        return result;
     }
 
-    private static void Write(global::Protocol.C2S_ChangeUserHelp ____instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Protocol.C2S_ChangeUserHelp instance, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is written. A subclass could carry fields this writer does not know,
         // so it throws instead of producing a message that silently drops them.
-        if(____instance.GetType() != typeof(global::Protocol.C2S_ChangeUserHelp)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserHelp), ____instance.GetType()); }
+        if(instance.GetType() != typeof(global::Protocol.C2S_ChangeUserHelp)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserHelp), instance.GetType()); }
         long num;
-        num = ____instance.user_id;
+        num = instance.user_id;
         // user_id is written even when it is zero, so field 1 is always present in the output.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         {
             // A null list writes nothing for field 2, and so does an empty one. A reader cannot
             // tell the two apart.
-            List<int> list = ____instance.help_ids;
+            List<int> list = instance.help_ids;
             if(list != null) {
                 foreach(int i in list) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -84,7 +84,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         {
             // remove_help_ids uses field 3 with the same unpacked form. It is written after
             // help_ids, but the reader does not depend on that order.
-            List<int> list = ____instance.remove_help_ids;
+            List<int> list = instance.remove_help_ids;
             if(list != null) {
                 foreach(int i in list) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
@@ -95,10 +95,10 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         // Extension data collected by Read is written last, after every known field. Unknown
         // fields therefore survive a read-then-write round trip even though this model does not
         // name them.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(____instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::Protocol.C2S_ChangeUserHelp Read(global::Protocol.C2S_ChangeUserHelp ____result, global::ProtoBuf.ProtoReader source)
+    private static global::Protocol.C2S_ChangeUserHelp Read(global::Protocol.C2S_ChangeUserHelp result, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -109,29 +109,29 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 // data instead of being discarded. Write can then emit them again unchanged after
                 // the known fields.
                 default:
-                if(____result == null) {
-                    ____result = new global::Protocol.C2S_ChangeUserHelp();
-                    global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                if(result == null) {
+                    result = new global::Protocol.C2S_ChangeUserHelp();
+                    global::ProtoBuf.ProtoReader.NoteObject(result, source);
                 }
-                source.AppendExtensionData(____result);
+                source.AppendExtensionData(result);
                 break;
                 case 1: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserHelp();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserHelp();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    ____result.user_id = source.ReadInt64();
+                    result.user_id = source.ReadInt64();
                 } break;
                 case 2: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserHelp();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserHelp();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
                     // Values are appended to the list already on the instance, not put in its
                     // place. Ids read earlier, from an object being merged into or from an earlier
                     // run of the same field, are kept after this one.
-                    List<int> _2 = ____result.help_ids;
-                    if (_2 == null) _2 = new List<int>();
+                    List<int> list = result.help_ids;
+                    if (list == null) list = new List<int>();
                     // Repeated ints can arrive in two encodings, and both must be accepted. One is
                     // a varint behind each field header; the other is a single length-delimited
                     // packed block (WireType.String). Write always emits the first form. For
@@ -142,69 +142,69 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                         // The loop keeps reading while the next header has this same field number,
                         // so a run of unpacked values is taken in one pass. A header with any
                         // other number is left for the outer loop to dispatch.
-                        int _4_fieldFor_1 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
-                            _2.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(_4_fieldFor_1));
+                            list.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken _3_pack;
-                        _3_pack = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue stops at the end of the packed block's declared length, so a
                         // zero-length block adds nothing. EndSubItem then checks that the reader
                         // finished exactly at that boundary.
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            _2.Add(source.ReadInt32());
+                            list.Add(source.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(_3_pack, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                 } break;
                 case 3: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserHelp();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserHelp();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    List<int> _5 = ____result.remove_help_ids;
-                    if (_5 == null) _5 = new List<int>();
+                    List<int> list = result.remove_help_ids;
+                    if (list == null) list = new List<int>();
                     if ((source.WireType != ProtoBuf.WireType.String))
                     {
-                        int _7_fieldFor_1 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
-                            _5.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(_7_fieldFor_1));
+                            list.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken _6_pack;
-                        _6_pack = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            _5.Add(source.ReadInt32());
+                            list.Add(source.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(_6_pack, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                 } break;
             }
         }
-        if(____result == null) {
-            ____result = new global::Protocol.C2S_ChangeUserHelp();
-            global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+        if(result == null) {
+            result = new global::Protocol.C2S_ChangeUserHelp();
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
         }
-        return ____result;
+        return result;
     }
 
-    private static void Write(global::Protocol.C2S_ChangeUserItemBag ____instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Protocol.C2S_ChangeUserItemBag instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(____instance.GetType() != typeof(global::Protocol.C2S_ChangeUserItemBag)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserItemBag), ____instance.GetType()); }
+        if(instance.GetType() != typeof(global::Protocol.C2S_ChangeUserItemBag)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserItemBag), instance.GetType()); }
         global::ProtoBuf.SubItemToken token;
         long num;
-        num = ____instance.user_id;
+        num = instance.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         {
-            List<global::Protocol.ItemInfo> list = ____instance.add_item;
+            List<global::Protocol.ItemInfo> list = instance.add_item;
             if(list != null) {
                 foreach(global::Protocol.ItemInfo value in list) {
                     // Each item becomes a length-delimited sub-message. StartSubItem and
@@ -217,7 +217,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-            List<global::Protocol.ItemInfo> list = ____instance.remove_item;
+            List<global::Protocol.ItemInfo> list = instance.remove_item;
             if(list != null) {
                 foreach(global::Protocol.ItemInfo value in list) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
@@ -229,10 +229,10 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(____instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::Protocol.C2S_ChangeUserItemBag Read(global::Protocol.C2S_ChangeUserItemBag ____result, global::ProtoBuf.ProtoReader source)
+    private static global::Protocol.C2S_ChangeUserItemBag Read(global::Protocol.C2S_ChangeUserItemBag result, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -240,77 +240,77 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             switch (num)
             {
                 default:
-                if(____result == null) {
-                    ____result = new global::Protocol.C2S_ChangeUserItemBag();
-                    global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                if(result == null) {
+                    result = new global::Protocol.C2S_ChangeUserItemBag();
+                    global::ProtoBuf.ProtoReader.NoteObject(result, source);
                 }
-                source.AppendExtensionData(____result);
+                source.AppendExtensionData(result);
                 break;
                 case 1: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserItemBag();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserItemBag();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    ____result.user_id = source.ReadInt64();
+                    result.user_id = source.ReadInt64();
                 } break;
                 case 2: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserItemBag();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserItemBag();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    List<global::Protocol.ItemInfo> _2 = ____result.add_item;
-                    if (_2 == null) _2 = new List<global::Protocol.ItemInfo>();
+                    List<global::Protocol.ItemInfo> list = result.add_item;
+                    if (list == null) list = new List<global::Protocol.ItemInfo>();
                     // Sub-messages cannot be packed, so only the one-header-per-element form is
                     // handled here. Each occurrence is its own length-delimited ItemInfo.
-                    int _4_fieldFor_1 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
-                        global::Protocol.ItemInfo _3_fieldFor_0_loopFactory;
-                        global::ProtoBuf.SubItemToken _3_fieldFor_0_loopFactory_SubToken;
-                        _3_fieldFor_0_loopFactory_SubToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::Protocol.ItemInfo item;
+                        global::ProtoBuf.SubItemToken itemToken;
+                        itemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes the nested reader build a new ItemInfo for every
                         // element, so separate occurrences of field 2 never merge into each other.
-                        _3_fieldFor_0_loopFactory = Read((global::Protocol.ItemInfo)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(_3_fieldFor_0_loopFactory_SubToken, source);
-                        _2.Add(_3_fieldFor_0_loopFactory);
-                    } while (source.TryReadFieldHeader(_4_fieldFor_1));
+                        item = Read((global::Protocol.ItemInfo)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
+                        list.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                 } break;
                 case 3: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserItemBag();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserItemBag();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    List<global::Protocol.ItemInfo> _5 = ____result.remove_item;
-                    if (_5 == null) _5 = new List<global::Protocol.ItemInfo>();
-                    int _7_fieldFor_1 = source.FieldNumber;
+                    List<global::Protocol.ItemInfo> list = result.remove_item;
+                    if (list == null) list = new List<global::Protocol.ItemInfo>();
+                    int fieldNumber = source.FieldNumber;
                     do {
-                        global::Protocol.ItemInfo _6_fieldFor_0_loopFactory;
-                        global::ProtoBuf.SubItemToken _6_fieldFor_0_loopFactory_SubToken;
-                        _6_fieldFor_0_loopFactory_SubToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        _6_fieldFor_0_loopFactory = Read((global::Protocol.ItemInfo)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(_6_fieldFor_0_loopFactory_SubToken, source);
-                        _5.Add(_6_fieldFor_0_loopFactory);
-                    } while (source.TryReadFieldHeader(_7_fieldFor_1));
+                        global::Protocol.ItemInfo item;
+                        global::ProtoBuf.SubItemToken itemToken;
+                        itemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        item = Read((global::Protocol.ItemInfo)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
+                        list.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                 } break;
             }
         }
-        if(____result == null) {
-            ____result = new global::Protocol.C2S_ChangeUserItemBag();
-            global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+        if(result == null) {
+            result = new global::Protocol.C2S_ChangeUserItemBag();
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
         }
-        return ____result;
+        return result;
     }
 
-    private static void Write(global::Protocol.C2S_ChangeUserMessageFlg ____instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Protocol.C2S_ChangeUserMessageFlg instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(____instance.GetType() != typeof(global::Protocol.C2S_ChangeUserMessageFlg)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserMessageFlg), ____instance.GetType()); }
+        if(instance.GetType() != typeof(global::Protocol.C2S_ChangeUserMessageFlg)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserMessageFlg), instance.GetType()); }
         long num;
-        num = ____instance.user_id;
+        num = instance.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         {
             // message_flg_ids follows the same unpacked varint form as help_ids. A null or empty
             // list writes no field 2.
-            List<int> list = ____instance.message_flg_ids;
+            List<int> list = instance.message_flg_ids;
             if(list != null) {
                 foreach(int i in list) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -319,7 +319,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-            List<int> list = ____instance.remove_message_flg_ids;
+            List<int> list = instance.remove_message_flg_ids;
             if(list != null) {
                 foreach(int i in list) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
@@ -327,10 +327,10 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(____instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::Protocol.C2S_ChangeUserMessageFlg Read(global::Protocol.C2S_ChangeUserMessageFlg ____result, global::ProtoBuf.ProtoReader source)
+    private static global::Protocol.C2S_ChangeUserMessageFlg Read(global::Protocol.C2S_ChangeUserMessageFlg result, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -338,95 +338,95 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             switch (num)
             {
                 default:
-                if(____result == null) {
-                    ____result = new global::Protocol.C2S_ChangeUserMessageFlg();
-                    global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                if(result == null) {
+                    result = new global::Protocol.C2S_ChangeUserMessageFlg();
+                    global::ProtoBuf.ProtoReader.NoteObject(result, source);
                 }
-                source.AppendExtensionData(____result);
+                source.AppendExtensionData(result);
                 break;
                 case 1: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserMessageFlg();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserMessageFlg();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    ____result.user_id = source.ReadInt64();
+                    result.user_id = source.ReadInt64();
                 } break;
                 case 2: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserMessageFlg();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserMessageFlg();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    List<int> _2 = ____result.message_flg_ids;
-                    if (_2 == null) _2 = new List<int>();
+                    List<int> list = result.message_flg_ids;
+                    if (list == null) list = new List<int>();
                     // Same two accepted encodings as the help id lists: unpacked varints or one
                     // packed block.
                     if ((source.WireType != ProtoBuf.WireType.String))
                     {
-                        int _4_fieldFor_1 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
-                            _2.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(_4_fieldFor_1));
+                            list.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken _3_pack;
-                        _3_pack = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            _2.Add(source.ReadInt32());
+                            list.Add(source.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(_3_pack, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                 } break;
                 case 3: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserMessageFlg();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserMessageFlg();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    List<int> _5 = ____result.remove_message_flg_ids;
-                    if (_5 == null) _5 = new List<int>();
+                    List<int> list = result.remove_message_flg_ids;
+                    if (list == null) list = new List<int>();
                     // remove_message_flg_ids accepts both encodings as well. Values are appended
                     // to any list already present.
                     if ((source.WireType != ProtoBuf.WireType.String))
                     {
-                        int _7_fieldFor_1 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
-                            _5.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(_7_fieldFor_1));
+                            list.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken _6_pack;
-                        _6_pack = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            _5.Add(source.ReadInt32());
+                            list.Add(source.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(_6_pack, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                 } break;
             }
         }
-        if(____result == null) {
-            ____result = new global::Protocol.C2S_ChangeUserMessageFlg();
-            global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+        if(result == null) {
+            result = new global::Protocol.C2S_ChangeUserMessageFlg();
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
         }
-        return ____result;
+        return result;
     }
 
-    private static void Write(global::Protocol.C2S_ChangeUserOption ____instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Protocol.C2S_ChangeUserOption instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(____instance.GetType() != typeof(global::Protocol.C2S_ChangeUserOption)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserOption), ____instance.GetType()); }
+        if(instance.GetType() != typeof(global::Protocol.C2S_ChangeUserOption)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserOption), instance.GetType()); }
         // change_language is written only when true. A reader that finds no field 1 leaves the
         // flag as the instance already had it.
-        if((____instance.change_language) != false) {
+        if((instance.change_language) != false) {
             bool value;
-            value = ____instance.change_language;
+            value = instance.change_language;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
         }
         {
-            global::Protocol.LanguageType value = ____instance.language_type;
+            global::Protocol.LanguageType value = instance.language_type;
             // Japanese is never written. On read, an absent field 2 leaves language_type
             // at whatever value the instance already held.
             if(value != global::Protocol.LanguageType.Japanese) {
@@ -449,10 +449,10 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(____instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::Protocol.C2S_ChangeUserOption Read(global::Protocol.C2S_ChangeUserOption ____result, global::ProtoBuf.ProtoReader source)
+    private static global::Protocol.C2S_ChangeUserOption Read(global::Protocol.C2S_ChangeUserOption result, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -460,71 +460,71 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             switch (num)
             {
                 default:
-                if(____result == null) {
-                    ____result = new global::Protocol.C2S_ChangeUserOption();
-                    global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                if(result == null) {
+                    result = new global::Protocol.C2S_ChangeUserOption();
+                    global::ProtoBuf.ProtoReader.NoteObject(result, source);
                 }
-                source.AppendExtensionData(____result);
+                source.AppendExtensionData(result);
                 break;
                 case 1: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserOption();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserOption();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    ____result.change_language = source.ReadBoolean();
+                    result.change_language = source.ReadBoolean();
                 } break;
                 case 2: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserOption();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserOption();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
                     // The raw number is read as int32 first so that an unrecognised value can be
                     // reported with its number in the exception.
-                    int _2_raw = source.ReadInt32();
-                    switch((global::Protocol.LanguageType)_2_raw) {
+                    int raw = source.ReadInt32();
+                    switch((global::Protocol.LanguageType)raw) {
                         case global::Protocol.LanguageType.Japanese : {
-                    ____result.language_type = global::Protocol.LanguageType.Japanese;
+                    result.language_type = global::Protocol.LanguageType.Japanese;
                     break;
                         }
                         case global::Protocol.LanguageType.English : {
-                    ____result.language_type = global::Protocol.LanguageType.English;
+                    result.language_type = global::Protocol.LanguageType.English;
                     break;
                         }
                         default: {
                     // An unknown language number throws instead of being kept as extension data.
                     // Only unknown field numbers are kept; unknown values of a known enum field
                     // are not.
-                    source.ThrowEnumException(typeof(global::Protocol.LanguageType), _2_raw);
+                    source.ThrowEnumException(typeof(global::Protocol.LanguageType), raw);
                     break;
                         }
                     }
                 } break;
             }
         }
-        if(____result == null) {
-            ____result = new global::Protocol.C2S_ChangeUserOption();
-            global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+        if(result == null) {
+            result = new global::Protocol.C2S_ChangeUserOption();
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
         }
-        return ____result;
+        return result;
     }
 
-    private static void Write(global::Protocol.C2S_ChangeUserProfile ____instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Protocol.C2S_ChangeUserProfile instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(____instance.GetType() != typeof(global::Protocol.C2S_ChangeUserProfile)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserProfile), ____instance.GetType()); }
+        if(instance.GetType() != typeof(global::Protocol.C2S_ChangeUserProfile)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserProfile), instance.GetType()); }
         global::ProtoBuf.SubItemToken token;
         global::Protocol.UserComment value;
         // A null user_comment writes no field 1. Reading such a message leaves user_comment as it
         // was on the instance.
-        if((value = ____instance.user_comment) != null) {
+        if((value = instance.user_comment) != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
             Write(value, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(____instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::Protocol.C2S_ChangeUserProfile Read(global::Protocol.C2S_ChangeUserProfile ____result, global::ProtoBuf.ProtoReader source)
+    private static global::Protocol.C2S_ChangeUserProfile Read(global::Protocol.C2S_ChangeUserProfile result, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -532,55 +532,54 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             switch (num)
             {
                 default:
-                if(____result == null) {
-                    ____result = new global::Protocol.C2S_ChangeUserProfile();
-                    global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                if(result == null) {
+                    result = new global::Protocol.C2S_ChangeUserProfile();
+                    global::ProtoBuf.ProtoReader.NoteObject(result, source);
                 }
-                source.AppendExtensionData(____result);
+                source.AppendExtensionData(result);
                 break;
                 case 1: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserProfile();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserProfile();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    global::Protocol.UserComment _2 = ____result.user_comment;
-                    ProtoBuf.SubItemToken _3_pack;
-                    _3_pack = ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Protocol.UserComment value = result.user_comment;
+                    ProtoBuf.SubItemToken token;
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The current user_comment is passed in, so a second field 1 merges into the
                     // object built from the first rather than replacing it. This is the protobuf
                     // rule for a singular message field that appears more than once.
-                    _2 = Read(_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(_3_pack, source);
-                    global::Protocol.UserComment _4_new = _2;
-                    if(_4_new != null) {
-                        ____result.user_comment = _4_new;
+                    value = Read(value, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if(value != null) {
+                        result.user_comment = value;
                     }
                 } break;
             }
         }
-        if(____result == null) {
-            ____result = new global::Protocol.C2S_ChangeUserProfile();
-            global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+        if(result == null) {
+            result = new global::Protocol.C2S_ChangeUserProfile();
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
         }
-        return ____result;
+        return result;
     }
 
-    private static void Write(global::Protocol.C2S_ChangeUserQuestStatus ____instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Protocol.C2S_ChangeUserQuestStatus instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(____instance.GetType() != typeof(global::Protocol.C2S_ChangeUserQuestStatus)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserQuestStatus), ____instance.GetType()); }
+        if(instance.GetType() != typeof(global::Protocol.C2S_ChangeUserQuestStatus)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserQuestStatus), instance.GetType()); }
         global::ProtoBuf.SubItemToken token;
         global::Protocol.QuestData value;
         // quest_data is omitted when null. The message then carries only extension data, if any.
-        if((value = ____instance.quest_data) != null) {
+        if((value = instance.quest_data) != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
             Write(value, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(____instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::Protocol.C2S_ChangeUserQuestStatus Read(global::Protocol.C2S_ChangeUserQuestStatus ____result, global::ProtoBuf.ProtoReader source)
+    private static global::Protocol.C2S_ChangeUserQuestStatus Read(global::Protocol.C2S_ChangeUserQuestStatus result, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -588,44 +587,43 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             switch (num)
             {
                 default:
-                if(____result == null) {
-                    ____result = new global::Protocol.C2S_ChangeUserQuestStatus();
-                    global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                if(result == null) {
+                    result = new global::Protocol.C2S_ChangeUserQuestStatus();
+                    global::ProtoBuf.ProtoReader.NoteObject(result, source);
                 }
-                source.AppendExtensionData(____result);
+                source.AppendExtensionData(result);
                 break;
                 case 1: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserQuestStatus();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserQuestStatus();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    global::Protocol.QuestData _2 = ____result.quest_data;
-                    ProtoBuf.SubItemToken _3_pack;
-                    _3_pack = ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Protocol.QuestData value = result.quest_data;
+                    ProtoBuf.SubItemToken token;
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // As with user_comment, an existing quest_data is handed to the nested reader
                     // so that repeated occurrences of field 1 merge into one object.
-                    _2 = Read(_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(_3_pack, source);
-                    global::Protocol.QuestData _4_new = _2;
-                    if(_4_new != null) {
-                        ____result.quest_data = _4_new;
+                    value = Read(value, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if(value != null) {
+                        result.quest_data = value;
                     }
                 } break;
             }
         }
-        if(____result == null) {
-            ____result = new global::Protocol.C2S_ChangeUserQuestStatus();
-            global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+        if(result == null) {
+            result = new global::Protocol.C2S_ChangeUserQuestStatus();
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
         }
-        return ____result;
+        return result;
     }
 
-    private static void Write(global::Protocol.C2S_ChangeUserRandomMsg ____instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Protocol.C2S_ChangeUserRandomMsg instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(____instance.GetType() != typeof(global::Protocol.C2S_ChangeUserRandomMsg)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserRandomMsg), ____instance.GetType()); }
+        if(instance.GetType() != typeof(global::Protocol.C2S_ChangeUserRandomMsg)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserRandomMsg), instance.GetType()); }
         {
             // This message has no user_id. serial_ids is field 1 and remove_serial_ids is field 2.
-            List<int> list = ____instance.serial_ids;
+            List<int> list = instance.serial_ids;
             if(list != null) {
                 foreach(int i in list) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -634,7 +632,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-            List<int> list = ____instance.remove_serial_ids;
+            List<int> list = instance.remove_serial_ids;
             if(list != null) {
                 foreach(int i in list) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -642,10 +640,10 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(____instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::Protocol.C2S_ChangeUserRandomMsg Read(global::Protocol.C2S_ChangeUserRandomMsg ____result, global::ProtoBuf.ProtoReader source)
+    private static global::Protocol.C2S_ChangeUserRandomMsg Read(global::Protocol.C2S_ChangeUserRandomMsg result, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -653,100 +651,100 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             switch (num)
             {
                 default:
-                if(____result == null) {
-                    ____result = new global::Protocol.C2S_ChangeUserRandomMsg();
-                    global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                if(result == null) {
+                    result = new global::Protocol.C2S_ChangeUserRandomMsg();
+                    global::ProtoBuf.ProtoReader.NoteObject(result, source);
                 }
-                source.AppendExtensionData(____result);
+                source.AppendExtensionData(result);
                 break;
                 case 1: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserRandomMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserRandomMsg();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    List<int> _2 = ____result.serial_ids;
-                    if (_2 == null) _2 = new List<int>();
+                    List<int> list = result.serial_ids;
+                    if (list == null) list = new List<int>();
                     // Both unpacked and packed forms are accepted for serial_ids.
                     if ((source.WireType != ProtoBuf.WireType.String))
                     {
-                        int _4_fieldFor_1 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
-                            _2.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(_4_fieldFor_1));
+                            list.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken _3_pack;
-                        _3_pack = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            _2.Add(source.ReadInt32());
+                            list.Add(source.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(_3_pack, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                 } break;
                 case 2: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserRandomMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserRandomMsg();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    List<int> _5 = ____result.remove_serial_ids;
-                    if (_5 == null) _5 = new List<int>();
+                    List<int> list = result.remove_serial_ids;
+                    if (list == null) list = new List<int>();
                     // Both forms are accepted for remove_serial_ids, and values are appended in
                     // wire order.
                     if ((source.WireType != ProtoBuf.WireType.String))
                     {
-                        int _7_fieldFor_1 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
-                            _5.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(_7_fieldFor_1));
+                            list.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken _6_pack;
-                        _6_pack = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            _5.Add(source.ReadInt32());
+                            list.Add(source.ReadInt32());
                         }
-                        ProtoBuf.ProtoReader.EndSubItem(_6_pack, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                 } break;
             }
         }
-        if(____result == null) {
-            ____result = new global::Protocol.C2S_ChangeUserRandomMsg();
-            global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+        if(result == null) {
+            result = new global::Protocol.C2S_ChangeUserRandomMsg();
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
         }
-        return ____result;
+        return result;
     }
 
-    private static void Write(global::Protocol.C2S_ChangeUserSequenceStatus ____instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Protocol.C2S_ChangeUserSequenceStatus instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(____instance.GetType() != typeof(global::Protocol.C2S_ChangeUserSequenceStatus)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserSequenceStatus), ____instance.GetType()); }
+        if(instance.GetType() != typeof(global::Protocol.C2S_ChangeUserSequenceStatus)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ChangeUserSequenceStatus), instance.GetType()); }
         global::ProtoBuf.SubItemToken token;
         global::Protocol.SequenceData value;
         long num;
         bool flag;
-        num = ____instance.user_id;
+        num = instance.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         // sequence_data is skipped when null, but user_id before it and is_clear after it are
         // always written. A reader therefore always sees fields 1 and 3.
-        if((value = ____instance.sequence_data) != null) {
+        if((value = instance.sequence_data) != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
             Write(value, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // is_clear is written even when false, as field 3 with varint 0 (bytes 18 00).
-        flag = ____instance.is_clear;
+        flag = instance.is_clear;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(____instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::Protocol.C2S_ChangeUserSequenceStatus Read(global::Protocol.C2S_ChangeUserSequenceStatus ____result, global::ProtoBuf.ProtoReader source)
+    private static global::Protocol.C2S_ChangeUserSequenceStatus Read(global::Protocol.C2S_ChangeUserSequenceStatus result, global::ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -754,50 +752,49 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             switch (num)
             {
                 default:
-                if(____result == null) {
-                    ____result = new global::Protocol.C2S_ChangeUserSequenceStatus();
-                    global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                if(result == null) {
+                    result = new global::Protocol.C2S_ChangeUserSequenceStatus();
+                    global::ProtoBuf.ProtoReader.NoteObject(result, source);
                 }
-                source.AppendExtensionData(____result);
+                source.AppendExtensionData(result);
                 break;
                 case 1: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserSequenceStatus();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserSequenceStatus();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    ____result.user_id = source.ReadInt64();
+                    result.user_id = source.ReadInt64();
                 } break;
                 case 2: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserSequenceStatus();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserSequenceStatus();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    global::Protocol.SequenceData _2 = ____result.sequence_data;
-                    ProtoBuf.SubItemToken _3_pack;
-                    _3_pack = ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Protocol.SequenceData value = result.sequence_data;
+                    ProtoBuf.SubItemToken token;
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // An existing sequence_data is passed in, so a repeated field 2 merges into it
                     // instead of starting over.
-                    _2 = Read(_2, source);
-                    ProtoBuf.ProtoReader.EndSubItem(_3_pack, source);
-                    global::Protocol.SequenceData _4_new = _2;
-                    if(_4_new != null) {
-                        ____result.sequence_data = _4_new;
+                    value = Read(value, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if(value != null) {
+                        result.sequence_data = value;
                     }
                 } break;
                 case 3: {
-                    if(____result == null) {
-                        ____result = new global::Protocol.C2S_ChangeUserSequenceStatus();
-                        global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+                    if(result == null) {
+                        result = new global::Protocol.C2S_ChangeUserSequenceStatus();
+                        global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
                     // A later field 3 replaces an earlier one. Only the last boolean read is kept.
-                    ____result.is_clear = source.ReadBoolean();
+                    result.is_clear = source.ReadBoolean();
                 } break;
             }
         }
-        if(____result == null) {
-            ____result = new global::Protocol.C2S_ChangeUserSequenceStatus();
-            global::ProtoBuf.ProtoReader.NoteObject(____result, source);
+        if(result == null) {
+            result = new global::Protocol.C2S_ChangeUserSequenceStatus();
+            global::ProtoBuf.ProtoReader.NoteObject(result, source);
         }
-        return ____result;
+        return result;
     }
 }
