@@ -220,9 +220,9 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         Protocol.GenderType gender = genderType;
         // Only 0, 1 and 2 are accepted, and each is written as the same number. Any other
         // GenderType value throws here, after the field 2 header is already in the output.
-        if (gender != (Protocol.GenderType)0) {
-            if (gender != (Protocol.GenderType)1) {
-                if (gender != (Protocol.GenderType)2) {
+        if (gender != Protocol.GenderType.eNone) {
+            if (gender != Protocol.GenderType.eMale) {
+                if (gender != Protocol.GenderType.eFemale) {
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, gender);
                 } else {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
@@ -272,13 +272,13 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                             if (number != 2) {
                                 reader.ThrowEnumException(typeof(Protocol.GenderType), number);
                             } else {
-                                gender = (Protocol.GenderType)2;
+                                gender = Protocol.GenderType.eFemale;
                             }
                         } else {
-                            gender = (Protocol.GenderType)1;
+                            gender = Protocol.GenderType.eMale;
                         }
                     } else {
-                        gender = (Protocol.GenderType)0;
+                        gender = Protocol.GenderType.eNone;
                     }
                     value.gender_type = gender;
                     continue;
@@ -661,16 +661,16 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         Protocol.FacilitiesType facility = facilitiesType;
         // Only values 0 to 9 are written, each as the same number. Anything else throws after the
         // field 2 header is already in the output.
-        if (facility != (Protocol.FacilitiesType)0) {
-            if (facility != (Protocol.FacilitiesType)1) {
-                if (facility != (Protocol.FacilitiesType)2) {
-                    if (facility != (Protocol.FacilitiesType)3) {
-                        if (facility != (Protocol.FacilitiesType)4) {
-                            if (facility != (Protocol.FacilitiesType)5) {
-                                if (facility != (Protocol.FacilitiesType)6) {
-                                    if (facility != (Protocol.FacilitiesType)7) {
-                                        if (facility != (Protocol.FacilitiesType)8) {
-                                            if (facility != (Protocol.FacilitiesType)9) {
+        if (facility != Protocol.FacilitiesType.dungeonSpEnergy) {
+            if (facility != Protocol.FacilitiesType.dungeonSkillEnergy) {
+                if (facility != Protocol.FacilitiesType.dungeonNextLine) {
+                    if (facility != Protocol.FacilitiesType.dungeonTimeEnergy) {
+                        if (facility != Protocol.FacilitiesType.dungeonMaxInstance) {
+                            if (facility != Protocol.FacilitiesType.dungeonNextSecond) {
+                                if (facility != Protocol.FacilitiesType.dungeonNextBlockAbility) {
+                                    if (facility != Protocol.FacilitiesType.dungeonMegaton) {
+                                        if (facility != Protocol.FacilitiesType.dungeonPierceHp) {
+                                            if (facility != Protocol.FacilitiesType.dungeonPierceFloor) {
                                                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, facility);
                                             } else {
                                                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
@@ -751,34 +751,34 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                                                         if (number != 9) {
                                                             reader.ThrowEnumException(typeof(Protocol.FacilitiesType), number);
                                                         } else {
-                                                            facility = (Protocol.FacilitiesType)9;
+                                                            facility = Protocol.FacilitiesType.dungeonPierceFloor;
                                                         }
                                                     } else {
-                                                        facility = (Protocol.FacilitiesType)8;
+                                                        facility = Protocol.FacilitiesType.dungeonPierceHp;
                                                     }
                                                 } else {
-                                                    facility = (Protocol.FacilitiesType)7;
+                                                    facility = Protocol.FacilitiesType.dungeonMegaton;
                                                 }
                                             } else {
-                                                facility = (Protocol.FacilitiesType)6;
+                                                facility = Protocol.FacilitiesType.dungeonNextBlockAbility;
                                             }
                                         } else {
-                                            facility = (Protocol.FacilitiesType)5;
+                                            facility = Protocol.FacilitiesType.dungeonNextSecond;
                                         }
                                     } else {
-                                        facility = (Protocol.FacilitiesType)4;
+                                        facility = Protocol.FacilitiesType.dungeonMaxInstance;
                                     }
                                 } else {
-                                    facility = (Protocol.FacilitiesType)3;
+                                    facility = Protocol.FacilitiesType.dungeonTimeEnergy;
                                 }
                             } else {
-                                facility = (Protocol.FacilitiesType)2;
+                                facility = Protocol.FacilitiesType.dungeonNextLine;
                             }
                         } else {
-                            facility = (Protocol.FacilitiesType)1;
+                            facility = Protocol.FacilitiesType.dungeonSkillEnergy;
                         }
                     } else {
-                        facility = (Protocol.FacilitiesType)0;
+                        facility = Protocol.FacilitiesType.dungeonSpEnergy;
                     }
                     value.facilities_type = facility;
                     continue;

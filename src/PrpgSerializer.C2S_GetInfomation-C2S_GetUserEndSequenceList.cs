@@ -90,10 +90,10 @@ public sealed partial class PrpgSerializer : TypeModel {
           // Only 0 to 3 are mapped. Any other number throws instead of storing an undefined enum
           // value.
           switch(num3) {
-          case 0: num11 = (global::Protocol.InfomationType)0; break;
-          case 1: num11 = (global::Protocol.InfomationType)1; break;
-          case 2: num11 = (global::Protocol.InfomationType)2; break;
-          case 3: num11 = (global::Protocol.InfomationType)3; break;
+          case 0: num11 = global::Protocol.InfomationType.INFO_MAINTENANCE; break;
+          case 1: num11 = global::Protocol.InfomationType.INFO_MOVE; break;
+          case 2: num11 = global::Protocol.InfomationType.INFO_WORLD_EVENT; break;
+          case 3: num11 = global::Protocol.InfomationType.INFO_BANNER; break;
           default: b.ThrowEnumException(typeof(global::Protocol.InfomationType), num3); break;
           }
           a.infomation_type = num11;
@@ -411,9 +411,9 @@ public sealed partial class PrpgSerializer : TypeModel {
           int num3 = b.ReadInt32();
           // Values outside 0 to 2 throw. They are not kept as unknown data.
           switch(num3) {
-          case 0: num7 = (global::Protocol.PartnerSelectType)0; break;
-          case 1: num7 = (global::Protocol.PartnerSelectType)1; break;
-          case 2: num7 = (global::Protocol.PartnerSelectType)2; break;
+          case 0: num7 = global::Protocol.PartnerSelectType.Detail; break;
+          case 1: num7 = global::Protocol.PartnerSelectType.Ability; break;
+          case 2: num7 = global::Protocol.PartnerSelectType.Evolution; break;
           default: b.ThrowEnumException(typeof(global::Protocol.PartnerSelectType), num3); break;
           }
           a.select_type = num7;

@@ -69,14 +69,14 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoReader.NoteObject((object) chapterData, b);
           a = chapterData;
         }
-        global::Protocol.MapState mapState = (global::Protocol.MapState) 0;
+        global::Protocol.MapState mapState = global::Protocol.MapState.MAPSTATE_NONE;
         int int32 = b.ReadInt32();
         // Field 3 accepts only 0. If a peer sends any other state, the whole read throws instead
         // of keeping the unknown value.
         switch (int32)
         {
           case 0:
-            mapState = (global::Protocol.MapState) 0;
+            mapState = global::Protocol.MapState.MAPSTATE_NONE;
             break;
           default:
             b.ThrowEnumException(typeof (global::Protocol.MapState), int32);
@@ -746,42 +746,42 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static global::Protocol.CriticalCode Read(global::Protocol.CriticalCode a, global::ProtoBuf.ProtoReader b)
   {
-    global::Protocol.CriticalCode criticalCode = (global::Protocol.CriticalCode) 0;
+    global::Protocol.CriticalCode criticalCode = global::Protocol.CriticalCode.INVALID;
     int num = b.ReadInt32();
     switch (num)
     {
       case 0:
-        criticalCode = (global::Protocol.CriticalCode) 0;
+        criticalCode = global::Protocol.CriticalCode.INVALID;
         break;
       case 1:
-        criticalCode = (global::Protocol.CriticalCode) 1;
+        criticalCode = global::Protocol.CriticalCode.OUT_GAME;
         break;
       case 2:
-        criticalCode = (global::Protocol.CriticalCode) 2;
+        criticalCode = global::Protocol.CriticalCode.INVALID_CLIENT_VERSION;
         break;
       case 3:
-        criticalCode = (global::Protocol.CriticalCode) 3;
+        criticalCode = global::Protocol.CriticalCode.INVALID_ASSET_VERSION;
         break;
       case 4:
-        criticalCode = (global::Protocol.CriticalCode) 4;
+        criticalCode = global::Protocol.CriticalCode.SYSTEM_FAIL;
         break;
       case 5:
-        criticalCode = (global::Protocol.CriticalCode) 5;
+        criticalCode = global::Protocol.CriticalCode.INVALID_CHANNEL_INFO;
         break;
       case 6:
-        criticalCode = (global::Protocol.CriticalCode) 6;
+        criticalCode = global::Protocol.CriticalCode.REQUEST_LOGIN_CHANNEL_NULL;
         break;
       case 7:
-        criticalCode = (global::Protocol.CriticalCode) 7;
+        criticalCode = global::Protocol.CriticalCode.REQUEST_CSONNECT_CHANNEL_NULL;
         break;
       case 8:
-        criticalCode = (global::Protocol.CriticalCode) 8;
+        criticalCode = global::Protocol.CriticalCode.LOGIN_CHANNEL_NULL;
         break;
       case 9:
-        criticalCode = (global::Protocol.CriticalCode) 9;
+        criticalCode = global::Protocol.CriticalCode.CONNECT_CSHANNEL_NULL;
         break;
       case 10:
-        criticalCode = (global::Protocol.CriticalCode) 10;
+        criticalCode = global::Protocol.CriticalCode.USER_ACCESS_AUTH;
         break;
       default:
         b.ThrowEnumException(typeof (global::Protocol.CriticalCode), num);

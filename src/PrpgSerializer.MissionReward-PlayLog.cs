@@ -39,16 +39,16 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
 					switch (_type_value)
 					{
 						case 0:
-							_enum_type = (Protocol.ItemBoxType)0;
+							_enum_type = Protocol.ItemBoxType.ITEMBOX_SKILL_CARD;
 							break;
 						case 1:
-							_enum_type = (Protocol.ItemBoxType)1;
+							_enum_type = Protocol.ItemBoxType.ITEMBOX_EQUIP;
 							break;
 						case 2:
-							_enum_type = (Protocol.ItemBoxType)2;
+							_enum_type = Protocol.ItemBoxType.ITEMBOX_CONSUMPTION_ITEM;
 							break;
 						case 3:
-							_enum_type = (Protocol.ItemBoxType)3;
+							_enum_type = Protocol.ItemBoxType.ITEMBOX_ITEM;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(Protocol.ItemBoxType), _type_value);
@@ -68,22 +68,22 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
 					switch (_inventory_type_value)
 					{
 						case 0:
-							_enum_inventory_type = (Protocol.InventoryType)0;
+							_enum_inventory_type = Protocol.InventoryType.INVENTORY_NONE;
 							break;
 						case 1:
-							_enum_inventory_type = (Protocol.InventoryType)1;
+							_enum_inventory_type = Protocol.InventoryType.INVENTORY_EQUIP;
 							break;
 						case 2:
-							_enum_inventory_type = (Protocol.InventoryType)2;
+							_enum_inventory_type = Protocol.InventoryType.INVENTORY_MONSTER;
 							break;
 						case 3:
-							_enum_inventory_type = (Protocol.InventoryType)3;
+							_enum_inventory_type = Protocol.InventoryType.INVENTORY_SKILL_CARD;
 							break;
 						case 4:
-							_enum_inventory_type = (Protocol.InventoryType)4;
+							_enum_inventory_type = Protocol.InventoryType.INVENTORY_ADVENTUREPARTY;
 							break;
 						case 5:
-							_enum_inventory_type = (Protocol.InventoryType)5;
+							_enum_inventory_type = Protocol.InventoryType.INVENTORY_CONSUMPTION_ITEM;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(Protocol.InventoryType), _inventory_type_value);
