@@ -394,9 +394,8 @@ using scg = global::System.Collections.Generic;
 		  // Each ItemInfo is its own length-delimited field 12; null or empty lists write nothing.
 		  global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
 			global::ProtoBuf.SubItemToken __sub1;
-			var __value1 = (object)val;
-				__sub1 = global::ProtoBuf.ProtoWriter.StartSubItem(__value1, dest);
-			Write((Protocol.ItemInfo)__value1, dest);
+				__sub1 = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+			Write(val, dest);
 			global::ProtoBuf.ProtoWriter.EndSubItem(__sub1, dest);
           }
         }

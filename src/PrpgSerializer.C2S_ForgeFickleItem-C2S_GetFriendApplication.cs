@@ -37,7 +37,7 @@ public sealed partial class PrpgSerializer : TypeModel
       // Any value outside the named members, such as a cast integer, throws instead of writing an
       // unknown number the reader would then reject.
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) num2);
+        ProtoWriter.ThrowEnumException(writer, num2);
         break;
     }
     Protocol.PayType num3 = obj.pay_type;
@@ -52,7 +52,7 @@ public sealed partial class PrpgSerializer : TypeModel
         ProtoWriter.WriteInt32(1, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) num3);
+        ProtoWriter.ThrowEnumException(writer, num3);
         break;
     }
     // Fields kept from an earlier read that this model does not know are written back after the
@@ -197,7 +197,7 @@ public sealed partial class PrpgSerializer : TypeModel
         ProtoWriter.WriteInt32(3, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) num1);
+        ProtoWriter.ThrowEnumException(writer, num1);
         break;
     }
     // bundle_version is written as a plain int32 varint, so a negative version takes ten bytes on
@@ -511,7 +511,7 @@ public sealed partial class PrpgSerializer : TypeModel
         ProtoWriter.WriteInt32(2, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) num2);
+        ProtoWriter.ThrowEnumException(writer, num2);
         break;
     }
     ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -588,7 +588,7 @@ public sealed partial class PrpgSerializer : TypeModel
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
-          ProtoWriter.ThrowEnumException(writer, (object) num1);
+          ProtoWriter.ThrowEnumException(writer, num1);
           break;
       }
     }

@@ -13,7 +13,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   private static void Write(global::Protocol.C2S_GetInfomation a, global::ProtoBuf.ProtoWriter b) {
     // Only the exact type is accepted. A subclass would carry members this method never writes, so
     // it throws rather than send a partial message.
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetInfomation)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetInfomation), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetInfomation)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetInfomation), a.GetType());
     long num2 = (long)a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
@@ -28,7 +28,7 @@ public sealed partial class PrpgSerializer : TypeModel {
     case 3: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
     // This throws before any value follows the field-2 header, so the output is left incomplete
     // and must not be sent.
-    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)num3); break;
+    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num3); break;
     }
     int num4 = (int)a.offset;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
@@ -46,7 +46,7 @@ public sealed partial class PrpgSerializer : TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
         // StartSubItem and EndSubItem must wrap the nested Write so the length prefix covers
         // exactly that item.
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current2, b);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current2, b);
         PrpgSerializer.Write(current2, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
@@ -68,11 +68,11 @@ public sealed partial class PrpgSerializer : TypeModel {
       switch(num) {
       case 1:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetInfomation local = new global::Protocol.C2S_GetInfomation();
             // NoteObject registers the new instance with the reader before any field is filled in,
             // so reference tracking sees it.
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local, b);
             a = local;
           }
           long num2 = b.ReadInt64();
@@ -81,9 +81,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 2:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetInfomation local2 = new global::Protocol.C2S_GetInfomation();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
           int num3 = b.ReadInt32();
@@ -101,9 +101,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 3:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetInfomation local3 = new global::Protocol.C2S_GetInfomation();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local3, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local3, b);
             a = local3;
           }
           int num3 = b.ReadInt32();
@@ -112,9 +112,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 4:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetInfomation local4 = new global::Protocol.C2S_GetInfomation();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local4, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local4, b);
             a = local4;
           }
           int num3 = b.ReadInt32();
@@ -123,9 +123,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 5:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetInfomation local5 = new global::Protocol.C2S_GetInfomation();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local5, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local5, b);
             a = local5;
           }
           // Items are added to the existing list when there is one, so reading into a populated
@@ -152,9 +152,9 @@ public sealed partial class PrpgSerializer : TypeModel {
       // Write sends them back.
       default:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetInfomation local6 = new global::Protocol.C2S_GetInfomation();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local6, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local6, b);
             a = local6;
           }
           b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
@@ -164,9 +164,9 @@ public sealed partial class PrpgSerializer : TypeModel {
     }
     // Reached when the input had no fields at all. The caller still gets a usable default
     // instance.
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetInfomation local7 = new global::Protocol.C2S_GetInfomation();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local7, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local7, b);
       a = local7;
     }
     return a;
@@ -176,7 +176,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// limit and offset.
   /// </summary>
   private static void Write(global::Protocol.C2S_GetInterestsStageStatus a, global::ProtoBuf.ProtoWriter b) {
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetInterestsStageStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetInterestsStageStatus), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetInterestsStageStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetInterestsStageStatus), a.GetType());
     long num2 = (long)a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
@@ -208,9 +208,9 @@ public sealed partial class PrpgSerializer : TypeModel {
       switch(num) {
       case 1:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetInterestsStageStatus local = new global::Protocol.C2S_GetInterestsStageStatus();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local, b);
             a = local;
           }
           long num2 = b.ReadInt64();
@@ -219,9 +219,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 2:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetInterestsStageStatus local2 = new global::Protocol.C2S_GetInterestsStageStatus();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
           int num3 = b.ReadInt32();
@@ -230,9 +230,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 4:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetInterestsStageStatus local3 = new global::Protocol.C2S_GetInterestsStageStatus();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local3, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local3, b);
             a = local3;
           }
           int num3 = b.ReadInt32();
@@ -241,9 +241,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 5:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetInterestsStageStatus local4 = new global::Protocol.C2S_GetInterestsStageStatus();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local4, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local4, b);
             a = local4;
           }
           int num3 = b.ReadInt32();
@@ -252,9 +252,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       default:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetInterestsStageStatus local5 = new global::Protocol.C2S_GetInterestsStageStatus();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local5, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local5, b);
             a = local5;
           }
           b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
@@ -262,9 +262,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       }
     }
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetInterestsStageStatus local6 = new global::Protocol.C2S_GetInterestsStageStatus();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local6, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local6, b);
       a = local6;
     }
     return a;
@@ -274,7 +274,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// is written, and a new instance writes nothing.
   /// </summary>
   private static void Write(global::Protocol.C2S_GetInvitationStatus a, global::ProtoBuf.ProtoWriter b) {
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetInvitationStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetInvitationStatus), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetInvitationStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetInvitationStatus), a.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
   }
   /// <summary>
@@ -286,16 +286,16 @@ public sealed partial class PrpgSerializer : TypeModel {
     while ((num = b.ReadFieldHeader()) > 0) {
       // The object is created only once a field arrives. An empty input falls through to the
       // creation below.
-      if((object)a == null) {
+      if(a == null) {
         global::Protocol.C2S_GetInvitationStatus local = new global::Protocol.C2S_GetInvitationStatus();
-        global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+        global::ProtoBuf.ProtoReader.NoteObject(local, b);
         a = local;
       }
       b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
     }
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetInvitationStatus local2 = new global::Protocol.C2S_GetInvitationStatus();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local2, b);
       a = local2;
     }
     return a;
@@ -304,7 +304,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// Writes a C2S_GetOpenSequenceInfoList. user_id is always written, including 0.
   /// </summary>
   private static void Write(global::Protocol.C2S_GetOpenSequenceInfoList a, global::ProtoBuf.ProtoWriter b) {
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetOpenSequenceInfoList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetOpenSequenceInfoList), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetOpenSequenceInfoList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetOpenSequenceInfoList), a.GetType());
     long num2 = (long)a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
@@ -319,9 +319,9 @@ public sealed partial class PrpgSerializer : TypeModel {
       switch(num) {
       case 1:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetOpenSequenceInfoList local = new global::Protocol.C2S_GetOpenSequenceInfoList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local, b);
             a = local;
           }
           long num2 = b.ReadInt64();
@@ -330,9 +330,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       default:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetOpenSequenceInfoList local2 = new global::Protocol.C2S_GetOpenSequenceInfoList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
           b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
@@ -340,9 +340,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       }
     }
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetOpenSequenceInfoList local3 = new global::Protocol.C2S_GetOpenSequenceInfoList();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local3, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local3, b);
       a = local3;
     }
     return a;
@@ -351,7 +351,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// Writes a C2S_GetPartnershipCandidateList. All three fields are written even when zero.
   /// </summary>
   private static void Write(global::Protocol.C2S_GetPartnershipCandidateList a, global::ProtoBuf.ProtoWriter b) {
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetPartnershipCandidateList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetPartnershipCandidateList), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetPartnershipCandidateList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetPartnershipCandidateList), a.GetType());
     long num2 = (long)a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
@@ -366,7 +366,7 @@ public sealed partial class PrpgSerializer : TypeModel {
     case 0: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
     case 1: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
     case 2: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)num4); break;
+    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num4); break;
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
   }
@@ -381,9 +381,9 @@ public sealed partial class PrpgSerializer : TypeModel {
       switch(num) {
       case 1:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetPartnershipCandidateList local = new global::Protocol.C2S_GetPartnershipCandidateList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local, b);
             a = local;
           }
           long num2 = b.ReadInt64();
@@ -392,9 +392,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 2:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetPartnershipCandidateList local2 = new global::Protocol.C2S_GetPartnershipCandidateList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
           int num3 = b.ReadInt32();
@@ -403,9 +403,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 3:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetPartnershipCandidateList local3 = new global::Protocol.C2S_GetPartnershipCandidateList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local3, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local3, b);
             a = local3;
           }
           int num3 = b.ReadInt32();
@@ -421,9 +421,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       default:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetPartnershipCandidateList local4 = new global::Protocol.C2S_GetPartnershipCandidateList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local4, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local4, b);
             a = local4;
           }
           b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
@@ -431,9 +431,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       }
     }
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetPartnershipCandidateList local7 = new global::Protocol.C2S_GetPartnershipCandidateList();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local7, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local7, b);
       a = local7;
     }
     return a;
@@ -442,7 +442,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// Writes a C2S_GetServerData. It has no modelled fields, so only extension data goes out.
   /// </summary>
   private static void Write(global::Protocol.C2S_GetServerData a, global::ProtoBuf.ProtoWriter b) {
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetServerData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetServerData), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetServerData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetServerData), a.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
   }
   /// <summary>
@@ -451,16 +451,16 @@ public sealed partial class PrpgSerializer : TypeModel {
   private static global::Protocol.C2S_GetServerData Read(global::Protocol.C2S_GetServerData a, global::ProtoBuf.ProtoReader b) {
     int num;
     while ((num = b.ReadFieldHeader()) > 0) {
-      if((object)a == null) {
+      if(a == null) {
         global::Protocol.C2S_GetServerData local = new global::Protocol.C2S_GetServerData();
-        global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+        global::ProtoBuf.ProtoReader.NoteObject(local, b);
         a = local;
       }
       b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
     }
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetServerData local2 = new global::Protocol.C2S_GetServerData();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local2, b);
       a = local2;
     }
     return a;
@@ -470,7 +470,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// value takes ten bytes.
   /// </summary>
   private static void Write(global::Protocol.C2S_GetSpellShopList a, global::ProtoBuf.ProtoWriter b) {
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetSpellShopList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetSpellShopList), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetSpellShopList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetSpellShopList), a.GetType());
     long num2 = (long)a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
@@ -485,9 +485,9 @@ public sealed partial class PrpgSerializer : TypeModel {
       switch(num) {
       case 1:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetSpellShopList local = new global::Protocol.C2S_GetSpellShopList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local, b);
             a = local;
           }
           long num2 = b.ReadInt64();
@@ -496,9 +496,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       default:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetSpellShopList local2 = new global::Protocol.C2S_GetSpellShopList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
           b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
@@ -506,9 +506,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       }
     }
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetSpellShopList local3 = new global::Protocol.C2S_GetSpellShopList();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local3, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local3, b);
       a = local3;
     }
     return a;
@@ -518,7 +518,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// writes zero bytes.
   /// </summary>
   private static void Write(global::Protocol.C2S_GetUserAbility a, global::ProtoBuf.ProtoWriter b) {
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetUserAbility)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserAbility), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetUserAbility)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserAbility), a.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
   }
   /// <summary>
@@ -527,16 +527,16 @@ public sealed partial class PrpgSerializer : TypeModel {
   private static global::Protocol.C2S_GetUserAbility Read(global::Protocol.C2S_GetUserAbility a, global::ProtoBuf.ProtoReader b) {
     int num;
     while ((num = b.ReadFieldHeader()) > 0) {
-      if((object)a == null) {
+      if(a == null) {
         global::Protocol.C2S_GetUserAbility local = new global::Protocol.C2S_GetUserAbility();
-        global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+        global::ProtoBuf.ProtoReader.NoteObject(local, b);
         a = local;
       }
       b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
     }
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetUserAbility local2 = new global::Protocol.C2S_GetUserAbility();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local2, b);
       a = local2;
     }
     return a;
@@ -545,7 +545,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// Writes a C2S_GetUserBlockList. Only user_id is modelled.
   /// </summary>
   private static void Write(global::Protocol.C2S_GetUserBlockList a, global::ProtoBuf.ProtoWriter b) {
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetUserBlockList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserBlockList), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetUserBlockList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserBlockList), a.GetType());
     long num2 = (long)a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
@@ -560,9 +560,9 @@ public sealed partial class PrpgSerializer : TypeModel {
       switch(num) {
       case 1:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserBlockList local = new global::Protocol.C2S_GetUserBlockList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local, b);
             a = local;
           }
           long num2 = b.ReadInt64();
@@ -571,9 +571,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       default:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserBlockList local2 = new global::Protocol.C2S_GetUserBlockList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
           b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
@@ -581,9 +581,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       }
     }
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetUserBlockList local3 = new global::Protocol.C2S_GetUserBlockList();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local3, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local3, b);
       a = local3;
     }
     return a;
@@ -592,7 +592,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// Writes a C2S_GetUserChapterData. user_id and map_id are always written, including 0.
   /// </summary>
   private static void Write(global::Protocol.C2S_GetUserChapterData a, global::ProtoBuf.ProtoWriter b) {
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetUserChapterData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserChapterData), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetUserChapterData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserChapterData), a.GetType());
     long num2 = (long)a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
@@ -611,9 +611,9 @@ public sealed partial class PrpgSerializer : TypeModel {
       switch(num) {
       case 1:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserChapterData local = new global::Protocol.C2S_GetUserChapterData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local, b);
             a = local;
           }
           long num2 = b.ReadInt64();
@@ -622,9 +622,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 2:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserChapterData local2 = new global::Protocol.C2S_GetUserChapterData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
           int num3 = b.ReadInt32();
@@ -633,9 +633,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       default:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserChapterData local3 = new global::Protocol.C2S_GetUserChapterData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local3, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local3, b);
             a = local3;
           }
           b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
@@ -643,9 +643,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       }
     }
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetUserChapterData local4 = new global::Protocol.C2S_GetUserChapterData();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local4, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local4, b);
       a = local4;
     }
     return a;
@@ -655,7 +655,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// fields 4, 5 and 6. These numbers must match the receiver's and must not be renumbered.
   /// </summary>
   private static void Write(global::Protocol.C2S_GetUserCoffinData a, global::ProtoBuf.ProtoWriter b) {
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetUserCoffinData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserCoffinData), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetUserCoffinData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserCoffinData), a.GetType());
     long num2 = (long)a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
@@ -683,9 +683,9 @@ public sealed partial class PrpgSerializer : TypeModel {
       switch(num) {
       case 1:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserCoffinData local = new global::Protocol.C2S_GetUserCoffinData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local, b);
             a = local;
           }
           long num2 = b.ReadInt64();
@@ -694,9 +694,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 2:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserCoffinData local2 = new global::Protocol.C2S_GetUserCoffinData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
           int num3 = b.ReadInt32();
@@ -705,9 +705,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 4:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserCoffinData local3 = new global::Protocol.C2S_GetUserCoffinData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local3, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local3, b);
             a = local3;
           }
           int num3 = b.ReadInt32();
@@ -716,9 +716,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 5:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserCoffinData local4 = new global::Protocol.C2S_GetUserCoffinData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local4, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local4, b);
             a = local4;
           }
           int num3 = b.ReadInt32();
@@ -727,9 +727,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       case 6:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserCoffinData local5 = new global::Protocol.C2S_GetUserCoffinData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local5, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local5, b);
             a = local5;
           }
           int num3 = b.ReadInt32();
@@ -738,9 +738,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       default:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserCoffinData local6 = new global::Protocol.C2S_GetUserCoffinData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local6, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local6, b);
             a = local6;
           }
           b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
@@ -748,9 +748,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       }
     }
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetUserCoffinData local7 = new global::Protocol.C2S_GetUserCoffinData();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local7, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local7, b);
       a = local7;
     }
     return a;
@@ -759,7 +759,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// Writes a C2S_GetUserEndSequenceList. Only user_id is modelled, and it is always written.
   /// </summary>
   private static void Write(global::Protocol.C2S_GetUserEndSequenceList a, global::ProtoBuf.ProtoWriter b) {
-    if(((object)a).GetType() != typeof(global::Protocol.C2S_GetUserEndSequenceList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserEndSequenceList), ((object)a).GetType());
+    if(a.GetType() != typeof(global::Protocol.C2S_GetUserEndSequenceList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserEndSequenceList), a.GetType());
     long num2 = (long)a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
@@ -775,9 +775,9 @@ public sealed partial class PrpgSerializer : TypeModel {
       switch(num) {
       case 1:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserEndSequenceList local = new global::Protocol.C2S_GetUserEndSequenceList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local, b);
             a = local;
           }
           long num2 = b.ReadInt64();
@@ -786,9 +786,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       default:
         {
-          if((object)a == null) {
+          if(a == null) {
             global::Protocol.C2S_GetUserEndSequenceList local2 = new global::Protocol.C2S_GetUserEndSequenceList();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local2, b);
+            global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
           b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
@@ -796,9 +796,9 @@ public sealed partial class PrpgSerializer : TypeModel {
         }
       }
     }
-    if((object)a == null) {
+    if(a == null) {
       global::Protocol.C2S_GetUserEndSequenceList local3 = new global::Protocol.C2S_GetUserEndSequenceList();
-      global::ProtoBuf.ProtoReader.NoteObject((object)local3, b);
+      global::ProtoBuf.ProtoReader.NoteObject(local3, b);
       a = local3;
     }
     return a;

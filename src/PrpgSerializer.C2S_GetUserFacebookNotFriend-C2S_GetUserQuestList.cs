@@ -2,7 +2,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(Protocol.C2S_GetUserFacebookNotFriend instance, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A subclass would carry members this writer never emits,
         // so it is rejected rather than silently truncated.
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserFacebookNotFriend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserFacebookNotFriend), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserFacebookNotFriend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserFacebookNotFriend), instance.GetType());
         System.Collections.Generic.List<long> facebook_id = instance.facebook_id;
         // A null list writes nothing, and so does an empty one. On the wire the two cannot be told
         // apart.
@@ -109,7 +109,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(Protocol.C2S_GetUserFellowshipRecord instance, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is written. Subclasses throw instead of losing their extra members.
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserFellowshipRecord)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserFellowshipRecord), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserFellowshipRecord)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserFellowshipRecord), instance.GetType());
         long user_id = instance.user_id;
         // user_id is written unconditionally, including when it is zero.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -187,7 +187,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(Protocol.C2S_GetUserFollowerList instance, ProtoBuf.ProtoWriter dest) {
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserFollowerList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserFollowerList), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserFollowerList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserFollowerList), instance.GetType());
         // Unlike the fellowship request, offset, limit and all are written here even when zero or
         // false, so all three fields always appear.
         int offset = instance.offset;
@@ -256,7 +256,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(Protocol.C2S_GetUserFriendCode instance, ProtoBuf.ProtoWriter dest) {
         // Exact-type check: subclasses are rejected.
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserFriendCode)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserFriendCode), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserFriendCode)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserFriendCode), instance.GetType());
         long user_id = instance.user_id;
         // user_id is always written, zero included.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -296,7 +296,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(Protocol.C2S_GetUserFriendList instance, ProtoBuf.ProtoWriter dest) {
         // Exact-type check: subclasses are rejected.
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserFriendList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserFriendList), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserFriendList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserFriendList), instance.GetType());
         long user_id = instance.user_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
@@ -334,7 +334,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(Protocol.C2S_GetUserInfo instance, ProtoBuf.ProtoWriter dest) {
         // Exact-type check: subclasses are rejected.
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserInfo), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserInfo), instance.GetType());
         long user_id = instance.user_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
@@ -373,7 +373,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(Protocol.C2S_GetUserItemBox instance, ProtoBuf.ProtoWriter dest) {
         // Field 1 is limit and field 2 is offset here, the reverse of the follower list. Both are
         // always written.
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserItemBox)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserItemBox), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserItemBox)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserItemBox), instance.GetType());
         int limit = instance.limit;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(limit, dest);
@@ -428,7 +428,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(Protocol.C2S_GetUserItemInfo instance, ProtoBuf.ProtoWriter dest) {
         // Exact-type check: subclasses are rejected.
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserItemInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserItemInfo), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserItemInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserItemInfo), instance.GetType());
         bool in_bag = instance.in_bag;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(in_bag, dest);
@@ -448,7 +448,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteInt32(itemTypeValue, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) item_type);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, item_type);
                 break;
         }
         int offset = instance.offset;
@@ -542,7 +542,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(Protocol.C2S_GetUserJobList instance, ProtoBuf.ProtoWriter dest) {
         // Exact-type check: subclasses are rejected.
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserJobList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserJobList), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserJobList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserJobList), instance.GetType());
         // This request has no known fields. Only previously captured unknown fields are written,
         // so a fresh instance produces an empty message.
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
@@ -569,7 +569,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(Protocol.C2S_GetUserNpcData instance, ProtoBuf.ProtoWriter dest) {
         // Exact-type check: subclasses are rejected.
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserNpcData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserNpcData), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserNpcData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserNpcData), instance.GetType());
         long user_id = instance.user_id;
         // user_id and npc_id are always written, even when zero.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -641,7 +641,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(Protocol.C2S_GetUserPartnershipData instance, ProtoBuf.ProtoWriter dest) {
         // Exact-type check: subclasses are rejected.
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserPartnershipData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserPartnershipData), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserPartnershipData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserPartnershipData), instance.GetType());
         long user_id = instance.user_id;
         // user_id is always written, zero included.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -680,7 +680,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 
     private static void Write(Protocol.C2S_GetUserQuestList instance, ProtoBuf.ProtoWriter dest) {
         // Exact-type check: subclasses are rejected.
-        if(((object) instance).GetType() != typeof (Protocol.C2S_GetUserQuestList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserQuestList), ((object) instance).GetType());
+        if(instance.GetType() != typeof (Protocol.C2S_GetUserQuestList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserQuestList), instance.GetType());
         long user_id = instance.user_id;
         // user_id is always written, zero included.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

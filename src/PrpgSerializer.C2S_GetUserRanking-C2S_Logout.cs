@@ -4,7 +4,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is written. A subclass throws because its extra members would have
         // no place in this layout.
-        if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserRanking)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserRanking), obj.GetType()); }
+        if (obj.GetType() != typeof(global::Protocol.C2S_GetUserRanking)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserRanking), obj.GetType()); }
         long val = obj.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The int64 varint takes 1 to 10 bytes. A negative id always takes 10, for example -1 is
@@ -122,7 +122,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Protocol.C2S_GetUserSequenceList obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserSequenceList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserSequenceList), obj.GetType()); }
+        if (obj.GetType() != typeof(global::Protocol.C2S_GetUserSequenceList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserSequenceList), obj.GetType()); }
         long val = obj.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -153,7 +153,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::Protocol.C2S_GetUserShopItemList obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserShopItemList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserShopItemList), obj.GetType()); }
+        if (obj.GetType() != typeof(global::Protocol.C2S_GetUserShopItemList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserShopItemList), obj.GetType()); }
         long val = obj.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -221,7 +221,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::Protocol.C2S_GetUserSimpleData obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserSimpleData)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserSimpleData), obj.GetType()); }
+        if (obj.GetType() != typeof(global::Protocol.C2S_GetUserSimpleData)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserSimpleData), obj.GetType()); }
         long val = obj.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -252,7 +252,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::Protocol.C2S_GetUserSpellList obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserSpellList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserSpellList), obj.GetType()); }
+        if (obj.GetType() != typeof(global::Protocol.C2S_GetUserSpellList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserSpellList), obj.GetType()); }
         long val = obj.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -283,7 +283,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::Protocol.C2S_GetUserStageData obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserStageData)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserStageData), obj.GetType()); }
+        if (obj.GetType() != typeof(global::Protocol.C2S_GetUserStageData)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserStageData), obj.GetType()); }
         long val = obj.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -328,7 +328,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::Protocol.C2S_GetUserStageScore obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserStageScore)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserStageScore), obj.GetType()); }
+        if (obj.GetType() != typeof(global::Protocol.C2S_GetUserStageScore)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserStageScore), obj.GetType()); }
         // Unlike the ranking request, all four known fields here are always written, zero
         // included. Field 3 is skipped the same way.
         long val = obj.user_id;
@@ -388,7 +388,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::Protocol.C2S_GetUserStageStar obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserStageStar)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserStageStar), obj.GetType()); }
+        if (obj.GetType() != typeof(global::Protocol.C2S_GetUserStageStar)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserStageStar), obj.GetType()); }
         long val = obj.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -430,7 +430,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::Protocol.C2S_GetUserStarList obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_GetUserStarList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserStarList), obj.GetType()); }
+        if (obj.GetType() != typeof(global::Protocol.C2S_GetUserStarList)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserStarList), obj.GetType()); }
         long val = obj.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -476,7 +476,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Protocol.C2S_Login obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_Login)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_Login), obj.GetType()); }
+        if (obj.GetType() != typeof(global::Protocol.C2S_Login)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_Login), obj.GetType()); }
         string val = obj.acc_id;
         // A null acc_id leaves field 1 out, but an empty string is still written. This differs
         // from onetime_auth_ticket below.
@@ -614,7 +614,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Protocol.C2S_Logout obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Protocol.C2S_Logout)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_Logout), obj.GetType()); }
+        if (obj.GetType() != typeof(global::Protocol.C2S_Logout)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_Logout), obj.GetType()); }
         long val = obj.user_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);

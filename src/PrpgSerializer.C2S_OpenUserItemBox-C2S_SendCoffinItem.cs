@@ -6,7 +6,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		// Only the exact type is accepted. A derived instance throws here instead of being written
 		// without its extra members.
-		if (((object)obj).GetType() != typeof(global::Protocol.C2S_OpenUserItemBox)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_OpenUserItemBox), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Protocol.C2S_OpenUserItemBox)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_OpenUserItemBox), obj.GetType());
 		var tmp1 = obj.item_box_id_list;
 		if (tmp1 != null)
 		{
@@ -38,7 +38,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 					// The instance is created only when the first field arrives and is registered
 					// with NoteObject so the reader can track it. Every branch repeats this
 					// because any field may come first.
-					if ((object)obj == null) { global::Protocol.C2S_OpenUserItemBox tmp1 = new global::Protocol.C2S_OpenUserItemBox(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_OpenUserItemBox tmp1 = new global::Protocol.C2S_OpenUserItemBox(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = obj.item_box_id_list;
 					if (tmp2 == null) tmp2 = new List<long>();
 					// Both encodings of a repeated varint are accepted. It can be one header per
@@ -65,7 +65,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 				}
 			default:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_OpenUserItemBox tmp1 = new global::Protocol.C2S_OpenUserItemBox(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_OpenUserItemBox tmp1 = new global::Protocol.C2S_OpenUserItemBox(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					// Fields with numbers this type does not know are kept as extension data
 					// rather than dropped, so Write can emit them again.
 					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
@@ -75,12 +75,12 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		// An empty input still yields a non-null, default-constructed instance. Callers never
 		// receive null from Read.
-		if ((object)obj == null) { global::Protocol.C2S_OpenUserItemBox tmp1 = new global::Protocol.C2S_OpenUserItemBox(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+		if (obj == null) { global::Protocol.C2S_OpenUserItemBox tmp1 = new global::Protocol.C2S_OpenUserItemBox(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 		return obj;
 	}
 	private static void Write(global::Protocol.C2S_PlayAbilityGacha obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Protocol.C2S_PlayAbilityGacha)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_PlayAbilityGacha), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Protocol.C2S_PlayAbilityGacha)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_PlayAbilityGacha), obj.GetType());
 		var tmp1 = obj.current_gem;
 		// A zero value is not written. The reader then leaves the property at its constructed
 		// value, so zero survives the round trip only if that value is zero.
@@ -107,32 +107,32 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			{
 			case 1:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_PlayAbilityGacha tmp1 = new global::Protocol.C2S_PlayAbilityGacha(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_PlayAbilityGacha tmp1 = new global::Protocol.C2S_PlayAbilityGacha(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt32();
 					obj.current_gem = tmp2;
 					break;
 				}
 			case 2:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_PlayAbilityGacha tmp1 = new global::Protocol.C2S_PlayAbilityGacha(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_PlayAbilityGacha tmp1 = new global::Protocol.C2S_PlayAbilityGacha(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt32();
 					obj.current_gold = tmp2;
 					break;
 				}
 			default:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_PlayAbilityGacha tmp1 = new global::Protocol.C2S_PlayAbilityGacha(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_PlayAbilityGacha tmp1 = new global::Protocol.C2S_PlayAbilityGacha(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
 		}
-		if ((object)obj == null) { global::Protocol.C2S_PlayAbilityGacha tmp1 = new global::Protocol.C2S_PlayAbilityGacha(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+		if (obj == null) { global::Protocol.C2S_PlayAbilityGacha tmp1 = new global::Protocol.C2S_PlayAbilityGacha(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 		return obj;
 	}
 	private static void Write(global::Protocol.C2S_PlayJobGacha obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Protocol.C2S_PlayJobGacha)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_PlayJobGacha), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Protocol.C2S_PlayJobGacha)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_PlayJobGacha), obj.GetType());
 		var tmp1 = obj.job_gacha_id;
 		// Unlike the gem and gold fields, job_gacha_id is written even when it is zero.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -161,39 +161,39 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			{
 			case 1:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_PlayJobGacha tmp1 = new global::Protocol.C2S_PlayJobGacha(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_PlayJobGacha tmp1 = new global::Protocol.C2S_PlayJobGacha(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt32();
 					obj.job_gacha_id = tmp2;
 					break;
 				}
 			case 2:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_PlayJobGacha tmp1 = new global::Protocol.C2S_PlayJobGacha(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_PlayJobGacha tmp1 = new global::Protocol.C2S_PlayJobGacha(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt32();
 					obj.current_gem = tmp2;
 					break;
 				}
 			case 3:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_PlayJobGacha tmp1 = new global::Protocol.C2S_PlayJobGacha(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_PlayJobGacha tmp1 = new global::Protocol.C2S_PlayJobGacha(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt32();
 					obj.current_gold = tmp2;
 					break;
 				}
 			default:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_PlayJobGacha tmp1 = new global::Protocol.C2S_PlayJobGacha(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_PlayJobGacha tmp1 = new global::Protocol.C2S_PlayJobGacha(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
 		}
-		if ((object)obj == null) { global::Protocol.C2S_PlayJobGacha tmp1 = new global::Protocol.C2S_PlayJobGacha(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+		if (obj == null) { global::Protocol.C2S_PlayJobGacha tmp1 = new global::Protocol.C2S_PlayJobGacha(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 		return obj;
 	}
 	private static void Write(global::Protocol.C2S_RecoverUserStamina obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Protocol.C2S_RecoverUserStamina)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_RecoverUserStamina), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Protocol.C2S_RecoverUserStamina)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_RecoverUserStamina), obj.GetType());
 		var tmp1 = obj.user_id;
 		// user_id is always written, including zero, so the receiving side always sees field 1.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -217,14 +217,14 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			{
 			case 1:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_RecoverUserStamina tmp1 = new global::Protocol.C2S_RecoverUserStamina(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_RecoverUserStamina tmp1 = new global::Protocol.C2S_RecoverUserStamina(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt64();
 					obj.user_id = tmp2;
 					break;
 				}
 			case 2:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_RecoverUserStamina tmp1 = new global::Protocol.C2S_RecoverUserStamina(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_RecoverUserStamina tmp1 = new global::Protocol.C2S_RecoverUserStamina(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadString();
 					// The null check keeps an existing value in place if the reader yields no
 					// string.
@@ -233,18 +233,18 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 				}
 			default:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_RecoverUserStamina tmp1 = new global::Protocol.C2S_RecoverUserStamina(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_RecoverUserStamina tmp1 = new global::Protocol.C2S_RecoverUserStamina(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
 		}
-		if ((object)obj == null) { global::Protocol.C2S_RecoverUserStamina tmp1 = new global::Protocol.C2S_RecoverUserStamina(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+		if (obj == null) { global::Protocol.C2S_RecoverUserStamina tmp1 = new global::Protocol.C2S_RecoverUserStamina(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 		return obj;
 	}
 	private static void Write(global::Protocol.C2S_RemoveFacebookId obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Protocol.C2S_RemoveFacebookId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_RemoveFacebookId), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Protocol.C2S_RemoveFacebookId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_RemoveFacebookId), obj.GetType());
 		var tmp1 = obj.user_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
@@ -260,25 +260,25 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			{
 			case 1:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_RemoveFacebookId tmp1 = new global::Protocol.C2S_RemoveFacebookId(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_RemoveFacebookId tmp1 = new global::Protocol.C2S_RemoveFacebookId(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt64();
 					obj.user_id = tmp2;
 					break;
 				}
 			default:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_RemoveFacebookId tmp1 = new global::Protocol.C2S_RemoveFacebookId(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_RemoveFacebookId tmp1 = new global::Protocol.C2S_RemoveFacebookId(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
 		}
-		if ((object)obj == null) { global::Protocol.C2S_RemoveFacebookId tmp1 = new global::Protocol.C2S_RemoveFacebookId(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+		if (obj == null) { global::Protocol.C2S_RemoveFacebookId tmp1 = new global::Protocol.C2S_RemoveFacebookId(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 		return obj;
 	}
 	private static void Write(global::Protocol.C2S_RemoveUserFriendList obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Protocol.C2S_RemoveUserFriendList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_RemoveUserFriendList), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Protocol.C2S_RemoveUserFriendList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_RemoveUserFriendList), obj.GetType());
 		var tmp1 = obj.user_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
@@ -297,32 +297,32 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			{
 			case 1:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_RemoveUserFriendList tmp1 = new global::Protocol.C2S_RemoveUserFriendList(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_RemoveUserFriendList tmp1 = new global::Protocol.C2S_RemoveUserFriendList(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt64();
 					obj.user_id = tmp2;
 					break;
 				}
 			case 2:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_RemoveUserFriendList tmp1 = new global::Protocol.C2S_RemoveUserFriendList(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_RemoveUserFriendList tmp1 = new global::Protocol.C2S_RemoveUserFriendList(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt64();
 					obj.target_user_id = tmp2;
 					break;
 				}
 			default:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_RemoveUserFriendList tmp1 = new global::Protocol.C2S_RemoveUserFriendList(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_RemoveUserFriendList tmp1 = new global::Protocol.C2S_RemoveUserFriendList(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
 		}
-		if ((object)obj == null) { global::Protocol.C2S_RemoveUserFriendList tmp1 = new global::Protocol.C2S_RemoveUserFriendList(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+		if (obj == null) { global::Protocol.C2S_RemoveUserFriendList tmp1 = new global::Protocol.C2S_RemoveUserFriendList(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 		return obj;
 	}
 	private static void Write(global::Protocol.C2S_ResetUserSequenceList obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Protocol.C2S_ResetUserSequenceList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ResetUserSequenceList), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Protocol.C2S_ResetUserSequenceList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_ResetUserSequenceList), obj.GetType());
 		var tmp1 = obj.user_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
@@ -354,21 +354,21 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			{
 			case 1:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_ResetUserSequenceList tmp1 = new global::Protocol.C2S_ResetUserSequenceList(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_ResetUserSequenceList tmp1 = new global::Protocol.C2S_ResetUserSequenceList(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt64();
 					obj.user_id = tmp2;
 					break;
 				}
 			case 2:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_ResetUserSequenceList tmp1 = new global::Protocol.C2S_ResetUserSequenceList(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_ResetUserSequenceList tmp1 = new global::Protocol.C2S_ResetUserSequenceList(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadBoolean();
 					obj.reset_all = tmp2;
 					break;
 				}
 			case 3:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_ResetUserSequenceList tmp1 = new global::Protocol.C2S_ResetUserSequenceList(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_ResetUserSequenceList tmp1 = new global::Protocol.C2S_ResetUserSequenceList(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = obj.sequence_id;
 					if (tmp2 == null) tmp2 = new List<int>();
 					if (source.WireType != ProtoBuf.WireType.String)
@@ -388,18 +388,18 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 				}
 			default:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_ResetUserSequenceList tmp1 = new global::Protocol.C2S_ResetUserSequenceList(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_ResetUserSequenceList tmp1 = new global::Protocol.C2S_ResetUserSequenceList(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
 		}
-		if ((object)obj == null) { global::Protocol.C2S_ResetUserSequenceList tmp1 = new global::Protocol.C2S_ResetUserSequenceList(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+		if (obj == null) { global::Protocol.C2S_ResetUserSequenceList tmp1 = new global::Protocol.C2S_ResetUserSequenceList(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 		return obj;
 	}
 	private static void Write(global::Protocol.C2S_SaleUserItem obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Protocol.C2S_SaleUserItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_SaleUserItem), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Protocol.C2S_SaleUserItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_SaleUserItem), obj.GetType());
 		var tmp1 = obj.user_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
@@ -431,14 +431,14 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			{
 			case 1:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_SaleUserItem tmp1 = new global::Protocol.C2S_SaleUserItem(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_SaleUserItem tmp1 = new global::Protocol.C2S_SaleUserItem(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt64();
 					obj.user_id = tmp2;
 					break;
 				}
 			case 2:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_SaleUserItem tmp1 = new global::Protocol.C2S_SaleUserItem(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_SaleUserItem tmp1 = new global::Protocol.C2S_SaleUserItem(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = obj.item_info;
 					if (tmp2 == null) tmp2 = new List<Protocol.ItemInfo>();
 					// Nested messages have only one encoding, so no packed branch is needed here.
@@ -456,18 +456,18 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 				}
 			default:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_SaleUserItem tmp1 = new global::Protocol.C2S_SaleUserItem(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_SaleUserItem tmp1 = new global::Protocol.C2S_SaleUserItem(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
 		}
-		if ((object)obj == null) { global::Protocol.C2S_SaleUserItem tmp1 = new global::Protocol.C2S_SaleUserItem(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+		if (obj == null) { global::Protocol.C2S_SaleUserItem tmp1 = new global::Protocol.C2S_SaleUserItem(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 		return obj;
 	}
 	private static void Write(global::Protocol.C2S_Sample obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Protocol.C2S_Sample)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_Sample), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Protocol.C2S_Sample)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_Sample), obj.GetType());
 		var tmp1 = obj.int_value;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
@@ -488,32 +488,32 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			{
 			case 1:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_Sample tmp1 = new global::Protocol.C2S_Sample(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_Sample tmp1 = new global::Protocol.C2S_Sample(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadInt32();
 					obj.int_value = tmp2;
 					break;
 				}
 			case 2:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_Sample tmp1 = new global::Protocol.C2S_Sample(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_Sample tmp1 = new global::Protocol.C2S_Sample(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					var tmp2 = source.ReadString();
 					if (tmp2 != null) obj.stirng_value = tmp2;
 					break;
 				}
 			default:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_Sample tmp1 = new global::Protocol.C2S_Sample(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+					if (obj == null) { global::Protocol.C2S_Sample tmp1 = new global::Protocol.C2S_Sample(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
 		}
-		if ((object)obj == null) { global::Protocol.C2S_Sample tmp1 = new global::Protocol.C2S_Sample(); ProtoBuf.ProtoReader.NoteObject((object)tmp1, source); obj = tmp1; }
+		if (obj == null) { global::Protocol.C2S_Sample tmp1 = new global::Protocol.C2S_Sample(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 		return obj;
 	}
 	private static void Write(global::Protocol.C2S_SearchUserData obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Protocol.C2S_SearchUserData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_SearchUserData), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Protocol.C2S_SearchUserData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_SearchUserData), obj.GetType());
 		var tmp1 = obj.user_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
@@ -570,14 +570,14 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			{
 			case 1:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject((object)tmp3, source); obj = tmp3; }
+					if (obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject(tmp3, source); obj = tmp3; }
 					var tmp4 = source.ReadInt64();
 					obj.user_id = tmp4;
 					break;
 				}
 			case 2:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject((object)tmp3, source); obj = tmp3; }
+					if (obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject(tmp3, source); obj = tmp3; }
 					var tmp5 = source.ReadInt32();
 					// The wire number maps back to the same members the writer uses, so the two
 					// tables must stay in step.
@@ -605,32 +605,32 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 				}
 			case 3:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject((object)tmp3, source); obj = tmp3; }
+					if (obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject(tmp3, source); obj = tmp3; }
 					var tmp4 = source.ReadInt64();
 					obj.facebook_id = tmp4;
 					break;
 				}
 			case 4:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject((object)tmp3, source); obj = tmp3; }
+					if (obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject(tmp3, source); obj = tmp3; }
 					var tmp4 = source.ReadString();
 					if (tmp4 != null) obj.friend_code = tmp4;
 					break;
 				}
 			default:
 				{
-					if ((object)obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject((object)tmp3, source); obj = tmp3; }
+					if (obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject(tmp3, source); obj = tmp3; }
 					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
 		}
-		if ((object)obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject((object)tmp3, source); obj = tmp3; }
+		if (obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject(tmp3, source); obj = tmp3; }
 		return obj;
 	}
 	private static void Write(global::Protocol.C2S_SendCoffinItem obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Protocol.C2S_SendCoffinItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_SendCoffinItem), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Protocol.C2S_SendCoffinItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_SendCoffinItem), obj.GetType());
 		var tmp1 = obj.user_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);

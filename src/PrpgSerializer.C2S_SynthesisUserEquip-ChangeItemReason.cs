@@ -54,13 +54,13 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
       case 1: {
         // NoteObject registers the new instance with the reader before any nested reads, so
         // reference tracking sees it in the right order.
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
         long OBJ_user_id = reader.ReadInt64();
         @obj.user_id = OBJ_user_id;
       }   
       break;
       case 2: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
         global::Protocol.ItemInfo OBJ_create_item_info = @obj.create_item_info;
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
         // Passing the existing create_item_info merges the nested message into it rather than
@@ -68,11 +68,11 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         global::Protocol.ItemInfo newOBJ_create_item_info = Read(OBJ_create_item_info, reader);
         ProtoBuf.ProtoReader.EndSubItem(token, reader);
         // A null result leaves the current value untouched instead of clearing it.
-        if((object)newOBJ_create_item_info != null) @obj.create_item_info = newOBJ_create_item_info;
+        if(newOBJ_create_item_info != null) @obj.create_item_info = newOBJ_create_item_info;
       }   
       break;
       case 3: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
         global::System.Collections.Generic.List<global::Protocol.ItemInfo> OBJ_material_item_info = @obj.material_item_info;
         // The list is only created locally here; a message whose material_item_info starts null
         // does not have this new list attached by this code, so the items read land only in the
@@ -94,7 +94,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
       }   
       break;
       case 4: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
         int OBJ_current_gem = reader.ReadInt32();
         @obj.current_gem = OBJ_current_gem;
       }   
@@ -102,13 +102,13 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
       // Unknown field numbers are stored as extension data rather than skipped, so Write can
       // append them again.
       default: {
-      	if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
+      	if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
         reader.AppendExtensionData(@obj);
       }   
       break;
     }
     // An empty message still yields an instance, never null.
-    if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
+    if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserEquip(), reader);
     return @obj;
   }
 
@@ -149,22 +149,22 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     while((num = reader.ReadFieldHeader()) > 0) switch (num) {
       case 1: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserItem(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserItem(), reader);
         long OBJ_user_id = reader.ReadInt64();
         @obj.user_id = OBJ_user_id;
       }   
       break;
       case 2: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserItem(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserItem(), reader);
         global::Protocol.ItemInfo OBJ_base_item_info = @obj.base_item_info;
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
         global::Protocol.ItemInfo newOBJ_base_item_info = Read(OBJ_base_item_info, reader);
         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        if((object)newOBJ_base_item_info != null) @obj.base_item_info = newOBJ_base_item_info;
+        if(newOBJ_base_item_info != null) @obj.base_item_info = newOBJ_base_item_info;
       }   
       break;
       case 3: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserItem(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserItem(), reader);
         global::System.Collections.Generic.List<global::Protocol.ItemInfo> OBJ_material_item_info = @obj.material_item_info;
         // As with the equipment reader, a null material_item_info on the message is replaced only
         // by a local list.
@@ -181,12 +181,12 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
       }   
       break;
       default: {
-      	if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserItem(), reader);
+      	if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserItem(), reader);
         reader.AppendExtensionData(@obj);
       }   
       break;
     }
-    if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserItem(), reader);
+    if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_SynthesisUserItem(), reader);
     return @obj;
   }
 
@@ -225,13 +225,13 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     while((num = reader.ReadFieldHeader()) > 0) switch (num) {
       case 1: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
         long OBJ_user_id = reader.ReadInt64();
         @obj.user_id = OBJ_user_id;
       }   
       break;
       case 2: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
         global::System.Collections.Generic.List<long> OBJ_facebook_id = @obj.facebook_id;
         if(OBJ_facebook_id == null) OBJ_facebook_id = new global::System.Collections.Generic.List<long>();
         // Both packed (length-delimited) and unpacked encodings of the id list are accepted, since
@@ -250,24 +250,24 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
       }   
       break;
       case 3: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
         int OBJ_list_no = reader.ReadInt32();
         @obj.list_no = OBJ_list_no;
       }   
       break;
       case 4: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
         bool OBJ_is_last = reader.ReadBoolean();
         @obj.is_last = OBJ_is_last;
       }   
       break;
       default: {
-      	if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
+      	if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
         reader.AppendExtensionData(@obj);
       }   
       break;
     }
-    if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
+    if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserFacebookFriend(), reader);
     return @obj;
   }
 
@@ -324,13 +324,13 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     while((num = reader.ReadFieldHeader()) > 0) switch (num) {
       case 1: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
         long OBJ_user_id = reader.ReadInt64();
         @obj.user_id = OBJ_user_id;
       }   
       break;
       case 2: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
         global::System.Collections.Generic.List<global::Protocol.ItemInfo> OBJ_add_item_info = @obj.add_item_info;
         if(OBJ_add_item_info == null) OBJ_add_item_info = new global::System.Collections.Generic.List<global::Protocol.ItemInfo>();
         int refOBJ_add_item_info = reader.FieldNumber;
@@ -345,7 +345,7 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
       }   
       break;
       case 3: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
         global::System.Collections.Generic.List<global::Protocol.ItemInfo> OBJ_del_item_info = @obj.del_item_info;
         if(OBJ_del_item_info == null) OBJ_del_item_info = new global::System.Collections.Generic.List<global::Protocol.ItemInfo>();
         int refOBJ_del_item_info = reader.FieldNumber;
@@ -360,7 +360,7 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
       }   
       break;
       case 4: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
         int rawOBJ_change_item_reason = reader.ReadInt32();
         global::Protocol.ChangeItemReason newOBJ_change_item_reason = default(global::Protocol.ChangeItemReason);
         // The reverse mapping must match the writer exactly: 0 NONE, 1 EGG, 2 SYNTHESIS. Any other
@@ -376,12 +376,12 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
       }   
       break;
       default: {
-      	if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
+      	if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
         reader.AppendExtensionData(@obj);
       }   
       break;
     }
-    if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
+    if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UpdateUserItem(), reader);
     return @obj;
   }
 
@@ -412,30 +412,30 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     while((num = reader.ReadFieldHeader()) > 0) switch (num) {
       case 1: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseSatori(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseSatori(), reader);
         int OBJ_job_id = reader.ReadInt32();
         @obj.job_id = OBJ_job_id;
       }   
       break;
       case 2: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseSatori(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseSatori(), reader);
         long OBJ_unique_id = reader.ReadInt64();
         @obj.unique_id = OBJ_unique_id;
       }   
       break;
       case 3: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseSatori(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseSatori(), reader);
         bool OBJ_in_bag_flg = reader.ReadBoolean();
         @obj.in_bag_flg = OBJ_in_bag_flg;
       }   
       break;
       default: {
-      	if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseSatori(), reader);
+      	if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseSatori(), reader);
         reader.AppendExtensionData(@obj);
       }   
       break;
     }
-    if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseSatori(), reader);
+    if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseSatori(), reader);
     return @obj;
   }
 
@@ -491,13 +491,13 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     int num;
     while((num = reader.ReadFieldHeader()) > 0) switch (num) {
       case 1: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
         long OBJ_user_id = reader.ReadInt64();
         @obj.user_id = OBJ_user_id;
       }   
       break;
       case 2: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
         int rawOBJ_buy_type = reader.ReadInt32();
         global::Protocol.DungeonBuyType newOBJ_buy_type = default(global::Protocol.DungeonBuyType);
         // Numbers outside 0 to 4 throw instead of becoming an undefined enum value.
@@ -514,13 +514,13 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
       }   
       break;
       case 3: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
         int OBJ_param = reader.ReadInt32();
         @obj.param = OBJ_param;
       }   
       break;
       case 4: {
-        if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
+        if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
         global::System.Collections.Generic.List<global::Protocol.ItemInfo> OBJ_bag_item = @obj.bag_item;
         if(OBJ_bag_item == null) OBJ_bag_item = new global::System.Collections.Generic.List<global::Protocol.ItemInfo>();
         int refOBJ_bag_item = reader.FieldNumber;
@@ -535,12 +535,12 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
       }   
       break;
       default: {
-      	if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
+      	if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
         reader.AppendExtensionData(@obj);
       }   
       break;
     }
-    if((object)@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
+    if(@obj == null) ProtoBuf.ProtoReader.NoteObject(@obj = new global::Protocol.C2S_UseUserGem(), reader);
     return @obj;
   }
 

@@ -9,7 +9,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
   {
     // Only the exact type can be written. A subclass throws instead of being written with the base
     // layout.
-    if (!object.ReferenceEquals((object) a.GetType(), (object) typeof (global::Protocol.ChapterData)))
+    if (!object.ReferenceEquals(a.GetType(), typeof (global::Protocol.ChapterData)))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.ChapterData), a.GetType());
     // map_id, state and flag are written even when zero, so all three are always present on the
     // wire.
@@ -26,7 +26,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) num2);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num2);
         break;
     }
     int num3 = a.flag;
@@ -55,7 +55,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.ChapterData chapterData = new global::Protocol.ChapterData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) chapterData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(chapterData, b);
           a = chapterData;
         }
         int int32 = b.ReadInt32();
@@ -66,7 +66,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.ChapterData chapterData = new global::Protocol.ChapterData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) chapterData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(chapterData, b);
           a = chapterData;
         }
         global::Protocol.MapState mapState = global::Protocol.MapState.MAPSTATE_NONE;
@@ -89,7 +89,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.ChapterData chapterData = new global::Protocol.ChapterData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) chapterData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(chapterData, b);
           a = chapterData;
         }
         int int32 = b.ReadInt32();
@@ -102,7 +102,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.ChapterData chapterData = new global::Protocol.ChapterData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) chapterData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(chapterData, b);
           a = chapterData;
         }
         b.AppendExtensionData((IExtensible) a);
@@ -112,7 +112,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     if (a == null)
     {
       global::Protocol.ChapterData chapterData = new global::Protocol.ChapterData();
-      global::ProtoBuf.ProtoReader.NoteObject((object) chapterData, b);
+      global::ProtoBuf.ProtoReader.NoteObject(chapterData, b);
       a = chapterData;
     }
     return a;
@@ -120,7 +120,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
 
   private static void Write(global::Protocol.CoffinData a, global::ProtoBuf.ProtoWriter b)
   {
-    if (!object.ReferenceEquals((object) a.GetType(), (object) typeof (global::Protocol.CoffinData)))
+    if (!object.ReferenceEquals(a.GetType(), typeof (global::Protocol.CoffinData)))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.CoffinData), a.GetType());
     // coffin_id, coffin_apper_no and user_id are always written, zero included.
     long num1 = a.coffin_id;
@@ -167,7 +167,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinData coffinData = new global::Protocol.CoffinData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinData, b);
           a = coffinData;
         }
         long int64 = b.ReadInt64();
@@ -178,7 +178,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinData coffinData = new global::Protocol.CoffinData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinData, b);
           a = coffinData;
         }
         int int32 = b.ReadInt32();
@@ -189,7 +189,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinData coffinData = new global::Protocol.CoffinData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinData, b);
           a = coffinData;
         }
         long int64 = b.ReadInt64();
@@ -200,7 +200,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinData coffinData = new global::Protocol.CoffinData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinData, b);
           a = coffinData;
         }
         string str = b.ReadString();
@@ -212,7 +212,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinData coffinData = new global::Protocol.CoffinData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinData, b);
           a = coffinData;
         }
         int int32 = b.ReadInt32();
@@ -223,7 +223,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinData coffinData = new global::Protocol.CoffinData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinData, b);
           a = coffinData;
         }
         int int32 = b.ReadInt32();
@@ -234,7 +234,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinData coffinData = new global::Protocol.CoffinData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinData, b);
           a = coffinData;
         }
         b.AppendExtensionData((IExtensible) a);
@@ -243,7 +243,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     if (a == null)
     {
       global::Protocol.CoffinData coffinData = new global::Protocol.CoffinData();
-      global::ProtoBuf.ProtoReader.NoteObject((object) coffinData, b);
+      global::ProtoBuf.ProtoReader.NoteObject(coffinData, b);
       a = coffinData;
     }
     return a;
@@ -255,7 +255,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::Protocol.CoffinGetData a, global::ProtoBuf.ProtoWriter b)
   {
-    if (!object.ReferenceEquals((object) a.GetType(), (object) typeof (global::Protocol.CoffinGetData)))
+    if (!object.ReferenceEquals(a.GetType(), typeof (global::Protocol.CoffinGetData)))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.CoffinGetData), a.GetType());
     long num1 = a.coffin_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -276,7 +276,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinGetData coffinGetData = new global::Protocol.CoffinGetData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinGetData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinGetData, b);
           a = coffinGetData;
         }
         long int64 = b.ReadInt64();
@@ -287,7 +287,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinGetData coffinGetData = new global::Protocol.CoffinGetData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinGetData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinGetData, b);
           a = coffinGetData;
         }
         int int32 = b.ReadInt32();
@@ -298,7 +298,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinGetData coffinGetData = new global::Protocol.CoffinGetData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinGetData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinGetData, b);
           a = coffinGetData;
         }
         b.AppendExtensionData((IExtensible) a);
@@ -307,7 +307,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     if (a == null)
     {
       global::Protocol.CoffinGetData coffinGetData = new global::Protocol.CoffinGetData();
-      global::ProtoBuf.ProtoReader.NoteObject((object) coffinGetData, b);
+      global::ProtoBuf.ProtoReader.NoteObject(coffinGetData, b);
       a = coffinGetData;
     }
     return a;
@@ -315,7 +315,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
 
   private static void Write(global::Protocol.CoffinMailData a, global::ProtoBuf.ProtoWriter b)
   {
-    if (!object.ReferenceEquals((object) a.GetType(), (object) typeof (global::Protocol.CoffinMailData)))
+    if (!object.ReferenceEquals(a.GetType(), typeof (global::Protocol.CoffinMailData)))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.CoffinMailData), a.GetType());
     long num1 = a.coffin_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -344,7 +344,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
           // own length prefix. An empty list therefore writes nothing and looks the same as null
           // on the wire.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemInfo, b);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(itemInfo, b);
           global::PrpgSerializer.Write(itemInfo, b);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -399,7 +399,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinMailData coffinMailData = new global::Protocol.CoffinMailData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinMailData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
           a = coffinMailData;
         }
         long int64 = b.ReadInt64();
@@ -410,7 +410,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinMailData coffinMailData = new global::Protocol.CoffinMailData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinMailData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
           a = coffinMailData;
         }
         long int64 = b.ReadInt64();
@@ -421,7 +421,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinMailData coffinMailData = new global::Protocol.CoffinMailData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinMailData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
           a = coffinMailData;
         }
         string str = b.ReadString();
@@ -433,7 +433,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinMailData coffinMailData = new global::Protocol.CoffinMailData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinMailData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
           a = coffinMailData;
         }
         List<global::Protocol.ItemInfo> itemInfoList = a.item_info;
@@ -460,7 +460,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinMailData coffinMailData = new global::Protocol.CoffinMailData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinMailData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
           a = coffinMailData;
         }
         int int32 = b.ReadInt32();
@@ -471,7 +471,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinMailData coffinMailData = new global::Protocol.CoffinMailData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinMailData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
           a = coffinMailData;
         }
         int int32 = b.ReadInt32();
@@ -482,7 +482,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinMailData coffinMailData = new global::Protocol.CoffinMailData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinMailData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
           a = coffinMailData;
         }
         int int32 = b.ReadInt32();
@@ -493,7 +493,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinMailData coffinMailData = new global::Protocol.CoffinMailData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinMailData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
           a = coffinMailData;
         }
         int int32 = b.ReadInt32();
@@ -504,7 +504,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinMailData coffinMailData = new global::Protocol.CoffinMailData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinMailData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
           a = coffinMailData;
         }
         int int32 = b.ReadInt32();
@@ -515,7 +515,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoffinMailData coffinMailData = new global::Protocol.CoffinMailData();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coffinMailData, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
           a = coffinMailData;
         }
         b.AppendExtensionData((IExtensible) a);
@@ -524,7 +524,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     if (a == null)
     {
       global::Protocol.CoffinMailData coffinMailData = new global::Protocol.CoffinMailData();
-      global::ProtoBuf.ProtoReader.NoteObject((object) coffinMailData, b);
+      global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
       a = coffinMailData;
     }
     return a;
@@ -549,7 +549,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(99, b);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
         break;
     }
   }
@@ -591,7 +591,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::Protocol.CoopUserInfo a, global::ProtoBuf.ProtoWriter b)
   {
-    if (!object.ReferenceEquals((object) a.GetType(), (object) typeof (global::Protocol.CoopUserInfo)))
+    if (!object.ReferenceEquals(a.GetType(), typeof (global::Protocol.CoopUserInfo)))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.CoopUserInfo), a.GetType());
     global::Protocol.UserSimpleInfo userSimpleInfo = a.user_simple_info;
     if (userSimpleInfo != null)
@@ -599,7 +599,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
       // StartSubItem and EndSubItem must be paired around the nested write so its length prefix
       // gets filled in.
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) userSimpleInfo, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(userSimpleInfo, b);
       global::PrpgSerializer.Write(userSimpleInfo, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -607,7 +607,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     if (receiveStaminaStatus != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) receiveStaminaStatus, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(receiveStaminaStatus, b);
       global::PrpgSerializer.Write(receiveStaminaStatus, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -630,7 +630,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoopUserInfo coopUserInfo = new global::Protocol.CoopUserInfo();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coopUserInfo, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coopUserInfo, b);
           a = coopUserInfo;
         }
         global::Protocol.UserSimpleInfo userSimpleInfo1 = a.user_simple_info;
@@ -649,7 +649,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoopUserInfo coopUserInfo = new global::Protocol.CoopUserInfo();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coopUserInfo, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coopUserInfo, b);
           a = coopUserInfo;
         }
         global::Protocol.UserReceiveStaminaStatus receiveStaminaStatus1 = a.user_receive_stamina_status;
@@ -667,7 +667,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoopUserInfo coopUserInfo = new global::Protocol.CoopUserInfo();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coopUserInfo, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coopUserInfo, b);
           a = coopUserInfo;
         }
         int int32 = b.ReadInt32();
@@ -678,7 +678,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         if (a == null)
         {
           global::Protocol.CoopUserInfo coopUserInfo = new global::Protocol.CoopUserInfo();
-          global::ProtoBuf.ProtoReader.NoteObject((object) coopUserInfo, b);
+          global::ProtoBuf.ProtoReader.NoteObject(coopUserInfo, b);
           a = coopUserInfo;
         }
         b.AppendExtensionData((IExtensible) a);
@@ -687,7 +687,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     if (a == null)
     {
       global::Protocol.CoopUserInfo coopUserInfo = new global::Protocol.CoopUserInfo();
-      global::ProtoBuf.ProtoReader.NoteObject((object) coopUserInfo, b);
+      global::ProtoBuf.ProtoReader.NoteObject(coopUserInfo, b);
       a = coopUserInfo;
     }
     return a;
@@ -736,7 +736,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
         break;
     }
   }
@@ -796,7 +796,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::Protocol.DailyMissionInfo a, global::ProtoBuf.ProtoWriter b)
   {
-    if (!object.ReferenceEquals((object) a.GetType(), (object) typeof (global::Protocol.DailyMissionInfo)))
+    if (!object.ReferenceEquals(a.GetType(), typeof (global::Protocol.DailyMissionInfo)))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.DailyMissionInfo), a.GetType());
     int num1 = a.daily_mission_id;
     if (num1 != 0)
@@ -839,7 +839,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     if (missionReward != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) missionReward, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(missionReward, b);
       global::PrpgSerializer.Write(missionReward, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }

@@ -7,8 +7,8 @@ public sealed partial class PrpgSerializer : TypeModel
   {
     // Only the exact type is accepted. A subclass may carry members this method cannot write, so
     // it fails instead of silently dropping them.
-    global::System.Type type = ((object) a).GetType();
-    if ((object) type != (object) typeof (global::Protocol.InfomationData))
+    global::System.Type type = a.GetType();
+    if (type != typeof (global::Protocol.InfomationData))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.InfomationData), type);
     int id = a.id;
     // id is sent even when zero. For field 1 with wire type Variant the tag byte is 1 << 3 | 0 =
@@ -93,7 +93,7 @@ public sealed partial class PrpgSerializer : TypeModel
         // as soon as it is constructed.
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         }
         int num2 = b.ReadInt32();
         a.id = num2;
@@ -102,7 +102,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         }
         string str = b.ReadString();
         // A null result leaves any existing banner_url in place.
@@ -113,7 +113,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         }
         string str = b.ReadString();
         if (str != null)
@@ -123,7 +123,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         }
         bool flag = b.ReadBoolean();
         a.is_limit = flag;
@@ -132,7 +132,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         }
         int num2 = b.ReadInt32();
         a.rest_second = num2;
@@ -141,7 +141,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         }
         int num2 = b.ReadInt32();
         a.move_position = num2;
@@ -150,7 +150,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         }
         int num2 = b.ReadInt32();
         a.start_date = num2;
@@ -159,7 +159,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         }
         int num2 = b.ReadInt32();
         a.end_date = num2;
@@ -168,7 +168,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         }
         int num2 = b.ReadInt32();
         a.list_order = num2;
@@ -177,7 +177,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         }
         int num2 = b.ReadInt32();
         a.banner_rotation_order = num2;
@@ -185,7 +185,7 @@ public sealed partial class PrpgSerializer : TypeModel
       else
       {
         if (a == null)
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         // Any field number the code does not handle, for example 11 or higher here, is stored as
         // extension data and written out again by Write.
         b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
@@ -193,7 +193,7 @@ public sealed partial class PrpgSerializer : TypeModel
     }
     // A message with no fields at all still yields a new, empty instance rather than null.
     if (a == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InfomationData()), b);
+      global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
     return a;
   }
 
@@ -219,7 +219,7 @@ public sealed partial class PrpgSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
         break;
     }
   }
@@ -255,8 +255,8 @@ public sealed partial class PrpgSerializer : TypeModel
 
   private static void Write (global::Protocol.InterruptStageData a, global::ProtoBuf.ProtoWriter b)
   {
-    global::System.Type type = ((object) a).GetType();
-    if ((object) type != (object) typeof (global::Protocol.InterruptStageData))
+    global::System.Type type = a.GetType();
+    if (type != typeof (global::Protocol.InterruptStageData))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.InterruptStageData), type);
     // All three fields are always sent, zeros included, so reading into a reused instance
     // overwrites every known field.
@@ -283,7 +283,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InterruptStageData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InterruptStageData(), b);
         }
         int num2 = b.ReadInt32();
         a.stage_id = num2;
@@ -292,7 +292,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InterruptStageData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InterruptStageData(), b);
         }
         int num2 = b.ReadInt32();
         a.floor_id = num2;
@@ -301,7 +301,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InterruptStageData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InterruptStageData(), b);
         }
         int num2 = b.ReadInt32();
         a.floor_start_date = num2;
@@ -309,13 +309,13 @@ public sealed partial class PrpgSerializer : TypeModel
       else
       {
         if (a == null)
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InterruptStageData()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InterruptStageData(), b);
         b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
       }
     }
     // As in the other readers, an empty message still produces an instance.
     if (a == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.InterruptStageData()), b);
+      global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InterruptStageData(), b);
     return a;
   }
 
@@ -336,7 +336,7 @@ public sealed partial class PrpgSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
         break;
     }
   }
@@ -391,7 +391,7 @@ public sealed partial class PrpgSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
         break;
     }
   }
@@ -452,7 +452,7 @@ public sealed partial class PrpgSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
         break;
     }
   }
@@ -489,8 +489,8 @@ public sealed partial class PrpgSerializer : TypeModel
 
   private static void Write (global::Protocol.ItemBoxInfo a, global::ProtoBuf.ProtoWriter b)
   {
-    global::System.Type type = ((object) a).GetType();
-    if ((object) type != (object) typeof (global::Protocol.ItemBoxInfo))
+    global::System.Type type = a.GetType();
+    if (type != typeof (global::Protocol.ItemBoxInfo))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.ItemBoxInfo), type);
     // id and sender_id are 64-bit plain varints. A value of 300 takes two bytes, and any negative
     // value takes ten.
@@ -517,7 +517,7 @@ public sealed partial class PrpgSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) type1);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, type1);
         break;
     }
     int send_time = a.send_time;
@@ -573,7 +573,7 @@ public sealed partial class PrpgSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) inventoryType);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, inventoryType);
         break;
     }
     int gem = a.gem;
@@ -606,7 +606,7 @@ public sealed partial class PrpgSerializer : TypeModel
       // 12 << 3 | 2 = 98. StartSubItem and EndSubItem must stay paired around the nested Write so
       // the length prefix is completed.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, b);
-      token = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemInfo, b);
+      token = global::ProtoBuf.ProtoWriter.StartSubItem(itemInfo, b);
       PrpgSerializer.Write(itemInfo, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -621,7 +621,7 @@ public sealed partial class PrpgSerializer : TypeModel
     if (jobInfo != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, b);
-      token = global::ProtoBuf.ProtoWriter.StartSubItem((object) jobInfo, b);
+      token = global::ProtoBuf.ProtoWriter.StartSubItem(jobInfo, b);
       PrpgSerializer.Write(jobInfo, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -642,7 +642,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         long num2 = b.ReadInt64();
         a.id = num2;
@@ -651,7 +651,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         var num2 = b.ReadInt32();
         // The accepted numbers must match the writer's switch for field 2. A number the writer
@@ -681,7 +681,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         var num2 = b.ReadInt32();
         a.send_time = num2;
@@ -690,7 +690,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         long num2 = b.ReadInt64();
         a.sender_id = num2;
@@ -699,7 +699,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         string str = b.ReadString();
         if (str != null)
@@ -709,7 +709,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         var num2 = b.ReadInt32();
         a.limit_time = num2;
@@ -718,7 +718,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         bool flag = b.ReadBoolean();
         a.is_new = flag;
@@ -727,7 +727,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         var num2 = b.ReadInt32();
         // The accepted numbers must match the writer's switch for field 8 and the standalone
@@ -763,7 +763,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         var num2 = b.ReadInt32();
         a.gem = num2;
@@ -772,7 +772,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         var num2 = b.ReadInt32();
         a.gold = num2;
@@ -781,7 +781,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         var num2 = b.ReadInt32();
         a.stamina = num2;
@@ -790,7 +790,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
         // The existing item_info is handed to Read as its starting object. A null result leaves
@@ -804,7 +804,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         string str = b.ReadString();
         if (str != null)
@@ -814,7 +814,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
         {
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         }
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
         // As with item_info, the current job_info is the starting object, and a null result keeps
@@ -827,13 +827,13 @@ public sealed partial class PrpgSerializer : TypeModel
       else
       {
         if (a == null)
-          global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+          global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
         b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
       }
     }
     // A message with no fields produces an empty ItemBoxInfo, not null.
     if (a == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (a = new global::Protocol.ItemBoxInfo()), b);
+      global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
     return a;
   }
 
@@ -856,7 +856,7 @@ public sealed partial class PrpgSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
         break;
     }
   }

@@ -88,8 +88,8 @@ public sealed partial class PrpgSerializer : TypeModel
   {
     // Only the exact type is accepted. A subclass throws, because this writer knows only the base
     // type's fields and would silently drop the rest.
-    if (((object) obj).GetType() != typeof (Protocol.ItemInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.ItemInfo), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Protocol.ItemInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.ItemInfo), obj.GetType());
     // Fields 1 to 4 are always written, even when zero. Fields 5 to 11 are written only when they
     // hold a non-zero or true value, so a reader sees their absence as the default.
     long uniqueItemId = obj.unique_item_id;
@@ -303,8 +303,8 @@ public sealed partial class PrpgSerializer : TypeModel
 
   private static void Write(Protocol.JobInfo obj, ProtoWriter dest)
   {
-    if (((object) obj).GetType() != typeof (Protocol.JobInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.JobInfo), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Protocol.JobInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.JobInfo), obj.GetType());
     // Fields 1 to 6 are always written. Only color_no is dropped when it is zero.
     int jobId = obj.job_id;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -464,8 +464,8 @@ public sealed partial class PrpgSerializer : TypeModel
   {
     // Each of the three child objects is written only when it is non-null. A LinkUserInfo with no
     // children produces no bytes apart from its extension data.
-    if (((object) obj).GetType() != typeof (Protocol.LinkUserInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.LinkUserInfo), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Protocol.LinkUserInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.LinkUserInfo), obj.GetType());
     Protocol.UserSimpleInfo userSimpleInfo = obj.user_simple_info;
     if (userSimpleInfo != null)
     {
@@ -473,7 +473,7 @@ public sealed partial class PrpgSerializer : TypeModel
       // so the child's byte length is written in front of it. The header byte is (1 << 3) | 2 =
       // 0x0A.
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) userSimpleInfo, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(userSimpleInfo, dest);
       Write(userSimpleInfo, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -481,7 +481,7 @@ public sealed partial class PrpgSerializer : TypeModel
     if (userDungeonStatus != null)
     {
       ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) userDungeonStatus, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(userDungeonStatus, dest);
       Write(userDungeonStatus, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -489,7 +489,7 @@ public sealed partial class PrpgSerializer : TypeModel
     if (receiveStaminaStatus != null)
     {
       ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) receiveStaminaStatus, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(receiveStaminaStatus, dest);
       Write(receiveStaminaStatus, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -634,8 +634,8 @@ public sealed partial class PrpgSerializer : TypeModel
 
   private static void Write(Protocol.MissionReward obj, ProtoWriter dest)
   {
-    if (((object) obj).GetType() != typeof (Protocol.MissionReward))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.MissionReward), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Protocol.MissionReward))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.MissionReward), obj.GetType());
     long rewardId = obj.reward_id;
     // Every MissionReward field is optional on the wire. A reward with all fields zero or null
     // writes only its extension data, which may be nothing at all.
@@ -725,7 +725,7 @@ public sealed partial class PrpgSerializer : TypeModel
     if (itemInfo != null)
     {
       ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) itemInfo, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(itemInfo, dest);
       Write(itemInfo, dest);
       ProtoWriter.EndSubItem(token, dest);
     }

@@ -1446,7 +1446,7 @@ public sealed partial class PrpgSerializer : TypeModel
     {
         // Only the exact QuestData type is accepted; a derived type is rejected here so its extra
         // members are not silently dropped by a writer that knows only the base fields.
-        if ((object)value.GetType() != (object)typeof(global::Protocol.QuestData))
+        if (value.GetType() != typeof(global::Protocol.QuestData))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.QuestData), value.GetType());
         }
@@ -1475,7 +1475,7 @@ public sealed partial class PrpgSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)quest_status_type);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, quest_status_type);
                 break;
         }
         // Extension data is appended last, so fields from an unknown newer schema that were read
@@ -1593,7 +1593,7 @@ public sealed partial class PrpgSerializer : TypeModel
             // As in the QuestData writer, the header is already written when an unknown value
             // throws.
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }

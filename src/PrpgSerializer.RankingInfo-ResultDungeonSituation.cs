@@ -72,7 +72,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         var typedInstanceLocalVar = new Protocol.RankingInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+                        ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
                     // The existing user_info is passed in, so a second field 1 merges into the
@@ -94,7 +94,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         var typedInstanceLocalVar = new Protocol.RankingInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+                        ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
                     var __tmp = (System.Int32)reader.ReadInt32();
@@ -106,7 +106,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         var typedInstanceLocalVar = new Protocol.RankingInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+                        ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
                     var __tmp = (System.Int32)reader.ReadInt32();
@@ -118,7 +118,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         var typedInstanceLocalVar = new Protocol.RankingInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+                        ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
                     var __tmp = (System.Boolean)reader.ReadBoolean();
@@ -132,7 +132,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         var typedInstanceLocalVar = new Protocol.RankingInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+                        ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
                     reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -145,7 +145,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var typedInstanceLocalVar = new Protocol.RankingInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+            ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
             instance = typedInstanceLocalVar;
         }
         return instance;
@@ -194,7 +194,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         var typedInstanceLocalVar = new Protocol.ReqSample();
-                        ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+                        ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
                     var __tmp = (System.Int32)reader.ReadInt32();
@@ -206,7 +206,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         var typedInstanceLocalVar = new Protocol.ReqSample();
-                        ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+                        ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
                     var __tmp = reader.ReadString();
@@ -222,7 +222,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         var typedInstanceLocalVar = new Protocol.ReqSample();
-                        ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+                        ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
                     reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -234,7 +234,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var typedInstanceLocalVar = new Protocol.ReqSample();
-            ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+            ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
             instance = typedInstanceLocalVar;
         }
         return instance;
@@ -281,7 +281,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         var typedInstanceLocalVar = new Protocol.ResSample();
-                        ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+                        ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
                     var __tmp = (System.Int32)reader.ReadInt32();
@@ -293,7 +293,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         var typedInstanceLocalVar = new Protocol.ResSample();
-                        ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+                        ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
                     var __tmp = reader.ReadString();
@@ -308,7 +308,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         var typedInstanceLocalVar = new Protocol.ResSample();
-                        ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+                        ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
                     reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -319,7 +319,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             var typedInstanceLocalVar = new Protocol.ResSample();
-            ProtoBuf.ProtoReader.NoteObject((object)typedInstanceLocalVar, reader);
+            ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
             instance = typedInstanceLocalVar;
         }
         return instance;

@@ -13,7 +13,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     if(instance == null) {
                         // The new object is registered with the reader through NoteObject before
                         // any of its fields or nested messages are read.
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ChangeUserSequenceStatus()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ChangeUserSequenceStatus(), source);
                     }
                     bool val_exist_reward;
                     val_exist_reward = (bool)source.ReadBoolean();
@@ -21,7 +21,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 2:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ChangeUserSequenceStatus()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ChangeUserSequenceStatus(), source);
                     }
                     global::Protocol.SequenceData val_next_sequence_data;
                     // Passing the current value lets the nested Read merge into it rather than
@@ -39,7 +39,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 3:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ChangeUserSequenceStatus()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ChangeUserSequenceStatus(), source);
                     }
                     global::System.Collections.Generic.List<int> val_reward_id_list;
                     // Starting from the list already on the instance makes a repeated read append
@@ -73,7 +73,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ChangeUserSequenceStatus()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ChangeUserSequenceStatus(), source);
                     }
                     // Unknown field numbers are copied raw into the instance's extension data.
                     // Write appends them again, so fields this model does not know survive a round
@@ -84,7 +84,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         // A message with no fields still yields a new instance, so this method never returns null.
         if(instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ChangeUserSequenceStatus()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ChangeUserSequenceStatus(), source);
         }
         return instance;
     }
@@ -115,7 +115,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ChangeUserWarehouse()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ChangeUserWarehouse(), source);
                     }
                     // Starting from the current item_info lets a repeated field 1 merge into the
                     // earlier value instead of replacing it.
@@ -129,14 +129,14 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ChangeUserWarehouse()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ChangeUserWarehouse(), source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
             }
         }
         if(instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ChangeUserWarehouse()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ChangeUserWarehouse(), source);
         }
         return instance;
     }
@@ -165,13 +165,13 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckAuthTicket()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckAuthTicket(), source);
                     }
                     instance.user_id = source.ReadInt64();
                     continue;
                 case 2:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckAuthTicket()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckAuthTicket(), source);
                     }
                     string val_auth_ticket = source.ReadString();
                     // A null result does not overwrite an auth_ticket the target already holds.
@@ -181,14 +181,14 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckAuthTicket()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckAuthTicket(), source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
             }
         }
         if(instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckAuthTicket()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckAuthTicket(), source);
         }
         return instance;
     }
@@ -221,32 +221,32 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckFollower()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckFollower(), source);
                     }
                     instance.is_updated = source.ReadBoolean();
                     continue;
                 case 2:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckFollower()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckFollower(), source);
                     }
                     instance.friend_num_max = source.ReadInt32();
                     continue;
                 case 3:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckFollower()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckFollower(), source);
                     }
                     instance.follower_num = source.ReadInt32();
                     continue;
                 default:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckFollower()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckFollower(), source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
             }
         }
         if(instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckFollower()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckFollower(), source);
         }
         return instance;
     }
@@ -266,20 +266,20 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckNewArrivals()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckNewArrivals(), source);
                     }
                     instance.item_box_count = source.ReadInt32();
                     continue;
                 default:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckNewArrivals()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckNewArrivals(), source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
             }
         }
         if(instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckNewArrivals()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckNewArrivals(), source);
         }
         return instance;
     }
@@ -318,44 +318,44 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckStartStage()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckStartStage(), source);
                     }
                     instance.stamina = source.ReadInt32();
                     continue;
                 case 2:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckStartStage()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckStartStage(), source);
                     }
                     instance.stamina_max = source.ReadInt32();
                     continue;
                 case 3:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckStartStage()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckStartStage(), source);
                     }
                     instance.recover_stamina_sec = source.ReadInt32();
                     continue;
                 case 4:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckStartStage()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckStartStage(), source);
                     }
                     instance.gold = source.ReadInt32();
                     continue;
                 case 5:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckStartStage()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckStartStage(), source);
                     }
                     instance.gold_art = source.ReadInt32();
                     continue;
                 default:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckStartStage()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckStartStage(), source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
             }
         }
         if(instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckStartStage()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckStartStage(), source);
         }
         return instance;
     }
@@ -374,20 +374,20 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckUserLoginReward()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckUserLoginReward(), source);
                     }
                     instance.new_mail_count = source.ReadInt32();
                     continue;
                 default:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckUserLoginReward()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckUserLoginReward(), source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
             }
         }
         if(instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CheckUserLoginReward()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CheckUserLoginReward(), source);
         }
         return instance;
     }
@@ -409,26 +409,26 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ContinueUserDungeon()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ContinueUserDungeon(), source);
                     }
                     instance.gem = source.ReadInt32();
                     continue;
                 case 2:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ContinueUserDungeon()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ContinueUserDungeon(), source);
                     }
                     instance.gem_art = source.ReadInt32();
                     continue;
                 default:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ContinueUserDungeon()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ContinueUserDungeon(), source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
             }
         }
         if(instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_ContinueUserDungeon()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ContinueUserDungeon(), source);
         }
         return instance;
     }
@@ -527,19 +527,19 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     instance.user_id = source.ReadInt64();
                     continue;
                 case 2:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     instance.chara_index = source.ReadInt32();
                     continue;
                 case 3:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     // The current user_info is passed in, so the nested Read merges into it. A
                     // null result leaves the field as it was.
@@ -553,7 +553,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 4:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     global::Protocol.UserFacilities val_user_facilities = instance.user_facilities;
                     token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -565,13 +565,13 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 5:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     instance.update_fb_friend = source.ReadBoolean();
                     continue;
                 case 6:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     val_text = source.ReadString();
                     // A null string does not clear an auth_ticket already set on the target.
@@ -581,13 +581,13 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 7:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     instance.server_unix_time = source.ReadInt32();
                     continue;
                 case 8:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     val_text = source.ReadString();
                     if(val_text != null) {
@@ -596,7 +596,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 9:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     val_text = source.ReadString();
                     if(val_text != null) {
@@ -605,7 +605,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 10:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     // The wire value is mapped by hand. An unmapped value such as 2 throws; it is
                     // neither stored nor kept as extension data.
@@ -624,7 +624,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 case 11:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     val_text = source.ReadString();
                     if(val_text != null) {
@@ -633,14 +633,14 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if(instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
             }
         }
         if(instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Protocol.S2C_CreateChara()), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_CreateChara(), source);
         }
         return instance;
     }

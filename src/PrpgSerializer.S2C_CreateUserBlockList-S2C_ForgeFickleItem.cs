@@ -46,7 +46,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   {
     // Only the exact type is accepted. A subclass could carry members this layout never writes, so
     // it is rejected rather than written partially.
-    if((object)instance.GetType() != typeof(Protocol.S2C_CreateUserNpc)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_CreateUserNpc), instance.GetType());
+    if(instance.GetType() != typeof(Protocol.S2C_CreateUserNpc)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_CreateUserNpc), instance.GetType());
     long value = instance.user_id;
       // user_id is written even when zero, so field 1 is always present on the wire.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -75,7 +75,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   }
   private static void Write(Protocol.S2C_CreateUserPartnership instance, ProtoWriter writer)
   {
-    if((object)instance.GetType() != typeof(Protocol.S2C_CreateUserPartnership)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_CreateUserPartnership), instance.GetType());
+    if(instance.GetType() != typeof(Protocol.S2C_CreateUserPartnership)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_CreateUserPartnership), instance.GetType());
     Protocol.UserSimpleInfo field;
       field = instance.user_simple_info;
       if (field != null) {
@@ -113,7 +113,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   }
   private static void Write(Protocol.S2C_DestroyPot instance, ProtoWriter writer)
   {
-    if((object)instance.GetType() != typeof(Protocol.S2C_DestroyPot)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_DestroyPot), instance.GetType());
+    if(instance.GetType() != typeof(Protocol.S2C_DestroyPot)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_DestroyPot), instance.GetType());
     int value;
       value = instance.get_gold;
       // All ten counters are written unconditionally. A zero still costs two bytes, one for the
@@ -240,7 +240,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   }
   private static void Write(Protocol.S2C_Echo instance, ProtoWriter writer)
   {
-    if((object)instance.GetType() != typeof(Protocol.S2C_Echo)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_Echo), instance.GetType());
+    if(instance.GetType() != typeof(Protocol.S2C_Echo)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_Echo), instance.GetType());
     string field;
       field = instance.message;
       // A null message is omitted entirely, while an empty string is still written as a header
@@ -274,7 +274,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   }
   private static void Write(Protocol.S2C_EntryFacebookId instance, ProtoWriter writer)
   {
-    if((object)instance.GetType() != typeof(Protocol.S2C_EntryFacebookId)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_EntryFacebookId), instance.GetType());
+    if(instance.GetType() != typeof(Protocol.S2C_EntryFacebookId)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_EntryFacebookId), instance.GetType());
     // This message declares no fields, so everything it writes comes from extension data kept by
     // an earlier read.
     ProtoWriter.AppendExtensionData(instance, writer);
@@ -296,7 +296,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   }
   private static void Write(Protocol.S2C_EntrySerialCode instance, ProtoWriter writer)
   {
-    if((object)instance.GetType() != typeof(Protocol.S2C_EntrySerialCode)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_EntrySerialCode), instance.GetType());
+    if(instance.GetType() != typeof(Protocol.S2C_EntrySerialCode)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_EntrySerialCode), instance.GetType());
     ProtoWriter.AppendExtensionData(instance, writer);
   }
   private static Protocol.S2C_EntrySerialCode Read(Protocol.S2C_EntrySerialCode instance, ProtoReader reader)
@@ -315,7 +315,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   }
   private static void Write(Protocol.S2C_ExpandUserStamina instance, ProtoWriter writer)
   {
-    if((object)instance.GetType() != typeof(Protocol.S2C_ExpandUserStamina)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_ExpandUserStamina), instance.GetType());
+    if(instance.GetType() != typeof(Protocol.S2C_ExpandUserStamina)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_ExpandUserStamina), instance.GetType());
     Protocol.UserInfo field;
       field = instance.user_info;
       if (field != null) {
@@ -351,7 +351,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   }
   private static void Write(Protocol.S2C_ExtendItemBag instance, ProtoWriter writer)
   {
-    if((object)instance.GetType() != typeof(Protocol.S2C_ExtendItemBag)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_ExtendItemBag), instance.GetType());
+    if(instance.GetType() != typeof(Protocol.S2C_ExtendItemBag)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_ExtendItemBag), instance.GetType());
     int value;
       // Fields 1 to 3 are always written, but gem_art only when non-zero. On read, a missing field
       // 4 leaves gem_art at its current value, which is zero on a new instance.
@@ -403,7 +403,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   }
   private static void Write(Protocol.S2C_ExtendWarehouse instance, ProtoWriter writer)
   {
-    if((object)instance.GetType() != typeof(Protocol.S2C_ExtendWarehouse)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_ExtendWarehouse), instance.GetType());
+    if(instance.GetType() != typeof(Protocol.S2C_ExtendWarehouse)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_ExtendWarehouse), instance.GetType());
     int value;
       value = instance.extension_level;
       // Every field in this message is omitted when zero. With all four values at zero, nothing is
@@ -461,7 +461,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   }
   private static void Write(Protocol.S2C_ForgeFickleItem instance, ProtoWriter writer)
   {
-    if((object)instance.GetType() != typeof(Protocol.S2C_ForgeFickleItem)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_ForgeFickleItem), instance.GetType());
+    if(instance.GetType() != typeof(Protocol.S2C_ForgeFickleItem)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_ForgeFickleItem), instance.GetType());
     Protocol.ItemInfo field;
     int num;
       field = instance.item_info;

@@ -10,7 +10,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     /// serialized without its extra members.
     /// </summary>
     private static void Write(Protocol.S2C_SaleUserItem obj, ProtoWriter writer) {
-        if(((object)obj).GetType()!=typeof(Protocol.S2C_SaleUserItem)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SaleUserItem),((object)obj).GetType());
+        if(obj.GetType()!=typeof(Protocol.S2C_SaleUserItem)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SaleUserItem),obj.GetType());
         {   // gold
             var val = obj.gold;
             // gold is always written, even when 0, unlike gem, gold_art and gem_art below. The
@@ -99,7 +99,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(Protocol.S2C_Sample obj, ProtoWriter writer) {
         // Same exact-type rule as the other messages.
-        if(((object)obj).GetType()!=typeof(Protocol.S2C_Sample)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_Sample),((object)obj).GetType());
+        if(obj.GetType()!=typeof(Protocol.S2C_Sample)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_Sample),obj.GetType());
         {   // int_value
             var val = obj.int_value;
             // int_value is always written, even when 0.
@@ -133,7 +133,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(Protocol.S2C_SearchUserData obj, ProtoWriter writer) {
-        if(((object)obj).GetType()!=typeof(Protocol.S2C_SearchUserData)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SearchUserData),((object)obj).GetType());
+        if(obj.GetType()!=typeof(Protocol.S2C_SearchUserData)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SearchUserData),obj.GetType());
         // Field numbers are the wire contract shared with the peer. Renumbering any field breaks
         // decoding of existing data.
         if(obj.user_simple_info != null) {   // user_simple_info
@@ -161,7 +161,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(Protocol.S2C_SendCoffinItem obj, ProtoWriter writer) {
-        if(((object)obj).GetType()!=typeof(Protocol.S2C_SendCoffinItem)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SendCoffinItem),((object)obj).GetType());
+        if(obj.GetType()!=typeof(Protocol.S2C_SendCoffinItem)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SendCoffinItem),obj.GetType());
         // S2C_SendCoffinItem has no known fields, so only extension data is written. With none
         // captured, the message body is empty.
         ProtoWriter.AppendExtensionData(obj,writer);
@@ -177,7 +177,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(Protocol.S2C_SendInvitationReward obj, ProtoWriter writer) {
-        if(((object)obj).GetType()!=typeof(Protocol.S2C_SendInvitationReward)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SendInvitationReward),((object)obj).GetType());
+        if(obj.GetType()!=typeof(Protocol.S2C_SendInvitationReward)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SendInvitationReward),obj.GetType());
         {   // get_gem
             // All seven invitation-reward fields are written unconditionally, so zeros appear on
             // the wire here, unlike the zero-skipping fields of S2C_SaleUserItem.
@@ -250,7 +250,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(Protocol.S2C_SendUserStamina obj, ProtoWriter writer) {
-        if(((object)obj).GetType()!=typeof(Protocol.S2C_SendUserStamina)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SendUserStamina),((object)obj).GetType());
+        if(obj.GetType()!=typeof(Protocol.S2C_SendUserStamina)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SendUserStamina),obj.GetType());
         {   // stamina
             // stamina, recover_stamina_sec and recovered_bonus_stamina are always written, even
             // when 0.
@@ -315,7 +315,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(Protocol.S2C_SetStageResult obj, ProtoWriter writer) {
-        if(((object)obj).GetType()!=typeof(Protocol.S2C_SetStageResult)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SetStageResult),((object)obj).GetType());
+        if(obj.GetType()!=typeof(Protocol.S2C_SetStageResult)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_SetStageResult),obj.GetType());
         {   // next_floor_id
             var val = obj.next_floor_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -12,8 +12,8 @@ public sealed partial class PrpgSerializer : TypeModel
   {
     // This checks for the exact type, not assignability. A subclass may carry members this method
     // never writes, so it is rejected rather than written partly.
-    if ((object) ((object) instance).GetType() != (object) typeof (global::Protocol.S2C_UseSatori))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.S2C_UseSatori), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::Protocol.S2C_UseSatori))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.S2C_UseSatori), instance.GetType());
     int jobId = instance.job_id;
     if (jobId != 0)
     {
@@ -80,7 +80,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.S2C_UseSatori subItem = new global::Protocol.S2C_UseSatori();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.job_id = source.ReadInt32();
@@ -89,7 +89,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.S2C_UseSatori subItem = new global::Protocol.S2C_UseSatori();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.level = source.ReadInt32();
@@ -98,7 +98,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.S2C_UseSatori subItem = new global::Protocol.S2C_UseSatori();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.exp = source.ReadInt32();
@@ -107,7 +107,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.S2C_UseSatori subItem = new global::Protocol.S2C_UseSatori();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.unique_id = source.ReadInt64();
@@ -116,7 +116,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.S2C_UseSatori subItem = new global::Protocol.S2C_UseSatori();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.bag_in_count = source.ReadInt32();
@@ -125,7 +125,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.S2C_UseSatori subItem = new global::Protocol.S2C_UseSatori();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.item_count = source.ReadInt32();
@@ -136,7 +136,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.S2C_UseSatori subItem = new global::Protocol.S2C_UseSatori();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -147,7 +147,7 @@ public sealed partial class PrpgSerializer : TypeModel
     if (instance == null)
     {
       global::Protocol.S2C_UseSatori subItem = new global::Protocol.S2C_UseSatori();
-      ProtoReader.NoteObject((object) subItem, source);
+      ProtoReader.NoteObject(subItem, source);
       instance = subItem;
     }
     return instance;
@@ -155,8 +155,8 @@ public sealed partial class PrpgSerializer : TypeModel
 
   private static void Write(global::Protocol.S2C_UseUserGem instance, ProtoWriter dest)
   {
-    if ((object) ((object) instance).GetType() != (object) typeof (global::Protocol.S2C_UseUserGem))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.S2C_UseUserGem), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::Protocol.S2C_UseUserGem))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.S2C_UseUserGem), instance.GetType());
     // Unlike gem_art, gem is always written, even when zero. A zero gem still costs two bytes on
     // the wire, 0x08 0x00.
     int gem = instance.gem;
@@ -184,7 +184,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.S2C_UseUserGem subItem = new global::Protocol.S2C_UseUserGem();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.gem = source.ReadInt32();
@@ -193,7 +193,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.S2C_UseUserGem subItem = new global::Protocol.S2C_UseUserGem();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.gem_art = source.ReadInt32();
@@ -202,7 +202,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.S2C_UseUserGem subItem = new global::Protocol.S2C_UseUserGem();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -212,7 +212,7 @@ public sealed partial class PrpgSerializer : TypeModel
     if (instance == null)
     {
       global::Protocol.S2C_UseUserGem subItem = new global::Protocol.S2C_UseUserGem();
-      ProtoReader.NoteObject((object) subItem, source);
+      ProtoReader.NoteObject(subItem, source);
       instance = subItem;
     }
     return instance;
@@ -224,8 +224,8 @@ public sealed partial class PrpgSerializer : TypeModel
   /// </summary>
   private static void Write(global::Protocol.ScoreDetail instance, ProtoWriter dest)
   {
-    if ((object) ((object) instance).GetType() != (object) typeof (global::Protocol.ScoreDetail))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.ScoreDetail), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::Protocol.ScoreDetail))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.ScoreDetail), instance.GetType());
     int playSecond = instance.play_second;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(playSecond, dest);
@@ -273,7 +273,7 @@ public sealed partial class PrpgSerializer : TypeModel
         ProtoWriter.WriteInt32(10, dest);
         break;
       default:
-        ProtoWriter.ThrowEnumException(dest, (object) progressStatusType);
+        ProtoWriter.ThrowEnumException(dest, progressStatusType);
         break;
     }
     int billingValue = instance.billing_value;
@@ -303,7 +303,7 @@ public sealed partial class PrpgSerializer : TypeModel
           ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
           // StartSubItem and EndSubItem bracket the nested write so the length prefix matches the
           // body actually written. Every StartSubItem must be matched by its EndSubItem.
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(current, dest);
           Write(current, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -323,7 +323,7 @@ public sealed partial class PrpgSerializer : TypeModel
         {
           global::Protocol.ItemInfo current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(current, dest);
           Write(current, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -343,7 +343,7 @@ public sealed partial class PrpgSerializer : TypeModel
         {
           global::Protocol.ItemInfo current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(current, dest);
           Write(current, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -363,7 +363,7 @@ public sealed partial class PrpgSerializer : TypeModel
         {
           global::Protocol.SpellData current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(current, dest);
           Write(current, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -447,7 +447,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.play_second = source.ReadInt32();
@@ -458,7 +458,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           // Any wire value outside 0 to 10 throws rather than being kept as an unnamed enum value.
@@ -511,7 +511,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.billing_value = source.ReadInt32();
@@ -520,7 +520,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.floor_type = source.ReadInt32();
@@ -529,7 +529,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.warp_floor_id = source.ReadInt32();
@@ -538,7 +538,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           // The existing list is used when present, so new elements are added after any it already
@@ -566,7 +566,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           List<global::Protocol.ItemInfo> itemInfoList2 = instance.get_item_info ?? new List<global::Protocol.ItemInfo>();
@@ -584,7 +584,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           List<global::Protocol.ItemInfo> itemInfoList3 = instance.trash_item_info ?? new List<global::Protocol.ItemInfo>();
@@ -602,7 +602,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           List<global::Protocol.SpellData> spellDataList = instance.spell_data ?? new List<global::Protocol.SpellData>();
@@ -620,7 +620,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.continue_count = source.ReadInt32();
@@ -629,7 +629,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.death_count = source.ReadInt32();
@@ -638,7 +638,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.stage_count = source.ReadInt32();
@@ -647,7 +647,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.gain_gold = source.ReadInt32();
@@ -656,7 +656,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.rescue_coffin_count = source.ReadInt32();
@@ -665,7 +665,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.max_level = source.ReadInt32();
@@ -674,7 +674,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.max_atk = source.ReadInt32();
@@ -683,7 +683,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.max_hp = source.ReadInt32();
@@ -692,7 +692,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           // This reads 4 bytes in little-endian IEEE 754 single format, matching WriteSingle.
@@ -702,7 +702,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -712,7 +712,7 @@ public sealed partial class PrpgSerializer : TypeModel
     if (instance == null)
     {
       global::Protocol.ScoreDetail subItem = new global::Protocol.ScoreDetail();
-      ProtoReader.NoteObject((object) subItem, source);
+      ProtoReader.NoteObject(subItem, source);
       instance = subItem;
     }
     return instance;
@@ -724,8 +724,8 @@ public sealed partial class PrpgSerializer : TypeModel
   /// </summary>
   private static void Write(global::Protocol.SequenceData instance, ProtoWriter dest)
   {
-    if ((object) ((object) instance).GetType() != (object) typeof (global::Protocol.SequenceData))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.SequenceData), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::Protocol.SequenceData))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.SequenceData), instance.GetType());
     int sequenceId = instance.sequence_id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(sequenceId, dest);
@@ -748,7 +748,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.SequenceData subItem = new global::Protocol.SequenceData();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.sequence_id = source.ReadInt32();
@@ -757,7 +757,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.SequenceData subItem = new global::Protocol.SequenceData();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           instance.phase_id = source.ReadInt32();
@@ -766,7 +766,7 @@ public sealed partial class PrpgSerializer : TypeModel
           if (instance == null)
           {
             global::Protocol.SequenceData subItem = new global::Protocol.SequenceData();
-            ProtoReader.NoteObject((object) subItem, source);
+            ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -776,7 +776,7 @@ public sealed partial class PrpgSerializer : TypeModel
     if (instance == null)
     {
       global::Protocol.SequenceData subItem = new global::Protocol.SequenceData();
-      ProtoReader.NoteObject((object) subItem, source);
+      ProtoReader.NoteObject(subItem, source);
       instance = subItem;
     }
     return instance;
@@ -788,8 +788,8 @@ public sealed partial class PrpgSerializer : TypeModel
   /// </summary>
   private static void Write(global::Protocol.SessionInfo instance, ProtoWriter dest)
   {
-    if ((object) ((object) instance).GetType() != (object) typeof (global::Protocol.SessionInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.SessionInfo), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::Protocol.SessionInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.SessionInfo), instance.GetType());
     ulong userId = instance.user_id;
     // The cast keeps all 64 bits, so this test matches userId != 0. Ids above long.MaxValue are
     // still written, as an unsigned varint of up to 10 bytes.
@@ -823,7 +823,7 @@ public sealed partial class PrpgSerializer : TypeModel
     if (header != null)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) header, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(header, dest);
       // This resolves to the S2C_Header overload of Write, which is called between StartSubItem
       // and EndSubItem so the length prefix covers its output.
       Write(header, dest);

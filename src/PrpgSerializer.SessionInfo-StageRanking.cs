@@ -80,7 +80,7 @@ using System;
                 }
                 // An empty message (no fields before the end) still produces a new instance, so
                 // callers never get null back.
-                if((object)instance == null) {
+                if(instance == null) {
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.SessionInfo(), source);
                 }
                 return instance;
@@ -202,7 +202,7 @@ using System;
                         }
                     }
                 }
-                if((object)instance == null) {
+                if(instance == null) {
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.ShopItemData(), source);
                 }
                 return instance;
@@ -312,7 +312,7 @@ using System;
                         }
                     }
                 }
-                if((object)instance == null) {
+                if(instance == null) {
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.SpellData(), source);
                 }
                 return instance;
@@ -407,7 +407,7 @@ using System;
                         }
                     }
                 }
-                if((object)instance == null) {
+                if(instance == null) {
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.StageData(), source);
                 }
                 return instance;

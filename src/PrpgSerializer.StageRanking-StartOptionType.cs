@@ -416,9 +416,9 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         {
             // Only the exact type is accepted; a subclass would have members this writer does not
             // know, so it throws instead of writing part of the object.
-            if (((object)a).GetType() != typeof(Protocol.StageScore))
+            if (a.GetType() != typeof(Protocol.StageScore))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.StageScore), ((object)a).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.StageScore), a.GetType());
             }
 
             // Field numbers here must match the cases in the StageScore Read below; a mismatch
@@ -836,9 +836,9 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         private static void Write(Protocol.StarData a, ProtoBuf.ProtoWriter b)
         {
             // Subclasses are rejected for the same reason as in the StageScore writer.
-            if (((object)a).GetType() != typeof(Protocol.StarData))
+            if (a.GetType() != typeof(Protocol.StarData))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.StarData), ((object)a).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.StarData), a.GetType());
             }
 
             int c = a.stage_id;

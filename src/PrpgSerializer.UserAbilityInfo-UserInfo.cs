@@ -9,7 +9,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. This writer knows only these fields, so a subclass
         // instance throws rather than silently losing the subclass's extra data.
-        if ((((object)(a.GetType())) != ((object)(typeof(global::Protocol.UserAbilityInfo))))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserAbilityInfo), a.GetType());
+        if (a.GetType() != typeof(global::Protocol.UserAbilityInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserAbilityInfo), a.GetType());
         int num = a.job_id;
         // The field header is the varint (field << 3) | wire type. Field 1 as Variant is (1 << 3)
         // | 0 = 8, one byte. A value 0 to 127 then takes one more byte, while a negative int takes
@@ -138,7 +138,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Protocol.UserApplication a, ProtoBuf.ProtoWriter b)
     {
-        if ((((object)(a.GetType())) != ((object)(typeof(global::Protocol.UserApplication))))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserApplication), a.GetType());
+        if (a.GetType() != typeof(global::Protocol.UserApplication)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserApplication), a.GetType());
         Protocol.UserSimpleInfo simple_info = a.simple_info;
         // A null simple_info writes nothing, so on read the target's existing value stays in
         // place.
@@ -223,7 +223,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Protocol.UserComment a, ProtoBuf.ProtoWriter b)
     {
-        if ((((object)(a.GetType())) != ((object)(typeof(global::Protocol.UserComment))))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserComment), a.GetType());
+        if (a.GetType() != typeof(global::Protocol.UserComment)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserComment), a.GetType());
         string greeting = a.greeting;
         if (((greeting != null))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
@@ -384,7 +384,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Protocol.UserDungeonStatus a, ProtoBuf.ProtoWriter b)
     {
-        if ((((object)(a.GetType())) != ((object)(typeof(global::Protocol.UserDungeonStatus))))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserDungeonStatus), a.GetType());
+        if (a.GetType() != typeof(global::Protocol.UserDungeonStatus)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserDungeonStatus), a.GetType());
         Protocol.UserGameStatusType user_game_status = a.user_game_status;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         // The enum is written as its numeric wire value, mapped one case at a time. Any value
@@ -514,7 +514,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Protocol.UserFacilities a, ProtoBuf.ProtoWriter b)
     {
-        if ((((object)(a.GetType())) != ((object)(typeof(global::Protocol.UserFacilities))))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserFacilities), a.GetType());
+        if (a.GetType() != typeof(global::Protocol.UserFacilities)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserFacilities), a.GetType());
         int num = a.shop_level;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -693,7 +693,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Protocol.UserInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((((object)(a.GetType())) != ((object)(typeof(global::Protocol.UserInfo))))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserInfo), a.GetType());
+        if (a.GetType() != typeof(global::Protocol.UserInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.UserInfo), a.GetType());
         // The player id is a 64-bit varint, so ids beyond the int range keep their full value.
         long user_id = a.user_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);

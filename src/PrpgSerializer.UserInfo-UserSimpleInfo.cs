@@ -267,7 +267,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::Protocol.UserReceiveStaminaStatus obj, ProtoWriter dest) {
         // Only the exact type is accepted. A subclass throws here, because this writer would
         // silently drop any members the subclass adds.
-        if ((object)obj.GetType() != typeof(global::Protocol.UserReceiveStaminaStatus)) {
+        if (obj.GetType() != typeof(global::Protocol.UserReceiveStaminaStatus)) {
             ThrowUnexpectedSubtype(typeof(global::Protocol.UserReceiveStaminaStatus), obj.GetType());
         }
         bool oldVal_stamina_ready_0;
@@ -385,7 +385,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     /// extension data.
     /// </summary>
     private static void Write(global::Protocol.UserSimpleInfo obj, ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(global::Protocol.UserSimpleInfo)) {
+        if (obj.GetType() != typeof(global::Protocol.UserSimpleInfo)) {
             ThrowUnexpectedSubtype(typeof(global::Protocol.UserSimpleInfo), obj.GetType());
         }
         long oldVal_user_id_28;
