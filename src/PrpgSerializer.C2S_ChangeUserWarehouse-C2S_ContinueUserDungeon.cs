@@ -25,7 +25,7 @@ using scg = global::System.Collections.Generic;
 			// StartSubItem and EndSubItem frame the nested ItemInfo as a length-delimited field,
 			// so they must stay paired around the nested Write.
 			__sub = global::ProtoBuf.ProtoWriter.StartSubItem(__value, dest);
-			Write((Protocol.ItemInfo)__value, dest);
+			Write(__value, dest);
 			global::ProtoBuf.ProtoWriter.EndSubItem(__sub, dest);
 		
           }
@@ -37,7 +37,7 @@ using scg = global::System.Collections.Generic;
 
        // Unknown fields kept from an earlier Read are written back after the known ones, so a
        // round trip keeps fields this type has no member for.
-       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
       }
 
       private static Protocol.C2S_ChangeUserWarehouse Read(Protocol.C2S_ChangeUserWarehouse obj, global::ProtoBuf.ProtoReader source) {
@@ -56,7 +56,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             long user_id = source.ReadInt64();
-            obj.user_id = (long)user_id;
+            obj.user_id = user_id;
             break;
         }
         case 2: {
@@ -84,7 +84,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             bool is_get = source.ReadBoolean();
-            obj.is_get = (bool)is_get;
+            obj.is_get = is_get;
             break;
         }
         default: {
@@ -94,7 +94,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
               // Field numbers with no case here are stored as extension data rather than dropped.
-              source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+              source.AppendExtensionData(obj);
             break;
                        }
       }
@@ -142,7 +142,7 @@ using scg = global::System.Collections.Generic;
       
     }
        // Unknown fields kept from an earlier Read are written back after the known ones.
-       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
       }
 
       private static Protocol.C2S_CheckAuthTicket Read(Protocol.C2S_CheckAuthTicket obj, global::ProtoBuf.ProtoReader source) {
@@ -160,7 +160,7 @@ using scg = global::System.Collections.Generic;
             // A null result leaves the current acc_id in place.
             if(acc_id != null)
                 {
-                  obj.acc_id = (string)acc_id;
+                  obj.acc_id = acc_id;
                 }
             
             break;
@@ -174,7 +174,7 @@ using scg = global::System.Collections.Generic;
             string onetime_auth_ticket = source.ReadString();
             if(onetime_auth_ticket != null)
                 {
-                  obj.onetime_auth_ticket = (string)onetime_auth_ticket;
+                  obj.onetime_auth_ticket = onetime_auth_ticket;
                 }
             
             break;
@@ -186,7 +186,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
               // Field numbers with no case here are stored as extension data rather than dropped.
-              source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+              source.AppendExtensionData(obj);
             break;
                        }
       }
@@ -205,7 +205,7 @@ using scg = global::System.Collections.Generic;
         
        // This message has no members of its own, so only extension data is written; an instance
        // without any gives an empty payload.
-       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
       }
 
       private static Protocol.C2S_CheckFollower Read(Protocol.C2S_CheckFollower obj, global::ProtoBuf.ProtoReader source) {
@@ -216,7 +216,7 @@ using scg = global::System.Collections.Generic;
             obj = new Protocol.C2S_CheckFollower();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-         source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+         source.AppendExtensionData(obj);
         }
          // With no fields at all, a default instance is still returned.
          if(obj == null)
@@ -233,7 +233,7 @@ using scg = global::System.Collections.Generic;
         }
         
        // This message has no members of its own, so only extension data is written.
-       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
       }
 
       private static Protocol.C2S_CheckNewArrivals Read(Protocol.C2S_CheckNewArrivals obj, global::ProtoBuf.ProtoReader source) {
@@ -244,7 +244,7 @@ using scg = global::System.Collections.Generic;
             obj = new Protocol.C2S_CheckNewArrivals();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-         source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+         source.AppendExtensionData(obj);
         }
          // With no fields at all, a default instance is still returned.
          if(obj == null)
@@ -400,7 +400,7 @@ using scg = global::System.Collections.Generic;
           }
         }
       
-       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
       }
 
       private static Protocol.C2S_CheckStartStage Read(Protocol.C2S_CheckStartStage obj, global::ProtoBuf.ProtoReader source) {
@@ -416,7 +416,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             long user_id = source.ReadInt64();
-            obj.user_id = (long)user_id;
+            obj.user_id = user_id;
             break;
         }
         case 2: {
@@ -426,7 +426,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             int map_id = source.ReadInt32();
-            obj.map_id = (int)map_id;
+            obj.map_id = map_id;
             break;
         }
         // There is no case 3; a field 3 falls through to the extension data in default.
@@ -437,7 +437,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             int stage_id = source.ReadInt32();
-            obj.stage_id = (int)stage_id;
+            obj.stage_id = stage_id;
             break;
         }
         case 5: {
@@ -447,7 +447,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             int dungeon_id = source.ReadInt32();
-            obj.dungeon_id = (int)dungeon_id;
+            obj.dungeon_id = dungeon_id;
             break;
         }
         case 6: {
@@ -563,7 +563,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             int start_floor_id = source.ReadInt32();
-            obj.start_floor_id = (int)start_floor_id;
+            obj.start_floor_id = start_floor_id;
             break;
         }
         case 11: {
@@ -573,7 +573,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             int event_dungeon_id = source.ReadInt32();
-            obj.event_dungeon_id = (int)event_dungeon_id;
+            obj.event_dungeon_id = event_dungeon_id;
             break;
         }
         case 12: {
@@ -602,7 +602,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
               // Field numbers with no case here, including 3, are stored as extension data.
-              source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+              source.AppendExtensionData(obj);
             break;
                        }
       }
@@ -620,7 +620,7 @@ using scg = global::System.Collections.Generic;
         }
         
        // This message has no members of its own, so only extension data is written.
-       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
       }
 
       private static Protocol.C2S_CheckUserLoginReward Read(Protocol.C2S_CheckUserLoginReward obj, global::ProtoBuf.ProtoReader source) {
@@ -631,7 +631,7 @@ using scg = global::System.Collections.Generic;
             obj = new Protocol.C2S_CheckUserLoginReward();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
-         source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+         source.AppendExtensionData(obj);
         }
          // With no fields at all, a default instance is still returned.
          if(obj == null)
@@ -679,7 +679,7 @@ using scg = global::System.Collections.Generic;
       global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
 
        // Unknown fields kept from an earlier Read are written back after the known ones.
-       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
       }
 
       private static Protocol.C2S_ContinueUserDungeon Read(Protocol.C2S_ContinueUserDungeon obj, global::ProtoBuf.ProtoReader source) {
@@ -695,7 +695,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             long user_id = source.ReadInt64();
-            obj.user_id = (long)user_id;
+            obj.user_id = user_id;
             break;
         }
         case 2: {
@@ -705,7 +705,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             int map_id = source.ReadInt32();
-            obj.map_id = (int)map_id;
+            obj.map_id = map_id;
             break;
         }
         // There is no case 3; a field 3 falls through to the extension data in default.
@@ -716,7 +716,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             int stage_id = source.ReadInt32();
-            obj.stage_id = (int)stage_id;
+            obj.stage_id = stage_id;
             break;
         }
         case 5: {
@@ -726,7 +726,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             int dungeon_id = source.ReadInt32();
-            obj.dungeon_id = (int)dungeon_id;
+            obj.dungeon_id = dungeon_id;
             break;
         }
         case 6: {
@@ -736,7 +736,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             int floor_id = source.ReadInt32();
-            obj.floor_id = (int)floor_id;
+            obj.floor_id = floor_id;
             break;
         }
         case 7: {
@@ -746,7 +746,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
             int level = source.ReadInt32();
-            obj.level = (int)level;
+            obj.level = level;
             break;
         }
         default: {
@@ -756,7 +756,7 @@ using scg = global::System.Collections.Generic;
 				global::ProtoBuf.ProtoReader.NoteObject(obj, source); 
 			}
               // Field numbers with no case here are stored as extension data rather than dropped.
-              source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+              source.AppendExtensionData(obj);
             break;
                        }
       }

@@ -57,7 +57,7 @@ public sealed partial class PrpgSerializer : TypeModel
     }
     // Fields kept from an earlier read that this model does not know are written back after the
     // known ones, so a round trip keeps them.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -133,7 +133,7 @@ public sealed partial class PrpgSerializer : TypeModel
         default:
           if(obj == null)
             ProtoReader.NoteObject(obj = new Protocol.C2S_ForgeFickleItem(), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -151,7 +151,7 @@ public sealed partial class PrpgSerializer : TypeModel
   {
     if(obj.GetType() != typeof(Protocol.C2S_GetAcquaintanceList))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetAcquaintanceList), obj.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -164,7 +164,7 @@ public sealed partial class PrpgSerializer : TypeModel
     {
       if(obj == null)
         ProtoReader.NoteObject(obj = new Protocol.C2S_GetAcquaintanceList(), reader);
-      reader.AppendExtensionData((IExtensible) obj);
+      reader.AppendExtensionData(obj);
     }
     if(obj == null)
       ProtoReader.NoteObject(obj = new Protocol.C2S_GetAcquaintanceList(), reader);
@@ -205,7 +205,7 @@ public sealed partial class PrpgSerializer : TypeModel
     int num2 = obj.bundle_version;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num2, writer);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Protocol.C2S_GetAssetServerInfo Read(Protocol.C2S_GetAssetServerInfo obj, ProtoReader reader)
@@ -250,7 +250,7 @@ public sealed partial class PrpgSerializer : TypeModel
         default:
           if(obj == null)
             ProtoReader.NoteObject(obj = new Protocol.C2S_GetAssetServerInfo(), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -266,7 +266,7 @@ public sealed partial class PrpgSerializer : TypeModel
   {
     if(obj.GetType() != typeof(Protocol.C2S_GetCoopMissionList))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetCoopMissionList), obj.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Protocol.C2S_GetCoopMissionList Read(Protocol.C2S_GetCoopMissionList obj, ProtoReader reader)
@@ -276,7 +276,7 @@ public sealed partial class PrpgSerializer : TypeModel
     {
       if(obj == null)
         ProtoReader.NoteObject(obj = new Protocol.C2S_GetCoopMissionList(), reader);
-      reader.AppendExtensionData((IExtensible) obj);
+      reader.AppendExtensionData(obj);
     }
     if(obj == null)
       ProtoReader.NoteObject(obj = new Protocol.C2S_GetCoopMissionList(), reader);
@@ -290,7 +290,7 @@ public sealed partial class PrpgSerializer : TypeModel
   {
     if(obj.GetType() != typeof(Protocol.C2S_GetDailyMissionList))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetDailyMissionList), obj.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Protocol.C2S_GetDailyMissionList Read(Protocol.C2S_GetDailyMissionList obj, ProtoReader reader)
@@ -300,7 +300,7 @@ public sealed partial class PrpgSerializer : TypeModel
     {
       if(obj == null)
         ProtoReader.NoteObject(obj = new Protocol.C2S_GetDailyMissionList(), reader);
-      reader.AppendExtensionData((IExtensible) obj);
+      reader.AppendExtensionData(obj);
     }
     if(obj == null)
       ProtoReader.NoteObject(obj = new Protocol.C2S_GetDailyMissionList(), reader);
@@ -314,7 +314,7 @@ public sealed partial class PrpgSerializer : TypeModel
   {
     if(obj.GetType() != typeof(Protocol.C2S_GetDestroyPotCount))
       TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.C2S_GetDestroyPotCount), obj.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Protocol.C2S_GetDestroyPotCount Read(Protocol.C2S_GetDestroyPotCount obj, ProtoReader reader)
@@ -324,7 +324,7 @@ public sealed partial class PrpgSerializer : TypeModel
     {
       if(obj == null)
         ProtoReader.NoteObject(obj = new Protocol.C2S_GetDestroyPotCount(), reader);
-      reader.AppendExtensionData((IExtensible) obj);
+      reader.AppendExtensionData(obj);
     }
     if(obj == null)
       ProtoReader.NoteObject(obj = new Protocol.C2S_GetDestroyPotCount(), reader);
@@ -341,7 +341,7 @@ public sealed partial class PrpgSerializer : TypeModel
     int num = obj.event_dungeon_id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num, writer);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Protocol.C2S_GetEventRanking Read(Protocol.C2S_GetEventRanking obj, ProtoReader reader)
@@ -360,7 +360,7 @@ public sealed partial class PrpgSerializer : TypeModel
         default:
           if(obj == null)
             ProtoReader.NoteObject(obj = new Protocol.C2S_GetEventRanking(), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -389,7 +389,7 @@ public sealed partial class PrpgSerializer : TypeModel
     int num4 = obj.limit;
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num4, writer);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -430,7 +430,7 @@ public sealed partial class PrpgSerializer : TypeModel
         default:
           if(obj == null)
             ProtoReader.NoteObject(obj = new Protocol.C2S_GetEventRankingList(), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -452,7 +452,7 @@ public sealed partial class PrpgSerializer : TypeModel
     int num2 = obj.map_id;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num2, writer);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Protocol.C2S_GetExcellentUserInfo Read(Protocol.C2S_GetExcellentUserInfo obj, ProtoReader reader)
@@ -477,7 +477,7 @@ public sealed partial class PrpgSerializer : TypeModel
         default:
           if(obj == null)
             ProtoReader.NoteObject(obj = new Protocol.C2S_GetExcellentUserInfo(), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -514,7 +514,7 @@ public sealed partial class PrpgSerializer : TypeModel
         ProtoWriter.ThrowEnumException(writer, num2);
         break;
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Protocol.C2S_GetFickleForgingList Read(Protocol.C2S_GetFickleForgingList obj, ProtoReader reader)
@@ -555,7 +555,7 @@ public sealed partial class PrpgSerializer : TypeModel
         default:
           if(obj == null)
             ProtoReader.NoteObject(obj = new Protocol.C2S_GetFickleForgingList(), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -592,7 +592,7 @@ public sealed partial class PrpgSerializer : TypeModel
           break;
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Protocol.C2S_GetFlowingMessage Read(Protocol.C2S_GetFlowingMessage obj, ProtoReader reader)
@@ -624,7 +624,7 @@ public sealed partial class PrpgSerializer : TypeModel
         default:
           if(obj == null)
             ProtoReader.NoteObject(obj = new Protocol.C2S_GetFlowingMessage(), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -664,7 +664,7 @@ public sealed partial class PrpgSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num4, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -705,7 +705,7 @@ public sealed partial class PrpgSerializer : TypeModel
         default:
           if(obj == null)
             ProtoReader.NoteObject(obj = new Protocol.C2S_GetFriendApplication(), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }

@@ -14,12 +14,12 @@ public sealed partial class PrpgSerializer : TypeModel {
     // Only the exact type is accepted. A subclass would carry members this method never writes, so
     // it throws rather than send a partial message.
     if(a.GetType() != typeof(global::Protocol.C2S_GetInfomation)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetInfomation), a.GetType());
-    long num2 = (long)a.user_id;
+    long num2 = a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
     // The enum goes out as its plain number. Only 0 to 3 are allowed, and any other value throws
     // here rather than putting an unknown number on the wire.
-    Protocol.InfomationType num3 = (Protocol.InfomationType)a.infomation_type;
+    Protocol.InfomationType num3 = a.infomation_type;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
     switch((int)num3) {
     case 0: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
@@ -30,10 +30,10 @@ public sealed partial class PrpgSerializer : TypeModel {
     // and must not be sent.
     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num3); break;
     }
-    int num4 = (int)a.offset;
+    int num4 = a.offset;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
-    int num5 = (int)a.limit;
+    int num5 = a.limit;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
     // A null list and an empty list both produce no bytes for field 5, so the receiver cannot tell
@@ -53,7 +53,7 @@ public sealed partial class PrpgSerializer : TypeModel {
     }
     // Unknown fields kept from an earlier read are written back last, so data this code does not
     // model survives a read-then-write round trip.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetInfomation. If a is null, the instance is created on the first field seen, and
@@ -107,7 +107,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             a = local3;
           }
           int num3 = b.ReadInt32();
-          a.offset = (int)num3;
+          a.offset = num3;
           break;
         }
       case 4:
@@ -118,7 +118,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             a = local4;
           }
           int num3 = b.ReadInt32();
-          a.limit = (int)num3;
+          a.limit = num3;
           break;
         }
       case 5:
@@ -157,7 +157,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(local6, b);
             a = local6;
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
           break;
         }
       }
@@ -177,26 +177,26 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// </summary>
   private static void Write(global::Protocol.C2S_GetInterestsStageStatus a, global::ProtoBuf.ProtoWriter b) {
     if(a.GetType() != typeof(global::Protocol.C2S_GetInterestsStageStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetInterestsStageStatus), a.GetType());
-    long num2 = (long)a.user_id;
+    long num2 = a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
-    int num3 = (int)a.map_id;
+    int num3 = a.map_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
     // limit is left out when it is 0. A reader then keeps the type's default for it. For example,
     // limit 0 and offset 20 write only fields 1, 2 and 5.
-    int num4 = (int)a.limit;
+    int num4 = a.limit;
     if(num4 != 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
     }
     // offset is left out when it is 0, in the same way as limit.
-    int num5 = (int)a.offset;
+    int num5 = a.offset;
     if(num5 != 0) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetInterestsStageStatus. A field number 3 coming in goes to extension data like
@@ -225,7 +225,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             a = local2;
           }
           int num3 = b.ReadInt32();
-          a.map_id = (int)num3;
+          a.map_id = num3;
           break;
         }
       case 4:
@@ -236,7 +236,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             a = local3;
           }
           int num3 = b.ReadInt32();
-          a.limit = (int)num3;
+          a.limit = num3;
           break;
         }
       case 5:
@@ -247,7 +247,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             a = local4;
           }
           int num3 = b.ReadInt32();
-          a.offset = (int)num3;
+          a.offset = num3;
           break;
         }
       default:
@@ -257,7 +257,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(local5, b);
             a = local5;
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
           break;
         }
       }
@@ -275,7 +275,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// </summary>
   private static void Write(global::Protocol.C2S_GetInvitationStatus a, global::ProtoBuf.ProtoWriter b) {
     if(a.GetType() != typeof(global::Protocol.C2S_GetInvitationStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetInvitationStatus), a.GetType());
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetInvitationStatus. Every field is unknown here, so each one goes into extension
@@ -291,7 +291,7 @@ public sealed partial class PrpgSerializer : TypeModel {
         global::ProtoBuf.ProtoReader.NoteObject(local, b);
         a = local;
       }
-      b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+      b.AppendExtensionData(a);
     }
     if(a == null) {
       global::Protocol.C2S_GetInvitationStatus local2 = new global::Protocol.C2S_GetInvitationStatus();
@@ -305,10 +305,10 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// </summary>
   private static void Write(global::Protocol.C2S_GetOpenSequenceInfoList a, global::ProtoBuf.ProtoWriter b) {
     if(a.GetType() != typeof(global::Protocol.C2S_GetOpenSequenceInfoList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetOpenSequenceInfoList), a.GetType());
-    long num2 = (long)a.user_id;
+    long num2 = a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetOpenSequenceInfoList. If field 1 is repeated, the last value is kept.
@@ -335,7 +335,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
           break;
         }
       }
@@ -352,15 +352,15 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// </summary>
   private static void Write(global::Protocol.C2S_GetPartnershipCandidateList a, global::ProtoBuf.ProtoWriter b) {
     if(a.GetType() != typeof(global::Protocol.C2S_GetPartnershipCandidateList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetPartnershipCandidateList), a.GetType());
-    long num2 = (long)a.user_id;
+    long num2 = a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
-    int num3 = (int)a.list_count;
+    int num3 = a.list_count;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
     // select_type only accepts 0 to 2. Other values throw after the field-3 header is already
     // written.
-    Protocol.PartnerSelectType num4 = (Protocol.PartnerSelectType)a.select_type;
+    Protocol.PartnerSelectType num4 = a.select_type;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
     switch((int)num4) {
     case 0: global::ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
@@ -368,7 +368,7 @@ public sealed partial class PrpgSerializer : TypeModel {
     case 2: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num4); break;
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetPartnershipCandidateList. select_type stays at its default unless a valid field
@@ -398,7 +398,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             a = local2;
           }
           int num3 = b.ReadInt32();
-          a.list_count = (int)num3;
+          a.list_count = num3;
           break;
         }
       case 3:
@@ -426,7 +426,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(local4, b);
             a = local4;
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
           break;
         }
       }
@@ -443,7 +443,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// </summary>
   private static void Write(global::Protocol.C2S_GetServerData a, global::ProtoBuf.ProtoWriter b) {
     if(a.GetType() != typeof(global::Protocol.C2S_GetServerData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetServerData), a.GetType());
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetServerData. All incoming fields are kept as extension data.
@@ -456,7 +456,7 @@ public sealed partial class PrpgSerializer : TypeModel {
         global::ProtoBuf.ProtoReader.NoteObject(local, b);
         a = local;
       }
-      b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+      b.AppendExtensionData(a);
     }
     if(a == null) {
       global::Protocol.C2S_GetServerData local2 = new global::Protocol.C2S_GetServerData();
@@ -471,10 +471,10 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// </summary>
   private static void Write(global::Protocol.C2S_GetSpellShopList a, global::ProtoBuf.ProtoWriter b) {
     if(a.GetType() != typeof(global::Protocol.C2S_GetSpellShopList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetSpellShopList), a.GetType());
-    long num2 = (long)a.user_id;
+    long num2 = a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetSpellShopList. Fields other than 1 are kept, not skipped.
@@ -501,7 +501,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
           break;
         }
       }
@@ -519,7 +519,7 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// </summary>
   private static void Write(global::Protocol.C2S_GetUserAbility a, global::ProtoBuf.ProtoWriter b) {
     if(a.GetType() != typeof(global::Protocol.C2S_GetUserAbility)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserAbility), a.GetType());
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetUserAbility. Every field read is stored as extension data.
@@ -532,7 +532,7 @@ public sealed partial class PrpgSerializer : TypeModel {
         global::ProtoBuf.ProtoReader.NoteObject(local, b);
         a = local;
       }
-      b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+      b.AppendExtensionData(a);
     }
     if(a == null) {
       global::Protocol.C2S_GetUserAbility local2 = new global::Protocol.C2S_GetUserAbility();
@@ -546,10 +546,10 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// </summary>
   private static void Write(global::Protocol.C2S_GetUserBlockList a, global::ProtoBuf.ProtoWriter b) {
     if(a.GetType() != typeof(global::Protocol.C2S_GetUserBlockList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserBlockList), a.GetType());
-    long num2 = (long)a.user_id;
+    long num2 = a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetUserBlockList. If field 1 is repeated, the last value is kept.
@@ -576,7 +576,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
           break;
         }
       }
@@ -593,13 +593,13 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// </summary>
   private static void Write(global::Protocol.C2S_GetUserChapterData a, global::ProtoBuf.ProtoWriter b) {
     if(a.GetType() != typeof(global::Protocol.C2S_GetUserChapterData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserChapterData), a.GetType());
-    long num2 = (long)a.user_id;
+    long num2 = a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
-    int num3 = (int)a.map_id;
+    int num3 = a.map_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetUserChapterData. Fields may arrive in any order, and each one is applied as it
@@ -628,7 +628,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             a = local2;
           }
           int num3 = b.ReadInt32();
-          a.map_id = (int)num3;
+          a.map_id = num3;
           break;
         }
       default:
@@ -638,7 +638,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(local3, b);
             a = local3;
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
           break;
         }
       }
@@ -656,23 +656,23 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// </summary>
   private static void Write(global::Protocol.C2S_GetUserCoffinData a, global::ProtoBuf.ProtoWriter b) {
     if(a.GetType() != typeof(global::Protocol.C2S_GetUserCoffinData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserCoffinData), a.GetType());
-    long num2 = (long)a.user_id;
+    long num2 = a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
-    int num3 = (int)a.map_id;
+    int num3 = a.map_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
     // Unlike the stage-status request, zero values here are still written.
-    int num4 = (int)a.stage_id;
+    int num4 = a.stage_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
-    int num5 = (int)a.dungeon_id;
+    int num5 = a.dungeon_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
-    int num6 = (int)a.floor_id;
+    int num6 = a.floor_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num6, b);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetUserCoffinData. An incoming field 3 is kept as extension data.
@@ -700,7 +700,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             a = local2;
           }
           int num3 = b.ReadInt32();
-          a.map_id = (int)num3;
+          a.map_id = num3;
           break;
         }
       case 4:
@@ -711,7 +711,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             a = local3;
           }
           int num3 = b.ReadInt32();
-          a.stage_id = (int)num3;
+          a.stage_id = num3;
           break;
         }
       case 5:
@@ -722,7 +722,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             a = local4;
           }
           int num3 = b.ReadInt32();
-          a.dungeon_id = (int)num3;
+          a.dungeon_id = num3;
           break;
         }
       case 6:
@@ -733,7 +733,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             a = local5;
           }
           int num3 = b.ReadInt32();
-          a.floor_id = (int)num3;
+          a.floor_id = num3;
           break;
         }
       default:
@@ -743,7 +743,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(local6, b);
             a = local6;
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
           break;
         }
       }
@@ -760,10 +760,10 @@ public sealed partial class PrpgSerializer : TypeModel {
   /// </summary>
   private static void Write(global::Protocol.C2S_GetUserEndSequenceList a, global::ProtoBuf.ProtoWriter b) {
     if(a.GetType() != typeof(global::Protocol.C2S_GetUserEndSequenceList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.C2S_GetUserEndSequenceList), a.GetType());
-    long num2 = (long)a.user_id;
+    long num2 = a.user_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
   /// <summary>
   /// Reads a C2S_GetUserEndSequenceList. Any other field numbers are kept so a later write
@@ -791,7 +791,7 @@ public sealed partial class PrpgSerializer : TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(local2, b);
             a = local2;
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
           break;
         }
       }

@@ -25,7 +25,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteBoolean(all, dest);
         // Unknown fields kept from an earlier read are appended after all known fields. This lets
         // a message pass through this code without losing data it does not understand.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -95,7 +95,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             }
             // The unknown field's raw bytes are stored on the object, and the writer emits them
             // again later.
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // A message with no fields at all still yields a fresh default instance, so this method
         // never returns null.
@@ -129,7 +129,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(offset, dest);
         }
         // Unknown fields go last, after the known fields 1 to 3.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protocol.C2S_GetUserFellowshipRecord Read(Protocol.C2S_GetUserFellowshipRecord result, ProtoBuf.ProtoReader source) {
@@ -175,7 +175,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 result = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // An empty input still produces a new default instance.
         if(result == null) {
@@ -199,7 +199,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         bool all = instance.all;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(all, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protocol.C2S_GetUserFollowerList Read(Protocol.C2S_GetUserFollowerList result, ProtoBuf.ProtoReader source) {
@@ -243,7 +243,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 result = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // An empty message yields a default instance, never null.
         if(result == null) {
@@ -261,7 +261,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         // user_id is always written, zero included.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protocol.C2S_GetUserFriendCode Read(Protocol.C2S_GetUserFriendCode result, ProtoBuf.ProtoReader source) {
@@ -283,7 +283,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 result = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // An empty message yields a default instance.
         if(result == null) {
@@ -300,7 +300,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         long user_id = instance.user_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protocol.C2S_GetUserFriendList Read(Protocol.C2S_GetUserFriendList result, ProtoBuf.ProtoReader source) {
@@ -321,7 +321,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 result = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // An empty message yields a default instance.
         if(result == null) {
@@ -338,7 +338,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         long user_id = instance.user_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protocol.C2S_GetUserInfo Read(Protocol.C2S_GetUserInfo result, ProtoBuf.ProtoReader source) {
@@ -359,7 +359,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 result = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // An empty message yields a default instance.
         if(result == null) {
@@ -380,7 +380,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         int offset = instance.offset;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(offset, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protocol.C2S_GetUserItemBox Read(Protocol.C2S_GetUserItemBox result, ProtoBuf.ProtoReader source) {
@@ -415,7 +415,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 result = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // An empty message yields a default instance.
         if(result == null) {
@@ -458,7 +458,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         int limit = instance.limit;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(limit, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protocol.C2S_GetUserItemInfo Read(Protocol.C2S_GetUserItemInfo result, ProtoBuf.ProtoReader source) {
@@ -529,7 +529,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 result = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // An empty message yields a default instance.
         if(result == null) {
@@ -545,7 +545,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         if(instance.GetType() != typeof (Protocol.C2S_GetUserJobList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.C2S_GetUserJobList), instance.GetType());
         // This request has no known fields. Only previously captured unknown fields are written,
         // so a fresh instance produces an empty message.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protocol.C2S_GetUserJobList Read(Protocol.C2S_GetUserJobList result, ProtoBuf.ProtoReader source) {
@@ -556,7 +556,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 result = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // An empty message, the usual case for this request, yields a default instance.
         if(result == null) {
@@ -584,7 +584,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(map_id, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protocol.C2S_GetUserNpcData Read(Protocol.C2S_GetUserNpcData result, ProtoBuf.ProtoReader source) {
@@ -628,7 +628,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 result = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // An empty message yields a default instance.
         if(result == null) {
@@ -646,7 +646,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         // user_id is always written, zero included.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protocol.C2S_GetUserPartnershipData Read(Protocol.C2S_GetUserPartnershipData result, ProtoBuf.ProtoReader source) {
@@ -667,7 +667,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 result = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // An empty message yields a default instance.
         if(result == null) {
@@ -685,7 +685,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
         // user_id is always written, zero included.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(user_id, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protocol.C2S_GetUserQuestList Read(Protocol.C2S_GetUserQuestList result, ProtoBuf.ProtoReader source) {
@@ -706,7 +706,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.NoteObject(created, source);
                 result = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) result);
+            source.AppendExtensionData(result);
         }
         // An empty message yields a default instance.
         if(result == null) {

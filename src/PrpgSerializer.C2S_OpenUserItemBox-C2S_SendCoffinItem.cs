@@ -21,7 +21,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		// Unknown fields captured during an earlier Read are appended last. A message that passes
 		// through this client keeps fields it does not know.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Protocol.C2S_OpenUserItemBox Read(
 			global::Protocol.C2S_OpenUserItemBox obj, ProtoBuf.ProtoReader source)
@@ -68,7 +68,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 					if (obj == null) { global::Protocol.C2S_OpenUserItemBox tmp1 = new global::Protocol.C2S_OpenUserItemBox(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
 					// Fields with numbers this type does not know are kept as extension data
 					// rather than dropped, so Write can emit them again.
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -95,7 +95,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Protocol.C2S_PlayAbilityGacha Read(
 			global::Protocol.C2S_PlayAbilityGacha obj, ProtoBuf.ProtoReader source)
@@ -122,7 +122,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			default:
 				{
 					if (obj == null) { global::Protocol.C2S_PlayAbilityGacha tmp1 = new global::Protocol.C2S_PlayAbilityGacha(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -149,7 +149,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Protocol.C2S_PlayJobGacha Read(
 			global::Protocol.C2S_PlayJobGacha obj, ProtoBuf.ProtoReader source)
@@ -183,7 +183,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			default:
 				{
 					if (obj == null) { global::Protocol.C2S_PlayJobGacha tmp1 = new global::Protocol.C2S_PlayJobGacha(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -205,7 +205,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Protocol.C2S_RecoverUserStamina Read(
 			global::Protocol.C2S_RecoverUserStamina obj, ProtoBuf.ProtoReader source)
@@ -234,7 +234,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			default:
 				{
 					if (obj == null) { global::Protocol.C2S_RecoverUserStamina tmp1 = new global::Protocol.C2S_RecoverUserStamina(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -248,7 +248,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		var tmp1 = obj.user_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Protocol.C2S_RemoveFacebookId Read(
 			global::Protocol.C2S_RemoveFacebookId obj, ProtoBuf.ProtoReader source)
@@ -268,7 +268,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			default:
 				{
 					if (obj == null) { global::Protocol.C2S_RemoveFacebookId tmp1 = new global::Protocol.C2S_RemoveFacebookId(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -285,7 +285,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		var tmp2 = obj.target_user_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(tmp2, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Protocol.C2S_RemoveUserFriendList Read(
 			global::Protocol.C2S_RemoveUserFriendList obj, ProtoBuf.ProtoReader source)
@@ -312,7 +312,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			default:
 				{
 					if (obj == null) { global::Protocol.C2S_RemoveUserFriendList tmp1 = new global::Protocol.C2S_RemoveUserFriendList(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -342,7 +342,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Protocol.C2S_ResetUserSequenceList Read(
 			global::Protocol.C2S_ResetUserSequenceList obj, ProtoBuf.ProtoReader source)
@@ -389,7 +389,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			default:
 				{
 					if (obj == null) { global::Protocol.C2S_ResetUserSequenceList tmp1 = new global::Protocol.C2S_ResetUserSequenceList(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -419,7 +419,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.EndSubItem(tmp5, dest);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Protocol.C2S_SaleUserItem Read(
 			global::Protocol.C2S_SaleUserItem obj, ProtoBuf.ProtoReader source)
@@ -457,7 +457,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			default:
 				{
 					if (obj == null) { global::Protocol.C2S_SaleUserItem tmp1 = new global::Protocol.C2S_SaleUserItem(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -477,7 +477,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Protocol.C2S_Sample Read(global::Protocol.C2S_Sample obj, ProtoBuf.ProtoReader source)
 	{
@@ -503,7 +503,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			default:
 				{
 					if (obj == null) { global::Protocol.C2S_Sample tmp1 = new global::Protocol.C2S_Sample(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); obj = tmp1; }
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -555,7 +555,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(tmp4, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Protocol.C2S_SearchUserData Read(
 			global::Protocol.C2S_SearchUserData obj, ProtoBuf.ProtoReader source)
@@ -620,7 +620,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 			default:
 				{
 					if (obj == null) { global::Protocol.C2S_SearchUserData tmp3 = new global::Protocol.C2S_SearchUserData(); ProtoBuf.ProtoReader.NoteObject(tmp3, source); obj = tmp3; }
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -671,6 +671,6 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		// Extension data comes after all known fields. Known fields stay in ascending order, and
 		// round-tripped unknown fields follow them.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

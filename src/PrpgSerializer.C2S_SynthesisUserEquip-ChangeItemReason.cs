@@ -304,13 +304,13 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     // unknown number.
     switch (OBJ_change_item_reason) {
       case global::Protocol.ChangeItemReason.NONE:
-      ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(0, writer);
       break;
       case global::Protocol.ChangeItemReason.EGG:
-      ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(1, writer);
       break;
       case global::Protocol.ChangeItemReason.SYNTHESIS:
-      ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(2, writer);
       break;
       default:
       ProtoBuf.ProtoWriter.ThrowEnumException(writer, OBJ_change_item_reason);
@@ -454,19 +454,19 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     // Read, or it will throw on write.
     switch (OBJ_buy_type) {
       case global::Protocol.DungeonBuyType.CanRevive:
-      ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(0, writer);
       break;
       case global::Protocol.DungeonBuyType.BuyRevive:
-      ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(1, writer);
       break;
       case global::Protocol.DungeonBuyType.CanOpenTreasure:
-      ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(2, writer);
       break;
       case global::Protocol.DungeonBuyType.BuyOpenTresure:
-      ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(3, writer);
       break;
       case global::Protocol.DungeonBuyType.BuyToken:
-      ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(4, writer);
       break;
       default:
       ProtoBuf.ProtoWriter.ThrowEnumException(writer, OBJ_buy_type);
@@ -554,13 +554,13 @@ public partial class PrpgSerializer : ProtoBuf.Meta.TypeModel {
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     switch (@enum) {
       case global::Protocol.ChangeItemReason.NONE:
-      ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(0, writer);
       break;
       case global::Protocol.ChangeItemReason.EGG:
-      ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(1, writer);
       break;
       case global::Protocol.ChangeItemReason.SYNTHESIS:
-      ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(2, writer);
       break;
       default:
       ProtoBuf.ProtoWriter.ThrowEnumException(writer, @enum);

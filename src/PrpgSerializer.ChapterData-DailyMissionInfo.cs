@@ -34,7 +34,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
     // Unknown fields captured by Read are re-emitted after the known ones. They survive a
     // read-write round trip, but their position relative to known fields can change.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -105,7 +105,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoReader.NoteObject(chapterData, b);
           a = chapterData;
         }
-        b.AppendExtensionData((IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     // A message with no fields still yields an empty instance, never null.
@@ -154,7 +154,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static global::Protocol.CoffinData Read(global::Protocol.CoffinData a, global::ProtoBuf.ProtoReader b)
@@ -237,7 +237,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoReader.NoteObject(coffinData, b);
           a = coffinData;
         }
-        b.AppendExtensionData((IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     if (a == null)
@@ -263,7 +263,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     int num2 = a.coffin_apper_no;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static global::Protocol.CoffinGetData Read(global::Protocol.CoffinGetData a, global::ProtoBuf.ProtoReader b)
@@ -301,7 +301,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoReader.NoteObject(coffinGetData, b);
           a = coffinGetData;
         }
-        b.AppendExtensionData((IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     if (a == null)
@@ -386,7 +386,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num7, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static global::Protocol.CoffinMailData Read(global::Protocol.CoffinMailData a, global::ProtoBuf.ProtoReader b)
@@ -518,7 +518,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoReader.NoteObject(coffinMailData, b);
           a = coffinMailData;
         }
-        b.AppendExtensionData((IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     if (a == null)
@@ -560,7 +560,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static global::Protocol.Consts Read(global::Protocol.Consts a, global::ProtoBuf.ProtoReader b)
   {
-    global::Protocol.Consts consts = (global::Protocol.Consts) 0;
+    global::Protocol.Consts consts = 0;
     int num = b.ReadInt32();
     switch (num)
     {
@@ -617,7 +617,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static global::Protocol.CoopUserInfo Read(global::Protocol.CoopUserInfo a, global::ProtoBuf.ProtoReader b)
@@ -681,7 +681,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
           global::ProtoBuf.ProtoReader.NoteObject(coopUserInfo, b);
           a = coopUserInfo;
         }
-        b.AppendExtensionData((IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     if (a == null)
@@ -889,6 +889,6 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num11, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 }

@@ -75,7 +75,7 @@ public sealed partial class PrpgSerializer : TypeModel
     // Unknown fields kept by the reader's else branch are written back here, after all known
     // fields. This lets a message pass through this code without losing fields it does not
     // understand.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static global::Protocol.InfomationData Read (
@@ -188,7 +188,7 @@ public sealed partial class PrpgSerializer : TypeModel
           global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InfomationData(), b);
         // Any field number the code does not handle, for example 11 or higher here, is stored as
         // extension data and written out again by Write.
-        b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     // A message with no fields at all still yields a new, empty instance rather than null.
@@ -269,7 +269,7 @@ public sealed partial class PrpgSerializer : TypeModel
     int floor_start_date = a.floor_start_date;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
     global::ProtoBuf.ProtoWriter.WriteInt32(floor_start_date, b);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static global::Protocol.InterruptStageData Read (
@@ -310,7 +310,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
           global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.InterruptStageData(), b);
-        b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     // As in the other readers, an empty message still produces an instance.
@@ -625,7 +625,7 @@ public sealed partial class PrpgSerializer : TypeModel
       PrpgSerializer.Write(jobInfo, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static global::Protocol.ItemBoxInfo Read (
@@ -828,7 +828,7 @@ public sealed partial class PrpgSerializer : TypeModel
       {
         if (a == null)
           global::ProtoBuf.ProtoReader.NoteObject(a = new global::Protocol.ItemBoxInfo(), b);
-        b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+        b.AppendExtensionData(a);
       }
     }
     // A message with no fields produces an empty ItemBoxInfo, not null.

@@ -153,7 +153,7 @@ public sealed partial class PrpgSerializer : TypeModel
     }
     // Unknown fields captured on read are written back last, so a message from a newer peer
     // survives a read/write round trip with its extra fields intact.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -243,7 +243,7 @@ public sealed partial class PrpgSerializer : TypeModel
             ProtoReader.NoteObject(obj = new Protocol.ItemInfo(), source);
           // An unrecognised field number is kept in the object's extension data rather than
           // dropped or rejected. Only enum values are strictly checked.
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
@@ -344,7 +344,7 @@ public sealed partial class PrpgSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(colorNo, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static Protocol.JobInfo Read(Protocol.JobInfo obj, ProtoReader source)
@@ -417,7 +417,7 @@ public sealed partial class PrpgSerializer : TypeModel
         default:
           if (obj == null)
             ProtoReader.NoteObject(obj = new Protocol.JobInfo(), source);
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
@@ -493,7 +493,7 @@ public sealed partial class PrpgSerializer : TypeModel
       Write(receiveStaminaStatus, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static Protocol.LinkUserInfo Read(Protocol.LinkUserInfo obj, ProtoReader source)
@@ -542,7 +542,7 @@ public sealed partial class PrpgSerializer : TypeModel
         default:
           if (obj == null)
             ProtoReader.NoteObject(obj = new Protocol.LinkUserInfo(), source);
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
@@ -735,6 +735,6 @@ public sealed partial class PrpgSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(jobId, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 }

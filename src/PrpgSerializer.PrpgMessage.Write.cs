@@ -1954,10 +1954,8 @@ using ProtoBuf.Meta;
             
             // This is written last, after every known field. It appends fields held as extension
             // data on obj, such as unknown fields kept from an earlier read, so they survive a
-            // read-modify-write. The direct cast requires PrpgMessage to implement IExtensible.
-            // Otherwise an InvalidCastException is thrown here, after everything above is already
-            // in dest.
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            // read-modify-write.
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

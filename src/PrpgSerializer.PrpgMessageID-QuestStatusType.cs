@@ -1480,7 +1480,7 @@ public sealed partial class PrpgSerializer : TypeModel
         }
         // Extension data is appended last, so fields from an unknown newer schema that were read
         // in earlier are passed through after the known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Reads QuestData fields until the reader reports no more headers. If value is null, an
@@ -1557,7 +1557,7 @@ public sealed partial class PrpgSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                         value = obj;
                     }
-                    source.AppendExtensionData((IExtensible)value);
+                    source.AppendExtensionData(value);
                     break;
                 }
             }

@@ -15,14 +15,13 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.RankingInfo), instance.GetType());
         }
         
-        var typedInstance = (Protocol.RankingInfo)instance;
         {
             // user_info is field 1, a nested message sent length-prefixed. It is left out entirely
             // when null, and Read then leaves the target's user_info untouched.
-            var __tmp = typedInstance.user_info;
+            var __tmp = instance.user_info;
             if (__tmp != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem must bracket the nested write. The token lets the
                 // writer fill in the sub-message length once its size is known.
                 var token = ProtoBuf.ProtoWriter.StartSubItem(__tmp, writer);
@@ -33,24 +32,24 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
         {
             // rank and score are always written, even when zero, so every field appears on the
             // wire. A negative int32 takes ten bytes as a varint.
-            var __tmp = typedInstance.rank;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32((int)(__tmp), writer);
+            var __tmp = instance.rank;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__tmp, writer);
         }
         {
-            var __tmp = typedInstance.score;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32((int)(__tmp), writer);
+            var __tmp = instance.score;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__tmp, writer);
         }
         {
             // is_friend is always written as a varint, either 0 or 1.
-            var __tmp = typedInstance.is_friend;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteBoolean((System.Boolean)(__tmp), writer);
+            var __tmp = instance.is_friend;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(__tmp, writer);
         }
         // Re-emits unknown fields captured by Read's default branch, so a read-then-write round
         // trip keeps fields this build does not know.
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedInstance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Reads a RankingInfo from the current message or sub-item. When instance is non-null, the
@@ -97,7 +96,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
-                    var __tmp = (System.Int32)reader.ReadInt32();
+                    var __tmp = reader.ReadInt32();
                     instance.rank = __tmp;
                     break;
                 }
@@ -109,7 +108,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
-                    var __tmp = (System.Int32)reader.ReadInt32();
+                    var __tmp = reader.ReadInt32();
                     instance.score = __tmp;
                     break;
                 }
@@ -121,7 +120,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
-                    var __tmp = (System.Boolean)reader.ReadBoolean();
+                    var __tmp = reader.ReadBoolean();
                     instance.is_friend = __tmp;
                     break;
                 }
@@ -135,7 +134,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    reader.AppendExtensionData(instance);
             
                     break;
                 }
@@ -161,23 +160,22 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ReqSample), instance.GetType());
         }
         
-        var typedInstance = (Protocol.ReqSample)instance;
         {
-            var __tmp = typedInstance.int_value;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)101, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32((int)(__tmp), writer);
+            var __tmp = instance.int_value;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__tmp, writer);
         }
         {
             // stirng_value is omitted when null. An empty string is still written as a zero-length
             // field.
-            var __tmp = typedInstance.stirng_value;
+            var __tmp = instance.stirng_value;
             if (__tmp != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)102, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(__tmp), writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(__tmp, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedInstance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Same read pattern as RankingInfo: lazy creation, last value wins, unknown fields kept, and
@@ -197,7 +195,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
-                    var __tmp = (System.Int32)reader.ReadInt32();
+                    var __tmp = reader.ReadInt32();
                     instance.int_value = __tmp;
                     break;
                 }
@@ -225,7 +223,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    reader.AppendExtensionData(instance);
             
                     break;
                 }
@@ -250,21 +248,20 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ResSample), instance.GetType());
         }
         
-        var typedInstance = (Protocol.ResSample)instance;
         {
-            var __tmp = typedInstance.int_value;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32((int)(__tmp), writer);
+            var __tmp = instance.int_value;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(__tmp, writer);
         }
         {
-            var __tmp = typedInstance.stirng_value;
+            var __tmp = instance.stirng_value;
             if (__tmp != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string)(__tmp), writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(__tmp, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedInstance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Same read pattern. A missing field 2 leaves stirng_value as it was on the passed or new
@@ -284,7 +281,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
-                    var __tmp = (System.Int32)reader.ReadInt32();
+                    var __tmp = reader.ReadInt32();
                     instance.int_value = __tmp;
                     break;
                 }
@@ -311,7 +308,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(typedInstanceLocalVar, reader);
                         instance = typedInstanceLocalVar;
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    reader.AppendExtensionData(instance);
             
                     break;
                 }
@@ -332,61 +329,61 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
     {
         // The header is written before the value is checked, so an unmapped enum value throws
         // after the header has already gone out.
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (instance)
         {
             // Negative codes are encoded as ten-byte varints because WriteInt32 sign-extends them.
             // For example, -1 takes ten bytes, while 0 takes one.
-            case Protocol.ResultCode.NULL: ProtoBuf.ProtoWriter.WriteInt32((int)(-1), writer); break;
-            case Protocol.ResultCode.TOAST: ProtoBuf.ProtoWriter.WriteInt32((int)(-3), writer); break;
-            case Protocol.ResultCode.ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)(-4), writer); break;
-            case Protocol.ResultCode.BAND: ProtoBuf.ProtoWriter.WriteInt32((int)(-5), writer); break;
-            case Protocol.ResultCode.SYSTEM_PASSWORD_MISMATCH: ProtoBuf.ProtoWriter.WriteInt32((int)(-20), writer); break;
-            case Protocol.ResultCode.SYSTEM_DECODE_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)(-21), writer); break;
-            case Protocol.ResultCode.TOKEN_EXPIRED: ProtoBuf.ProtoWriter.WriteInt32((int)(-30), writer); break;
-            case Protocol.ResultCode.TOKEN_BAND: ProtoBuf.ProtoWriter.WriteInt32((int)(-31), writer); break;
-            case Protocol.ResultCode.TOKEN_TIME_EXPIRED: ProtoBuf.ProtoWriter.WriteInt32((int)(-32), writer); break;
-            case Protocol.ResultCode.TOKEN_PASSWORD_CHASE: ProtoBuf.ProtoWriter.WriteInt32((int)(-33), writer); break;
-            case Protocol.ResultCode.TOKEN_MAKE_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)(-34), writer); break;
-            case Protocol.ResultCode.PACKET_HEADER_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)(35), writer); break;
-            case Protocol.ResultCode.PACKET_UNPACK_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)(-40), writer); break;
-            case Protocol.ResultCode.AUTH_UID_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)(-41), writer); break;
-            case Protocol.ResultCode.AUTH_SETTING_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)(-42), writer); break;
-            case Protocol.ResultCode.AUTH_USER_NOT_SETUP: ProtoBuf.ProtoWriter.WriteInt32((int)(-43), writer); break;
-            case Protocol.ResultCode.AUTH_IP: ProtoBuf.ProtoWriter.WriteInt32((int)(-44), writer); break;
-            case Protocol.ResultCode.AUTH_NOT_PASSED_IN_DEVICE: ProtoBuf.ProtoWriter.WriteInt32((int)(-51), writer); break;
-            case Protocol.ResultCode.AUTH_USER_NOT_REGISTERED: ProtoBuf.ProtoWriter.WriteInt32((int)(-52), writer); break;
-            case Protocol.ResultCode.AUTH_USER_BAND: ProtoBuf.ProtoWriter.WriteInt32((int)(-53), writer); break;
-            case Protocol.ResultCode.AUTH_LOGIN_BAND: ProtoBuf.ProtoWriter.WriteInt32((int)(-54), writer); break;
-            case Protocol.ResultCode.AUTH_FAILED: ProtoBuf.ProtoWriter.WriteInt32((int)(-55), writer); break;
-            case Protocol.ResultCode.USER_DATA_HASH_MISMATCH: ProtoBuf.ProtoWriter.WriteInt32((int)(-60), writer); break;
+            case Protocol.ResultCode.NULL: ProtoBuf.ProtoWriter.WriteInt32(-1, writer); break;
+            case Protocol.ResultCode.TOAST: ProtoBuf.ProtoWriter.WriteInt32(-3, writer); break;
+            case Protocol.ResultCode.ERROR: ProtoBuf.ProtoWriter.WriteInt32(-4, writer); break;
+            case Protocol.ResultCode.BAND: ProtoBuf.ProtoWriter.WriteInt32(-5, writer); break;
+            case Protocol.ResultCode.SYSTEM_PASSWORD_MISMATCH: ProtoBuf.ProtoWriter.WriteInt32(-20, writer); break;
+            case Protocol.ResultCode.SYSTEM_DECODE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(-21, writer); break;
+            case Protocol.ResultCode.TOKEN_EXPIRED: ProtoBuf.ProtoWriter.WriteInt32(-30, writer); break;
+            case Protocol.ResultCode.TOKEN_BAND: ProtoBuf.ProtoWriter.WriteInt32(-31, writer); break;
+            case Protocol.ResultCode.TOKEN_TIME_EXPIRED: ProtoBuf.ProtoWriter.WriteInt32(-32, writer); break;
+            case Protocol.ResultCode.TOKEN_PASSWORD_CHASE: ProtoBuf.ProtoWriter.WriteInt32(-33, writer); break;
+            case Protocol.ResultCode.TOKEN_MAKE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(-34, writer); break;
+            case Protocol.ResultCode.PACKET_HEADER_ERROR: ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
+            case Protocol.ResultCode.PACKET_UNPACK_ERROR: ProtoBuf.ProtoWriter.WriteInt32(-40, writer); break;
+            case Protocol.ResultCode.AUTH_UID_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32(-41, writer); break;
+            case Protocol.ResultCode.AUTH_SETTING_ERROR: ProtoBuf.ProtoWriter.WriteInt32(-42, writer); break;
+            case Protocol.ResultCode.AUTH_USER_NOT_SETUP: ProtoBuf.ProtoWriter.WriteInt32(-43, writer); break;
+            case Protocol.ResultCode.AUTH_IP: ProtoBuf.ProtoWriter.WriteInt32(-44, writer); break;
+            case Protocol.ResultCode.AUTH_NOT_PASSED_IN_DEVICE: ProtoBuf.ProtoWriter.WriteInt32(-51, writer); break;
+            case Protocol.ResultCode.AUTH_USER_NOT_REGISTERED: ProtoBuf.ProtoWriter.WriteInt32(-52, writer); break;
+            case Protocol.ResultCode.AUTH_USER_BAND: ProtoBuf.ProtoWriter.WriteInt32(-53, writer); break;
+            case Protocol.ResultCode.AUTH_LOGIN_BAND: ProtoBuf.ProtoWriter.WriteInt32(-54, writer); break;
+            case Protocol.ResultCode.AUTH_FAILED: ProtoBuf.ProtoWriter.WriteInt32(-55, writer); break;
+            case Protocol.ResultCode.USER_DATA_HASH_MISMATCH: ProtoBuf.ProtoWriter.WriteInt32(-60, writer); break;
             // OK is 0, the protobuf default for an int field.
-            case Protocol.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-            case Protocol.ResultCode.BACK_DOWNLOAD: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-            case Protocol.ResultCode.DOWNLOAD_IS_NEWEST: ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
-            case Protocol.ResultCode.USER_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
-            case Protocol.ResultCode.DIRECT_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer); break;
-            case Protocol.ResultCode.HERO_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer); break;
-            case Protocol.ResultCode.ITEM_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer); break;
-            case Protocol.ResultCode.DIRECT_LOCKED: ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer); break;
-            case Protocol.ResultCode.DIRECT_NOT_OPENED: ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer); break;
-            case Protocol.ResultCode.ITEM_NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32((int)(16), writer); break;
-            case Protocol.ResultCode.ITEM_NOT_ENOUGH_TEMP: ProtoBuf.ProtoWriter.WriteInt32((int)(17), writer); break;
-            case Protocol.ResultCode.FILE_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)(18), writer); break;
-            case Protocol.ResultCode.CSV_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)(19), writer); break;
-            case Protocol.ResultCode.GUILD_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)(20), writer); break;
-            case Protocol.ResultCode.GUILD_MEMBER_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)(21), writer); break;
-            case Protocol.ResultCode.BATTLE_LOG_OLD: ProtoBuf.ProtoWriter.WriteInt32((int)(50), writer); break;
-            case Protocol.ResultCode.LOGIN_PROCESSED: ProtoBuf.ProtoWriter.WriteInt32((int)(51), writer); break;
-            case Protocol.ResultCode.AWAKE_NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32((int)(52), writer); break;
-            case Protocol.ResultCode.ITEM_MATERIALS_NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32((int)(53), writer); break;
-            case Protocol.ResultCode.TOWER_BATTLE_NEW: ProtoBuf.ProtoWriter.WriteInt32((int)(54), writer); break;
-            case Protocol.ResultCode.COLLECTION_SAME: ProtoBuf.ProtoWriter.WriteInt32((int)(55), writer); break;
-            case Protocol.ResultCode.SACRIFICE: ProtoBuf.ProtoWriter.WriteInt32((int)(56), writer); break;
-            case Protocol.ResultCode.NEW_INFORMATION_ARRIVED: ProtoBuf.ProtoWriter.WriteInt32((int)(57), writer); break;
-            case Protocol.ResultCode.SYSTEM_FULL: ProtoBuf.ProtoWriter.WriteInt32((int)(58), writer); break;
-            case Protocol.ResultCode.AUTH_DUPLICATE_BIRTHDAY: ProtoBuf.ProtoWriter.WriteInt32((int)(59), writer); break;
-            case Protocol.ResultCode.AUTH_CREATE_USER_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)(60), writer); break;
+            case Protocol.ResultCode.OK: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case Protocol.ResultCode.BACK_DOWNLOAD: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case Protocol.ResultCode.DOWNLOAD_IS_NEWEST: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case Protocol.ResultCode.USER_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case Protocol.ResultCode.DIRECT_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+            case Protocol.ResultCode.HERO_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+            case Protocol.ResultCode.ITEM_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+            case Protocol.ResultCode.DIRECT_LOCKED: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+            case Protocol.ResultCode.DIRECT_NOT_OPENED: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+            case Protocol.ResultCode.ITEM_NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+            case Protocol.ResultCode.ITEM_NOT_ENOUGH_TEMP: ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+            case Protocol.ResultCode.FILE_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+            case Protocol.ResultCode.CSV_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+            case Protocol.ResultCode.GUILD_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+            case Protocol.ResultCode.GUILD_MEMBER_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+            case Protocol.ResultCode.BATTLE_LOG_OLD: ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
+            case Protocol.ResultCode.LOGIN_PROCESSED: ProtoBuf.ProtoWriter.WriteInt32(51, writer); break;
+            case Protocol.ResultCode.AWAKE_NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32(52, writer); break;
+            case Protocol.ResultCode.ITEM_MATERIALS_NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32(53, writer); break;
+            case Protocol.ResultCode.TOWER_BATTLE_NEW: ProtoBuf.ProtoWriter.WriteInt32(54, writer); break;
+            case Protocol.ResultCode.COLLECTION_SAME: ProtoBuf.ProtoWriter.WriteInt32(55, writer); break;
+            case Protocol.ResultCode.SACRIFICE: ProtoBuf.ProtoWriter.WriteInt32(56, writer); break;
+            case Protocol.ResultCode.NEW_INFORMATION_ARRIVED: ProtoBuf.ProtoWriter.WriteInt32(57, writer); break;
+            case Protocol.ResultCode.SYSTEM_FULL: ProtoBuf.ProtoWriter.WriteInt32(58, writer); break;
+            case Protocol.ResultCode.AUTH_DUPLICATE_BIRTHDAY: ProtoBuf.ProtoWriter.WriteInt32(59, writer); break;
+            case Protocol.ResultCode.AUTH_CREATE_USER_ERROR: ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
             // Any enum value not listed, including one cast from an arbitrary integer, raises an
             // enum error instead of writing a guessed number.
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance); break;
@@ -463,27 +460,27 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Protocol.ResultDungeon instance, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (instance)
         {
-            case Protocol.ResultDungeon.RESULT_STATUS_TEAM: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-            case Protocol.ResultDungeon.DUNGEON_INFO: ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
-            case Protocol.ResultDungeon.DUNGEON_LAYERS: ProtoBuf.ProtoWriter.WriteInt32((int)(20), writer); break;
-            case Protocol.ResultDungeon.BATTLE: ProtoBuf.ProtoWriter.WriteInt32((int)(30), writer); break;
-            case Protocol.ResultDungeon.STATUS_TEAM: ProtoBuf.ProtoWriter.WriteInt32((int)(40), writer); break;
-            case Protocol.ResultDungeon.BATTLE_END_WIN: ProtoBuf.ProtoWriter.WriteInt32((int)(50), writer); break;
-            case Protocol.ResultDungeon.BATTLE_END_LOSE: ProtoBuf.ProtoWriter.WriteInt32((int)(60), writer); break;
-            case Protocol.ResultDungeon.CAST_SKILL: ProtoBuf.ProtoWriter.WriteInt32((int)(70), writer); break;
-            case Protocol.ResultDungeon.INIT_WAVE: ProtoBuf.ProtoWriter.WriteInt32((int)(80), writer); break;
-            case Protocol.ResultDungeon.CLEAR_WAVE: ProtoBuf.ProtoWriter.WriteInt32((int)(90), writer); break;
-            case Protocol.ResultDungeon.CHANGE_SITUATION: ProtoBuf.ProtoWriter.WriteInt32((int)(100), writer); break;
-            case Protocol.ResultDungeon.SPECIAL_SKILL: ProtoBuf.ProtoWriter.WriteInt32((int)(110), writer); break;
-            case Protocol.ResultDungeon.SILENCE: ProtoBuf.ProtoWriter.WriteInt32((int)(120), writer); break;
-            case Protocol.ResultDungeon.FREEZE: ProtoBuf.ProtoWriter.WriteInt32((int)(130), writer); break;
-            case Protocol.ResultDungeon.STATUS_BUFF: ProtoBuf.ProtoWriter.WriteInt32((int)(140), writer); break;
-            case Protocol.ResultDungeon.STATUS_DEBUFF: ProtoBuf.ProtoWriter.WriteInt32((int)(150), writer); break;
-            case Protocol.ResultDungeon.QTE: ProtoBuf.ProtoWriter.WriteInt32((int)(151), writer); break;
-            case Protocol.ResultDungeon.RESULT_QTE: ProtoBuf.ProtoWriter.WriteInt32((int)(152), writer); break;
+            case Protocol.ResultDungeon.RESULT_STATUS_TEAM: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case Protocol.ResultDungeon.DUNGEON_INFO: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case Protocol.ResultDungeon.DUNGEON_LAYERS: ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+            case Protocol.ResultDungeon.BATTLE: ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
+            case Protocol.ResultDungeon.STATUS_TEAM: ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
+            case Protocol.ResultDungeon.BATTLE_END_WIN: ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
+            case Protocol.ResultDungeon.BATTLE_END_LOSE: ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
+            case Protocol.ResultDungeon.CAST_SKILL: ProtoBuf.ProtoWriter.WriteInt32(70, writer); break;
+            case Protocol.ResultDungeon.INIT_WAVE: ProtoBuf.ProtoWriter.WriteInt32(80, writer); break;
+            case Protocol.ResultDungeon.CLEAR_WAVE: ProtoBuf.ProtoWriter.WriteInt32(90, writer); break;
+            case Protocol.ResultDungeon.CHANGE_SITUATION: ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
+            case Protocol.ResultDungeon.SPECIAL_SKILL: ProtoBuf.ProtoWriter.WriteInt32(110, writer); break;
+            case Protocol.ResultDungeon.SILENCE: ProtoBuf.ProtoWriter.WriteInt32(120, writer); break;
+            case Protocol.ResultDungeon.FREEZE: ProtoBuf.ProtoWriter.WriteInt32(130, writer); break;
+            case Protocol.ResultDungeon.STATUS_BUFF: ProtoBuf.ProtoWriter.WriteInt32(140, writer); break;
+            case Protocol.ResultDungeon.STATUS_DEBUFF: ProtoBuf.ProtoWriter.WriteInt32(150, writer); break;
+            case Protocol.ResultDungeon.QTE: ProtoBuf.ProtoWriter.WriteInt32(151, writer); break;
+            case Protocol.ResultDungeon.RESULT_QTE: ProtoBuf.ProtoWriter.WriteInt32(152, writer); break;
             // Unlisted values throw after the field header has already been written.
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance); break;
         }
@@ -527,27 +524,27 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Protocol.ResultDungeonSituation instance, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (instance)
         {
             // BATTLE_MANUAL is 0, which is also what a reader sees when the field is absent and
             // defaulted.
-            case Protocol.ResultDungeonSituation.BATTLE_MANUAL: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-            case Protocol.ResultDungeonSituation.CAST_SKILL_USER_0: ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
-            case Protocol.ResultDungeonSituation.CAST_SKILL_USER_1: ProtoBuf.ProtoWriter.WriteInt32((int)(20), writer); break;
-            case Protocol.ResultDungeonSituation.CAST_SKILL_USER_2: ProtoBuf.ProtoWriter.WriteInt32((int)(30), writer); break;
-            case Protocol.ResultDungeonSituation.CAST_SKILL_USER_3: ProtoBuf.ProtoWriter.WriteInt32((int)(40), writer); break;
-            case Protocol.ResultDungeonSituation.CAST_SKILL_USER_4: ProtoBuf.ProtoWriter.WriteInt32((int)(50), writer); break;
-            case Protocol.ResultDungeonSituation.DAMAGED_USER_0: ProtoBuf.ProtoWriter.WriteInt32((int)(60), writer); break;
-            case Protocol.ResultDungeonSituation.DAMAGED_USER_1: ProtoBuf.ProtoWriter.WriteInt32((int)(70), writer); break;
-            case Protocol.ResultDungeonSituation.DAMAGED_USER_2: ProtoBuf.ProtoWriter.WriteInt32((int)(80), writer); break;
-            case Protocol.ResultDungeonSituation.DAMAGED_USER_3: ProtoBuf.ProtoWriter.WriteInt32((int)(90), writer); break;
-            case Protocol.ResultDungeonSituation.DAMAGED_USER_4: ProtoBuf.ProtoWriter.WriteInt32((int)(100), writer); break;
-            case Protocol.ResultDungeonSituation.DEAD_USER_0: ProtoBuf.ProtoWriter.WriteInt32((int)(110), writer); break;
-            case Protocol.ResultDungeonSituation.DEAD_USER_1: ProtoBuf.ProtoWriter.WriteInt32((int)(120), writer); break;
-            case Protocol.ResultDungeonSituation.DEAD_USER_2: ProtoBuf.ProtoWriter.WriteInt32((int)(130), writer); break;
-            case Protocol.ResultDungeonSituation.DEAD_USER_3: ProtoBuf.ProtoWriter.WriteInt32((int)(140), writer); break;
-            case Protocol.ResultDungeonSituation.DEAD_USER_4: ProtoBuf.ProtoWriter.WriteInt32((int)(150), writer); break;
+            case Protocol.ResultDungeonSituation.BATTLE_MANUAL: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case Protocol.ResultDungeonSituation.CAST_SKILL_USER_0: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case Protocol.ResultDungeonSituation.CAST_SKILL_USER_1: ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+            case Protocol.ResultDungeonSituation.CAST_SKILL_USER_2: ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
+            case Protocol.ResultDungeonSituation.CAST_SKILL_USER_3: ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
+            case Protocol.ResultDungeonSituation.CAST_SKILL_USER_4: ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
+            case Protocol.ResultDungeonSituation.DAMAGED_USER_0: ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
+            case Protocol.ResultDungeonSituation.DAMAGED_USER_1: ProtoBuf.ProtoWriter.WriteInt32(70, writer); break;
+            case Protocol.ResultDungeonSituation.DAMAGED_USER_2: ProtoBuf.ProtoWriter.WriteInt32(80, writer); break;
+            case Protocol.ResultDungeonSituation.DAMAGED_USER_3: ProtoBuf.ProtoWriter.WriteInt32(90, writer); break;
+            case Protocol.ResultDungeonSituation.DAMAGED_USER_4: ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
+            case Protocol.ResultDungeonSituation.DEAD_USER_0: ProtoBuf.ProtoWriter.WriteInt32(110, writer); break;
+            case Protocol.ResultDungeonSituation.DEAD_USER_1: ProtoBuf.ProtoWriter.WriteInt32(120, writer); break;
+            case Protocol.ResultDungeonSituation.DEAD_USER_2: ProtoBuf.ProtoWriter.WriteInt32(130, writer); break;
+            case Protocol.ResultDungeonSituation.DEAD_USER_3: ProtoBuf.ProtoWriter.WriteInt32(140, writer); break;
+            case Protocol.ResultDungeonSituation.DEAD_USER_4: ProtoBuf.ProtoWriter.WriteInt32(150, writer); break;
             // Values outside the listed sixteen throw an enum error.
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance); break;
         }

@@ -16,7 +16,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.S2C_ChangeUserSequenceStatus(), source);
                     }
                     bool val_exist_reward;
-                    val_exist_reward = (bool)source.ReadBoolean();
+                    val_exist_reward = source.ReadBoolean();
                     instance.exist_reward = val_exist_reward;
                     continue;
                 case 2:

@@ -40,7 +40,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Unknown fields captured by Read are replayed here, after the known ones, so a
         // read-then-write round trip keeps them.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static Protocol.S2C_GetFickleForgingList Read(Protocol.S2C_GetFickleForgingList message, ProtoBuf.ProtoReader reader)
     {
@@ -111,7 +111,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                     if (message == null) { message = new Protocol.S2C_GetFickleForgingList(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
                     // Fields this reader does not know are stored on the message rather than
                     // skipped, so Write can emit them again.
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
                 }
             }
@@ -137,7 +137,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(serverUnixTime, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// A missing field 2 leaves server_unix_time at the value the instance already holds.
@@ -177,7 +177,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (message == null) { message = new Protocol.S2C_GetFlowingMessage(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
                 }
             }
@@ -194,7 +194,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (message.GetType() != typeof(Protocol.S2C_GetFriendApplication)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_GetFriendApplication), message.GetType());
         { System.Collections.Generic.List<Protocol.UserApplication> items = message.user_application; if (items != null) foreach (Protocol.UserApplication item in items) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Field 1 repeats once per element; anything else becomes extension data.
@@ -226,7 +226,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (message == null) { message = new Protocol.S2C_GetFriendApplication(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
                 }
             }
@@ -242,7 +242,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (message.GetType() != typeof(Protocol.S2C_GetInfomation)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_GetInfomation), message.GetType());
         { System.Collections.Generic.List<Protocol.InfomationData> items = message.infomation_data; if (items != null) foreach (Protocol.InfomationData item in items) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Elements are read in wire order, so list order matches the order they were written.
@@ -273,7 +273,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (message == null) { message = new Protocol.S2C_GetInfomation(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
                 }
             }
@@ -289,7 +289,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (message.GetType() != typeof(Protocol.S2C_GetInterestsStageStatus)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_GetInterestsStageStatus), message.GetType());
         { System.Collections.Generic.List<Protocol.UserSimpleInfo> items = message.user_simple_info; if (items != null) foreach (Protocol.UserSimpleInfo item in items) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Same element handling as S2C_GetPartnershipCandidateList, which uses the same element type
@@ -321,7 +321,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (message == null) { message = new Protocol.S2C_GetInterestsStageStatus(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
                 }
             }
@@ -356,7 +356,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(invitedCount, writer);
         { System.Collections.Generic.List<Protocol.DailyMissionInfo> missions = message.update_daily_mission; if (missions != null) foreach (Protocol.DailyMissionInfo mission in missions) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(mission, writer); Write(mission, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static Protocol.S2C_GetInvitationStatus Read(Protocol.S2C_GetInvitationStatus message, ProtoBuf.ProtoReader reader)
     {
@@ -421,7 +421,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (message == null) { message = new Protocol.S2C_GetInvitationStatus(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
                 }
             }
@@ -437,7 +437,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (message.GetType() != typeof(Protocol.S2C_GetOpenSequenceInfoList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_GetOpenSequenceInfoList), message.GetType());
         { System.Collections.Generic.List<Int32> ids = message.sequence_id; if (ids != null) foreach (Int32 id in ids) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(id, writer); } }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// The reader takes both packed and unpacked ids under field 1.
@@ -481,7 +481,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (message == null) { message = new Protocol.S2C_GetOpenSequenceInfoList(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
                 }
             }
@@ -497,7 +497,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (message.GetType() != typeof(Protocol.S2C_GetPartnershipCandidateList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_GetPartnershipCandidateList), message.GetType());
         { System.Collections.Generic.List<Protocol.UserSimpleInfo> items = message.user_simple_info; if (items != null) foreach (Protocol.UserSimpleInfo item in items) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Field 1 repeats once per element; anything else becomes extension data.
@@ -528,7 +528,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (message == null) { message = new Protocol.S2C_GetPartnershipCandidateList(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
                 }
             }
@@ -548,7 +548,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
         // field 1 shifted left by three with wire type 0, followed by a 0 varint.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(serverUnixTime, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// A missing field 1 leaves server_unix_time at the value the instance already holds.
@@ -570,7 +570,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (message == null) { message = new Protocol.S2C_GetServerData(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
-                    reader.AppendExtensionData((IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
                 }
             }
@@ -587,6 +587,6 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (message.GetType() != typeof(Protocol.S2C_GetSpellShopList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.S2C_GetSpellShopList), message.GetType());
         { System.Collections.Generic.List<Protocol.SpellData> items = message.spell_data; if (items != null) foreach (Protocol.SpellData item in items) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 }

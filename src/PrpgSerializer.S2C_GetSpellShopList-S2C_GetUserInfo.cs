@@ -30,7 +30,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)
@@ -104,7 +104,7 @@ public sealed partial class PrpgSerializer : TypeModel {
       }
       // Unknown fields kept by Read are re-emitted after the known ones, so a read-then-write
       // round trip preserves them.
-      ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+      ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Decodes a user ability response, following the same lazy-creation and extension-data pattern
@@ -124,7 +124,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)
@@ -176,7 +176,7 @@ public sealed partial class PrpgSerializer : TypeModel {
           ProtoWriter.EndSubItem(subItemToken, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+      ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Decodes a block list. Field 1 appends UserSimpleInfo entries, and other fields go to
@@ -196,7 +196,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)
@@ -257,7 +257,7 @@ public sealed partial class PrpgSerializer : TypeModel {
           ProtoWriter.EndSubItem(subItemToken, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+      ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Decodes chapter progress. Fields may arrive in any order, and each is handled as it comes.
@@ -276,7 +276,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)
@@ -340,7 +340,7 @@ public sealed partial class PrpgSerializer : TypeModel {
           ProtoWriter.EndSubItem(subItemToken, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+      ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Decodes coffin data. Field 1 appends CoffinData entries, and other fields go to extension
@@ -360,7 +360,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)
@@ -413,7 +413,7 @@ public sealed partial class PrpgSerializer : TypeModel {
           ProtoWriter.EndSubItem(subItemToken, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+      ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Decodes the end sequence list. Field 1 appends SequenceData entries, and other fields go to
@@ -433,7 +433,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)
@@ -486,7 +486,7 @@ public sealed partial class PrpgSerializer : TypeModel {
           ProtoWriter.EndSubItem(subItemToken, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+      ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Decodes repeated field 1 into UserSimpleInfo entries, and other fields go to extension data.
@@ -505,7 +505,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)
@@ -558,7 +558,7 @@ public sealed partial class PrpgSerializer : TypeModel {
           ProtoWriter.EndSubItem(subItemToken, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+      ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Decodes a fellowship record. Field 1 appends LinkUserInfo entries, and other fields go to
@@ -578,7 +578,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)
@@ -637,7 +637,7 @@ public sealed partial class PrpgSerializer : TypeModel {
           ProtoWriter.EndSubItem(subItemToken, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+      ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Decodes a follower list. count and info_list are read separately from their own fields.
@@ -656,7 +656,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)
@@ -720,7 +720,7 @@ public sealed partial class PrpgSerializer : TypeModel {
         // prefix counts bytes, not characters.
         ProtoWriter.WriteString(friend_code, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+      ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Decodes a friend code. A repeated field 1 leaves the last string read.
@@ -739,7 +739,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)
@@ -784,7 +784,7 @@ public sealed partial class PrpgSerializer : TypeModel {
           ProtoWriter.EndSubItem(subItemToken, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+      ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Decodes a friend list. Field 1 appends LinkUserInfo entries, and other fields go to
@@ -804,7 +804,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)
@@ -855,7 +855,7 @@ public sealed partial class PrpgSerializer : TypeModel {
         PrpgSerializer.Write(user_info1, writer);
         ProtoWriter.EndSubItem(subItemToken, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+      ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Decodes user info. Field 1 is read into the existing UserInfo when there is one.
@@ -874,7 +874,7 @@ public sealed partial class PrpgSerializer : TypeModel {
               ProtoReader.NoteObject(created, reader);
               value = created;
             }
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
             break;
           case 1:
             if (value == null)

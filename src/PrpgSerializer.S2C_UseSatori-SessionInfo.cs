@@ -55,7 +55,7 @@ public sealed partial class PrpgSerializer : TypeModel
     }
     // Unknown fields captured by Read are written last, after the known fields, which are written
     // in ascending field order.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -139,7 +139,7 @@ public sealed partial class PrpgSerializer : TypeModel
             ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -168,7 +168,7 @@ public sealed partial class PrpgSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(gemArt, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static global::Protocol.S2C_UseUserGem Read(
@@ -205,7 +205,7 @@ public sealed partial class PrpgSerializer : TypeModel
             ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -431,7 +431,7 @@ public sealed partial class PrpgSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, dest);
       ProtoWriter.WriteSingle(maxAgility, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static global::Protocol.ScoreDetail Read(
@@ -705,7 +705,7 @@ public sealed partial class PrpgSerializer : TypeModel
             ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -732,7 +732,7 @@ public sealed partial class PrpgSerializer : TypeModel
     int phaseId = instance.phase_id;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(phaseId, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static global::Protocol.SequenceData Read(
@@ -769,7 +769,7 @@ public sealed partial class PrpgSerializer : TypeModel
             ProtoReader.NoteObject(subItem, source);
             instance = subItem;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -835,6 +835,6 @@ public sealed partial class PrpgSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt32(mVersion, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 }

@@ -36,7 +36,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(num7, b);
         // Fields that were read earlier under unknown numbers are written back last, so a record
         // from a peer with more fields keeps them after passing through here.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(a)), b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Reads fields until the current message or sub-item ends, in any order. A field that appears
@@ -121,7 +121,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(z, b);
                 a = z;
             }
-            b.AppendExtensionData(((ProtoBuf.IExtensible)(a)));
+            b.AppendExtensionData(a);
             break;
         }
         // Empty input or a zero-length sub-item still yields a fresh instance, so this method
@@ -161,7 +161,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteString(comment, b);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(a)), b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static Protocol.UserApplication Read(Protocol.UserApplication a, ProtoBuf.ProtoReader b)
     {
@@ -206,7 +206,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(z, b);
                 a = z;
             }
-            b.AppendExtensionData(((ProtoBuf.IExtensible)(a)));
+            b.AppendExtensionData(a);
             break;
         }
         if (((a == null))) {
@@ -264,7 +264,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, b);
             ProtoBuf.ProtoWriter.WriteString(wait, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(a)), b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// The same lazy-create, merge and null-guard rules apply to these as to the other readers.
@@ -368,7 +368,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(z, b);
                 a = z;
             }
-            b.AppendExtensionData(((ProtoBuf.IExtensible)(a)));
+            b.AppendExtensionData(a);
             break;
         }
         if (((a == null))) {
@@ -423,7 +423,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num4, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(a)), b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static Protocol.UserDungeonStatus Read(Protocol.UserDungeonStatus a, ProtoBuf.ProtoReader b)
     {
@@ -498,7 +498,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(z, b);
                 a = z;
             }
-            b.AppendExtensionData(((ProtoBuf.IExtensible)(a)));
+            b.AppendExtensionData(a);
             break;
         }
         if (((a == null))) {
@@ -542,7 +542,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
         int num9 = a.pot_level;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num9, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(a)), b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static Protocol.UserFacilities Read(Protocol.UserFacilities a, ProtoBuf.ProtoReader b)
     {
@@ -635,7 +635,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(z, b);
                 a = z;
             }
-            b.AppendExtensionData(((ProtoBuf.IExtensible)(a)));
+            b.AppendExtensionData(a);
             break;
         }
         if (((a == null))) {
@@ -820,6 +820,6 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(warehouse_max_size, b);
         }
         // Unknown fields kept from an earlier read come last, after field 24.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(a)), b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 }
