@@ -48,9 +48,9 @@ public sealed partial class PrpgSerializer : TypeModel
 	/// <summary>
 	/// Read an object from a protocol-buffer stream
 	/// </summary>
-	private static Protocol.S2C_GetUserItemBox Read(Protocol.S2C_GetUserItemBox object0, ProtoReader data)
+	private static Protocol.S2C_GetUserItemBox Read(Protocol.S2C_GetUserItemBox result, ProtoReader data)
 	{
-		// Read merges into object0 when the caller passes one. A null object0 is replaced only
+		// Read merges into result when the caller passes one. A null result is replaced only
 		// when the first field needs it. ReadFieldHeader returns 0 at the end of the message or
 		// sub-item, which ends the loop.
 		int num1 = 0;
@@ -59,27 +59,27 @@ public sealed partial class PrpgSerializer : TypeModel
 			#region Read fields
 			if (num1 == 1)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserItemBox instance2 = new Protocol.S2C_GetUserItemBox();
 					// Every path that creates the instance notes it with the reader before filling
 					// it. Keep that pairing when adding a field branch.
 					ProtoBuf.ProtoReader.NoteObject(instance2, data);
-					object0 = instance2;
+					result = instance2;
 				}
 				// A later field 1 overwrites an earlier one, so the last value read wins.
 				int num3 = data.ReadInt32();
-				object0.item_box_count = num3;
+				result.item_box_count = num3;
 			}
 			else if (num1 == 2)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserItemBox instance5 = new Protocol.S2C_GetUserItemBox();
 					ProtoBuf.ProtoReader.NoteObject(instance5, data);
-					object0 = instance5;
+					result = instance5;
 				}
-				List<Protocol.ItemBoxInfo> list6 = object0.info_list;
+				List<Protocol.ItemBoxInfo> list6 = result.info_list;
 				if (list6 == null)
 				{
 					list6 = new List<Protocol.ItemBoxInfo>();
@@ -95,37 +95,37 @@ public sealed partial class PrpgSerializer : TypeModel
 					ProtoBuf.SubItemToken key10 = ProtoBuf.ProtoReader.StartSubItem(data);
 					// Each element is read into a fresh instance (null target), so elements never
 					// merge with one another.
-					Protocol.ItemBoxInfo object11 = Read((Protocol.ItemBoxInfo)null, data);
+					Protocol.ItemBoxInfo item = Read((Protocol.ItemBoxInfo)null, data);
 					// EndSubItem restores the parent's limit after the element. It must follow
 					// Read even when the element is empty.
 					ProtoBuf.ProtoReader.EndSubItem(key10, data);
-					info9.Add(object11);
+					info9.Add(item);
 				}
 				while (data.TryReadFieldHeader(key8));
 			}
 			else
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserItemBox instance13 = new Protocol.S2C_GetUserItemBox();
 					ProtoBuf.ProtoReader.NoteObject(instance13, data);
-					object0 = instance13;
+					result = instance13;
 				}
 				// Any other field number is stored on the object as extension data, not skipped.
 				// This is what the writer appends again.
-				data.AppendExtensionData(object0);
+				data.AppendExtensionData(result);
 			}
 			#endregion
 		}
 		// A message with no fields (zero bytes) still yields a new, empty instance, so this method
 		// never returns null.
-		if (object0 == null)
+		if (result == null)
 		{
 			Protocol.S2C_GetUserItemBox instance14 = new Protocol.S2C_GetUserItemBox();
 			ProtoBuf.ProtoReader.NoteObject(instance14, data);
-			object0 = instance14;
+			result = instance14;
 		}
-		return object0;
+		return result;
 	}
 	/// <summary>
 	/// Write an object to a protocol-buffer stream
@@ -159,7 +159,7 @@ public sealed partial class PrpgSerializer : TypeModel
 	/// <summary>
 	/// Read an object from a protocol-buffer stream
 	/// </summary>
-	private static Protocol.S2C_GetUserItemInfo Read(Protocol.S2C_GetUserItemInfo object0, ProtoReader data)
+	private static Protocol.S2C_GetUserItemInfo Read(Protocol.S2C_GetUserItemInfo result, ProtoReader data)
 	{
 		// This follows the same loop shape as the item box reader. Field 1 is the only known
 		// number, and every other number goes to extension data.
@@ -169,13 +169,13 @@ public sealed partial class PrpgSerializer : TypeModel
 			#region Read fields
 			if (num1 == 1)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserItemInfo instance2 = new Protocol.S2C_GetUserItemInfo();
 					ProtoBuf.ProtoReader.NoteObject(instance2, data);
-					object0 = instance2;
+					result = instance2;
 				}
-				List<Protocol.ItemInfo> list3 = object0.item_info;
+				List<Protocol.ItemInfo> list3 = result.item_info;
 				if (list3 == null)
 				{
 					list3 = new List<Protocol.ItemInfo>();
@@ -185,31 +185,31 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.ItemInfo> info6 = list3;
 					ProtoBuf.SubItemToken key7 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.ItemInfo object8 = Read((Protocol.ItemInfo)null, data);
+					Protocol.ItemInfo item = Read((Protocol.ItemInfo)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key7, data);
-					info6.Add(object8);
+					info6.Add(item);
 				}
 				while (data.TryReadFieldHeader(key5));
 			}
 			else
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserItemInfo instance10 = new Protocol.S2C_GetUserItemInfo();
 					ProtoBuf.ProtoReader.NoteObject(instance10, data);
-					object0 = instance10;
+					result = instance10;
 				}
-				data.AppendExtensionData(object0);
+				data.AppendExtensionData(result);
 			}
 			#endregion
 		}
-		if (object0 == null)
+		if (result == null)
 		{
 			Protocol.S2C_GetUserItemInfo instance11 = new Protocol.S2C_GetUserItemInfo();
 			ProtoBuf.ProtoReader.NoteObject(instance11, data);
-			object0 = instance11;
+			result = instance11;
 		}
-		return object0;
+		return result;
 	}
 	/// <summary>
 	/// Write an object to a protocol-buffer stream
@@ -242,7 +242,7 @@ public sealed partial class PrpgSerializer : TypeModel
 	/// <summary>
 	/// Read an object from a protocol-buffer stream
 	/// </summary>
-	private static Protocol.S2C_GetUserJobList Read(Protocol.S2C_GetUserJobList object0, ProtoReader data)
+	private static Protocol.S2C_GetUserJobList Read(Protocol.S2C_GetUserJobList result, ProtoReader data)
 	{
 		// Field 1 fills job_info_list. Everything else is kept as extension data.
 		int num1 = 0;
@@ -251,13 +251,13 @@ public sealed partial class PrpgSerializer : TypeModel
 			#region Read fields
 			if (num1 == 1)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserJobList instance2 = new Protocol.S2C_GetUserJobList();
 					ProtoBuf.ProtoReader.NoteObject(instance2, data);
-					object0 = instance2;
+					result = instance2;
 				}
-				List<Protocol.JobInfo> list3 = object0.job_info_list;
+				List<Protocol.JobInfo> list3 = result.job_info_list;
 				if (list3 == null)
 				{
 					list3 = new List<Protocol.JobInfo>();
@@ -267,31 +267,31 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.JobInfo> info6 = list3;
 					ProtoBuf.SubItemToken key7 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.JobInfo object8 = Read((Protocol.JobInfo)null, data);
+					Protocol.JobInfo item = Read((Protocol.JobInfo)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key7, data);
-					info6.Add(object8);
+					info6.Add(item);
 				}
 				while (data.TryReadFieldHeader(key5));
 			}
 			else
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserJobList instance10 = new Protocol.S2C_GetUserJobList();
 					ProtoBuf.ProtoReader.NoteObject(instance10, data);
-					object0 = instance10;
+					result = instance10;
 				}
-				data.AppendExtensionData(object0);
+				data.AppendExtensionData(result);
 			}
 			#endregion
 		}
-		if (object0 == null)
+		if (result == null)
 		{
 			Protocol.S2C_GetUserJobList instance11 = new Protocol.S2C_GetUserJobList();
 			ProtoBuf.ProtoReader.NoteObject(instance11, data);
-			object0 = instance11;
+			result = instance11;
 		}
-		return object0;
+		return result;
 	}
 	/// <summary>
 	/// Write an object to a protocol-buffer stream
@@ -320,7 +320,7 @@ public sealed partial class PrpgSerializer : TypeModel
 	/// <summary>
 	/// Read an object from a protocol-buffer stream
 	/// </summary>
-	private static Protocol.S2C_GetUserNpcData Read(Protocol.S2C_GetUserNpcData object0, ProtoReader data)
+	private static Protocol.S2C_GetUserNpcData Read(Protocol.S2C_GetUserNpcData result, ProtoReader data)
 	{
 		// Field 1 is the single nested profile. Other numbers are kept as extension data.
 		int num1 = 0;
@@ -329,43 +329,43 @@ public sealed partial class PrpgSerializer : TypeModel
 			#region Read fields
 			if (num1 == 1)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserNpcData instance2 = new Protocol.S2C_GetUserNpcData();
 					ProtoBuf.ProtoReader.NoteObject(instance2, data);
-					object0 = instance2;
+					result = instance2;
 				}
 				// The existing user_simple_info is passed in, so a second field 1 merges into it
 				// rather than replacing it. The result is stored only when it is not null.
-				Protocol.UserSimpleInfo user_simple_info3 = object0.user_simple_info;
+				Protocol.UserSimpleInfo user_simple_info3 = result.user_simple_info;
 				ProtoBuf.SubItemToken key4 = ProtoBuf.ProtoReader.StartSubItem(data);
-				Protocol.UserSimpleInfo object5 = Read(user_simple_info3, data);
+				Protocol.UserSimpleInfo item = Read(user_simple_info3, data);
 				ProtoBuf.ProtoReader.EndSubItem(key4, data);
-				Protocol.UserSimpleInfo user_simple_info6 = object5;
+				Protocol.UserSimpleInfo user_simple_info6 = item;
 				if (user_simple_info6 != null)
 				{
-					object0.user_simple_info = user_simple_info6;
+					result.user_simple_info = user_simple_info6;
 				}
 			}
 			else
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserNpcData instance7 = new Protocol.S2C_GetUserNpcData();
 					ProtoBuf.ProtoReader.NoteObject(instance7, data);
-					object0 = instance7;
+					result = instance7;
 				}
-				data.AppendExtensionData(object0);
+				data.AppendExtensionData(result);
 			}
 			#endregion
 		}
-		if (object0 == null)
+		if (result == null)
 		{
 			Protocol.S2C_GetUserNpcData instance8 = new Protocol.S2C_GetUserNpcData();
 			ProtoBuf.ProtoReader.NoteObject(instance8, data);
-			object0 = instance8;
+			result = instance8;
 		}
-		return object0;
+		return result;
 	}
 	/// <summary>
 	/// Write an object to a protocol-buffer stream
@@ -398,7 +398,7 @@ public sealed partial class PrpgSerializer : TypeModel
 	/// <summary>
 	/// Read an object from a protocol-buffer stream
 	/// </summary>
-	private static Protocol.S2C_GetUserPartnershipData Read(Protocol.S2C_GetUserPartnershipData object0, ProtoReader data)
+	private static Protocol.S2C_GetUserPartnershipData Read(Protocol.S2C_GetUserPartnershipData result, ProtoReader data)
 	{
 		// Field 1 fills link_user_info. Everything else is kept as extension data.
 		int num1 = 0;
@@ -407,13 +407,13 @@ public sealed partial class PrpgSerializer : TypeModel
 			#region Read fields
 			if (num1 == 1)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserPartnershipData instance2 = new Protocol.S2C_GetUserPartnershipData();
 					ProtoBuf.ProtoReader.NoteObject(instance2, data);
-					object0 = instance2;
+					result = instance2;
 				}
-				List<Protocol.LinkUserInfo> list3 = object0.link_user_info;
+				List<Protocol.LinkUserInfo> list3 = result.link_user_info;
 				if (list3 == null)
 				{
 					list3 = new List<Protocol.LinkUserInfo>();
@@ -423,31 +423,31 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.LinkUserInfo> info6 = list3;
 					ProtoBuf.SubItemToken key7 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.LinkUserInfo object8 = Read((Protocol.LinkUserInfo)null, data);
+					Protocol.LinkUserInfo item = Read((Protocol.LinkUserInfo)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key7, data);
-					info6.Add(object8);
+					info6.Add(item);
 				}
 				while (data.TryReadFieldHeader(key5));
 			}
 			else
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserPartnershipData instance10 = new Protocol.S2C_GetUserPartnershipData();
 					ProtoBuf.ProtoReader.NoteObject(instance10, data);
-					object0 = instance10;
+					result = instance10;
 				}
-				data.AppendExtensionData(object0);
+				data.AppendExtensionData(result);
 			}
 			#endregion
 		}
-		if (object0 == null)
+		if (result == null)
 		{
 			Protocol.S2C_GetUserPartnershipData instance11 = new Protocol.S2C_GetUserPartnershipData();
 			ProtoBuf.ProtoReader.NoteObject(instance11, data);
-			object0 = instance11;
+			result = instance11;
 		}
-		return object0;
+		return result;
 	}
 	/// <summary>
 	/// Write an object to a protocol-buffer stream
@@ -480,7 +480,7 @@ public sealed partial class PrpgSerializer : TypeModel
 	/// <summary>
 	/// Read an object from a protocol-buffer stream
 	/// </summary>
-	private static Protocol.S2C_GetUserQuestList Read(Protocol.S2C_GetUserQuestList object0, ProtoReader data)
+	private static Protocol.S2C_GetUserQuestList Read(Protocol.S2C_GetUserQuestList result, ProtoReader data)
 	{
 		// Field 1 fills quest_data. Everything else is kept as extension data.
 		int num1 = 0;
@@ -489,13 +489,13 @@ public sealed partial class PrpgSerializer : TypeModel
 			#region Read fields
 			if (num1 == 1)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserQuestList instance2 = new Protocol.S2C_GetUserQuestList();
 					ProtoBuf.ProtoReader.NoteObject(instance2, data);
-					object0 = instance2;
+					result = instance2;
 				}
-				List<Protocol.QuestData> list3 = object0.quest_data;
+				List<Protocol.QuestData> list3 = result.quest_data;
 				if (list3 == null)
 				{
 					list3 = new List<Protocol.QuestData>();
@@ -505,31 +505,31 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.QuestData> info6 = list3;
 					ProtoBuf.SubItemToken key7 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.QuestData object8 = Read((Protocol.QuestData)null, data);
+					Protocol.QuestData item = Read((Protocol.QuestData)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key7, data);
-					info6.Add(object8);
+					info6.Add(item);
 				}
 				while (data.TryReadFieldHeader(key5));
 			}
 			else
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserQuestList instance10 = new Protocol.S2C_GetUserQuestList();
 					ProtoBuf.ProtoReader.NoteObject(instance10, data);
-					object0 = instance10;
+					result = instance10;
 				}
-				data.AppendExtensionData(object0);
+				data.AppendExtensionData(result);
 			}
 			#endregion
 		}
-		if (object0 == null)
+		if (result == null)
 		{
 			Protocol.S2C_GetUserQuestList instance11 = new Protocol.S2C_GetUserQuestList();
 			ProtoBuf.ProtoReader.NoteObject(instance11, data);
-			object0 = instance11;
+			result = instance11;
 		}
-		return object0;
+		return result;
 	}
 	/// <summary>
 	/// Write an object to a protocol-buffer stream
@@ -570,7 +570,7 @@ public sealed partial class PrpgSerializer : TypeModel
 	/// <summary>
 	/// Read an object from a protocol-buffer stream
 	/// </summary>
-	private static Protocol.S2C_GetUserRanking Read(Protocol.S2C_GetUserRanking object0, ProtoReader data)
+	private static Protocol.S2C_GetUserRanking Read(Protocol.S2C_GetUserRanking result, ProtoReader data)
 	{
 		// Fields 1 and 3 are plain varints and field 4 is repeated. Field 2 has no branch and
 		// falls through to extension data.
@@ -580,37 +580,37 @@ public sealed partial class PrpgSerializer : TypeModel
 			#region Read fields
 			if (num1 == 1)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserRanking instance2 = new Protocol.S2C_GetUserRanking();
 					ProtoBuf.ProtoReader.NoteObject(instance2, data);
-					object0 = instance2;
+					result = instance2;
 				}
 				int num3 = data.ReadInt32();
-				object0.map_id = num3;
+				result.map_id = num3;
 			}
 			else if (num1 == 3)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserRanking instance5 = new Protocol.S2C_GetUserRanking();
 					ProtoBuf.ProtoReader.NoteObject(instance5, data);
-					object0 = instance5;
+					result = instance5;
 				}
 				// stage_id arrives under field 3, matching the writer. Changing either side alone
 				// would move the value into extension data.
 				int num6 = data.ReadInt32();
-				object0.stage_id = num6;
+				result.stage_id = num6;
 			}
 			else if (num1 == 4)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserRanking instance9 = new Protocol.S2C_GetUserRanking();
 					ProtoBuf.ProtoReader.NoteObject(instance9, data);
-					object0 = instance9;
+					result = instance9;
 				}
-				List<Protocol.StageRanking> list10 = object0.stageRanking;
+				List<Protocol.StageRanking> list10 = result.stageRanking;
 				if (list10 == null)
 				{
 					list10 = new List<Protocol.StageRanking>();
@@ -620,31 +620,31 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.StageRanking> info13 = list10;
 					ProtoBuf.SubItemToken key14 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.StageRanking object15 = Read((Protocol.StageRanking)null, data);
+					Protocol.StageRanking item = Read((Protocol.StageRanking)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key14, data);
-					info13.Add(object15);
+					info13.Add(item);
 				}
 				while (data.TryReadFieldHeader(key12));
 			}
 			else
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserRanking instance16 = new Protocol.S2C_GetUserRanking();
 					ProtoBuf.ProtoReader.NoteObject(instance16, data);
-					object0 = instance16;
+					result = instance16;
 				}
-				data.AppendExtensionData(object0);
+				data.AppendExtensionData(result);
 			}
 			#endregion
 		}
-		if (object0 == null)
+		if (result == null)
 		{
 			Protocol.S2C_GetUserRanking instance17 = new Protocol.S2C_GetUserRanking();
 			ProtoBuf.ProtoReader.NoteObject(instance17, data);
-			object0 = instance17;
+			result = instance17;
 		}
-		return object0;
+		return result;
 	}
 	/// <summary>
 	/// Write an object to a protocol-buffer stream
@@ -677,7 +677,7 @@ public sealed partial class PrpgSerializer : TypeModel
 	/// <summary>
 	/// Read an object from a protocol-buffer stream
 	/// </summary>
-	private static Protocol.S2C_GetUserSequenceList Read(Protocol.S2C_GetUserSequenceList object0, ProtoReader data)
+	private static Protocol.S2C_GetUserSequenceList Read(Protocol.S2C_GetUserSequenceList result, ProtoReader data)
 	{
 		// Field 2 is the only known number here. A field 1 has no branch and is kept as extension
 		// data.
@@ -687,13 +687,13 @@ public sealed partial class PrpgSerializer : TypeModel
 			#region Read fields
 			if (num1 == 2)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserSequenceList instance2 = new Protocol.S2C_GetUserSequenceList();
 					ProtoBuf.ProtoReader.NoteObject(instance2, data);
-					object0 = instance2;
+					result = instance2;
 				}
-				List<Protocol.SequenceData> list3 = object0.sequence_data;
+				List<Protocol.SequenceData> list3 = result.sequence_data;
 				if (list3 == null)
 				{
 					list3 = new List<Protocol.SequenceData>();
@@ -703,31 +703,31 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.SequenceData> info6 = list3;
 					ProtoBuf.SubItemToken key7 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.SequenceData object8 = Read((Protocol.SequenceData)null, data);
+					Protocol.SequenceData item = Read((Protocol.SequenceData)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key7, data);
-					info6.Add(object8);
+					info6.Add(item);
 				}
 				while (data.TryReadFieldHeader(key5));
 			}
 			else
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserSequenceList instance10 = new Protocol.S2C_GetUserSequenceList();
 					ProtoBuf.ProtoReader.NoteObject(instance10, data);
-					object0 = instance10;
+					result = instance10;
 				}
-				data.AppendExtensionData(object0);
+				data.AppendExtensionData(result);
 			}
 			#endregion
 		}
-		if (object0 == null)
+		if (result == null)
 		{
 			Protocol.S2C_GetUserSequenceList instance11 = new Protocol.S2C_GetUserSequenceList();
 			ProtoBuf.ProtoReader.NoteObject(instance11, data);
-			object0 = instance11;
+			result = instance11;
 		}
-		return object0;
+		return result;
 	}
 	/// <summary>
 	/// Write an object to a protocol-buffer stream
@@ -784,7 +784,7 @@ public sealed partial class PrpgSerializer : TypeModel
 	/// <summary>
 	/// Read an object from a protocol-buffer stream
 	/// </summary>
-	private static Protocol.S2C_GetUserShopItemList Read(Protocol.S2C_GetUserShopItemList object0, ProtoReader data)
+	private static Protocol.S2C_GetUserShopItemList Read(Protocol.S2C_GetUserShopItemList result, ProtoReader data)
 	{
 		// Fields 1 and 2 are repeated, and field 3 is a varint. Each branch creates the instance
 		// if it is still null.
@@ -794,13 +794,13 @@ public sealed partial class PrpgSerializer : TypeModel
 			#region Read fields
 			if (num1 == 1)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserShopItemList instance2 = new Protocol.S2C_GetUserShopItemList();
 					ProtoBuf.ProtoReader.NoteObject(instance2, data);
-					object0 = instance2;
+					result = instance2;
 				}
-				List<Protocol.ShopItemData> normal_item_info3 = object0.normal_item_info;
+				List<Protocol.ShopItemData> normal_item_info3 = result.normal_item_info;
 				if (normal_item_info3 == null)
 				{
 					normal_item_info3 = new List<Protocol.ShopItemData>();
@@ -810,21 +810,21 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.ShopItemData> info5 = normal_item_info3;
 					ProtoBuf.SubItemToken key6 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.ShopItemData object7 = Read((Protocol.ShopItemData)null, data);
+					Protocol.ShopItemData item = Read((Protocol.ShopItemData)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key6, data);
-					info5.Add(object7);
+					info5.Add(item);
 				}
 				while (data.TryReadFieldHeader(key4));
 			}
 			else if (num1 == 2)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserShopItemList instance8 = new Protocol.S2C_GetUserShopItemList();
 					ProtoBuf.ProtoReader.NoteObject(instance8, data);
-					object0 = instance8;
+					result = instance8;
 				}
-				List<Protocol.ShopItemData> option_item_info9 = object0.option_item_info;
+				List<Protocol.ShopItemData> option_item_info9 = result.option_item_info;
 				if (option_item_info9 == null)
 				{
 					option_item_info9 = new List<Protocol.ShopItemData>();
@@ -834,44 +834,44 @@ public sealed partial class PrpgSerializer : TypeModel
 				{
 					List<Protocol.ShopItemData> info11 = option_item_info9;
 					ProtoBuf.SubItemToken key12 = ProtoBuf.ProtoReader.StartSubItem(data);
-					Protocol.ShopItemData object13 = Read((Protocol.ShopItemData)null, data);
+					Protocol.ShopItemData item = Read((Protocol.ShopItemData)null, data);
 					ProtoBuf.ProtoReader.EndSubItem(key12, data);
-					info11.Add(object13);
+					info11.Add(item);
 				}
 				while (data.TryReadFieldHeader(key10));
 			}
 			else if (num1 == 3)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserShopItemList instance16 = new Protocol.S2C_GetUserShopItemList();
 					ProtoBuf.ProtoReader.NoteObject(instance16, data);
-					object0 = instance16;
+					result = instance16;
 				}
 				// The value is stored as read. A message without field 3 leaves next_update_date
 				// unchanged.
 				int num18 = data.ReadInt32();
-				object0.next_update_date = num18;
+				result.next_update_date = num18;
 			}
 			else
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserShopItemList instance19 = new Protocol.S2C_GetUserShopItemList();
 					ProtoBuf.ProtoReader.NoteObject(instance19, data);
-					object0 = instance19;
+					result = instance19;
 				}
-				data.AppendExtensionData(object0);
+				data.AppendExtensionData(result);
 			}
 			#endregion
 		}
-		if (object0 == null)
+		if (result == null)
 		{
 			Protocol.S2C_GetUserShopItemList instance20 = new Protocol.S2C_GetUserShopItemList();
 			ProtoBuf.ProtoReader.NoteObject(instance20, data);
-			object0 = instance20;
+			result = instance20;
 		}
-		return object0;
+		return result;
 	}
 	/// <summary>
 	/// Write an object to a protocol-buffer stream
@@ -900,7 +900,7 @@ public sealed partial class PrpgSerializer : TypeModel
 	/// <summary>
 	/// Read an object from a protocol-buffer stream
 	/// </summary>
-	private static Protocol.S2C_GetUserSimpleData Read(Protocol.S2C_GetUserSimpleData object0, ProtoReader data)
+	private static Protocol.S2C_GetUserSimpleData Read(Protocol.S2C_GetUserSimpleData result, ProtoReader data)
 	{
 		// This reads the same way as S2C_GetUserNpcData: a single nested profile under field 1
 		// that merges into any existing one.
@@ -910,41 +910,41 @@ public sealed partial class PrpgSerializer : TypeModel
 			#region Read fields
 			if (num1 == 1)
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserSimpleData instance2 = new Protocol.S2C_GetUserSimpleData();
 					ProtoBuf.ProtoReader.NoteObject(instance2, data);
-					object0 = instance2;
+					result = instance2;
 				}
-				Protocol.UserSimpleInfo user_simple_info3 = object0.user_simple_info;
+				Protocol.UserSimpleInfo user_simple_info3 = result.user_simple_info;
 				ProtoBuf.SubItemToken key4 = ProtoBuf.ProtoReader.StartSubItem(data);
-				Protocol.UserSimpleInfo object5 = Read(user_simple_info3, data);
+				Protocol.UserSimpleInfo item = Read(user_simple_info3, data);
 				ProtoBuf.ProtoReader.EndSubItem(key4, data);
-				Protocol.UserSimpleInfo user_simple_info6 = object5;
+				Protocol.UserSimpleInfo user_simple_info6 = item;
 				if (user_simple_info6 != null)
 				{
-					object0.user_simple_info = user_simple_info6;
+					result.user_simple_info = user_simple_info6;
 				}
 			}
 			else
 			{
-				if (object0 == null)
+				if (result == null)
 				{
 					Protocol.S2C_GetUserSimpleData instance7 = new Protocol.S2C_GetUserSimpleData();
 					ProtoBuf.ProtoReader.NoteObject(instance7, data);
-					object0 = instance7;
+					result = instance7;
 				}
-				data.AppendExtensionData(object0);
+				data.AppendExtensionData(result);
 			}
 			#endregion
 		}
-		if (object0 == null)
+		if (result == null)
 		{
 			Protocol.S2C_GetUserSimpleData instance8 = new Protocol.S2C_GetUserSimpleData();
 			ProtoBuf.ProtoReader.NoteObject(instance8, data);
-			object0 = instance8;
+			result = instance8;
 		}
-		return object0;
+		return result;
 	}
 	/// <summary>
 	/// Write an object to a protocol-buffer stream
