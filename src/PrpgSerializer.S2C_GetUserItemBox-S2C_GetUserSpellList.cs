@@ -339,12 +339,11 @@ public sealed partial class PrpgSerializer : TypeModel
 				// rather than replacing it. The result is stored only when it is not null.
 				Protocol.UserSimpleInfo user_simple_info3 = result.user_simple_info;
 				ProtoBuf.SubItemToken key4 = ProtoBuf.ProtoReader.StartSubItem(data);
-				Protocol.UserSimpleInfo item = Read(user_simple_info3, data);
+				Protocol.UserSimpleInfo value = Read(user_simple_info3, data);
 				ProtoBuf.ProtoReader.EndSubItem(key4, data);
-				Protocol.UserSimpleInfo user_simple_info6 = item;
-				if (user_simple_info6 != null)
+				if (value != null)
 				{
-					result.user_simple_info = user_simple_info6;
+					result.user_simple_info = value;
 				}
 			}
 			else
@@ -918,12 +917,11 @@ public sealed partial class PrpgSerializer : TypeModel
 				}
 				Protocol.UserSimpleInfo user_simple_info3 = result.user_simple_info;
 				ProtoBuf.SubItemToken key4 = ProtoBuf.ProtoReader.StartSubItem(data);
-				Protocol.UserSimpleInfo item = Read(user_simple_info3, data);
+				Protocol.UserSimpleInfo value = Read(user_simple_info3, data);
 				ProtoBuf.ProtoReader.EndSubItem(key4, data);
-				Protocol.UserSimpleInfo user_simple_info6 = item;
-				if (user_simple_info6 != null)
+				if (value != null)
 				{
-					result.user_simple_info = user_simple_info6;
+					result.user_simple_info = value;
 				}
 			}
 			else
