@@ -336,8 +336,6 @@ public sealed partial class PrpgSerializer : TypeModel
             case 290: Write((global::Protocol.SessionInfo)obj, writer); return;
             case 291: Write((global::Protocol.ShopItemData)obj, writer); return;
             case 292: Write((global::Protocol.SpellData)obj, writer); return;
-            // This is the highest number. A type with no case here is never written by this
-            // method, because its index reaches the silent exit after the switch.
             case 293: Write((global::Protocol.StageData)obj, writer); return;
             case 294: Write((global::Protocol.StageRanking)obj, writer); return;
             case 295: Write((global::Protocol.StageScore)obj, writer); return;
@@ -354,6 +352,8 @@ public sealed partial class PrpgSerializer : TypeModel
             case 306: Write((global::Protocol.UserInfo)obj, writer); return;
             case 307: Write((global::Protocol.UserReceiveStaminaStatus)obj, writer); return;
             case 308: Write((global::Protocol.UserSearchType)obj, writer); return;
+            // This is the highest number. A type with no case here is never written by this
+            // method, because its index reaches the silent exit after the switch.
             case 309: Write((global::Protocol.UserSimpleInfo)obj, writer); return;
         }
     }
