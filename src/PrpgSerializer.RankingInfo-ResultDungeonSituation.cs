@@ -345,7 +345,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
             case Protocol.ResultCode.TOKEN_TIME_EXPIRED: ProtoBuf.ProtoWriter.WriteInt32(-32, writer); break;
             case Protocol.ResultCode.TOKEN_PASSWORD_CHASE: ProtoBuf.ProtoWriter.WriteInt32(-33, writer); break;
             case Protocol.ResultCode.TOKEN_MAKE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(-34, writer); break;
-            case Protocol.ResultCode.PACKET_HEADER_ERROR: ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
+            case Protocol.ResultCode.PACKET_HEADER_ERROR: ProtoBuf.ProtoWriter.WriteInt32(-35, writer); break;
             case Protocol.ResultCode.PACKET_UNPACK_ERROR: ProtoBuf.ProtoWriter.WriteInt32(-40, writer); break;
             case Protocol.ResultCode.AUTH_UID_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32(-41, writer); break;
             case Protocol.ResultCode.AUTH_SETTING_ERROR: ProtoBuf.ProtoWriter.WriteInt32(-42, writer); break;
@@ -409,7 +409,7 @@ public sealed partial class PrpgSerializer : ProtoBuf.Meta.TypeModel
             case -32: return Protocol.ResultCode.TOKEN_TIME_EXPIRED;
             case -33: return Protocol.ResultCode.TOKEN_PASSWORD_CHASE;
             case -34: return Protocol.ResultCode.TOKEN_MAKE_ERROR;
-            case 35: return Protocol.ResultCode.PACKET_HEADER_ERROR;
+            case -35: return Protocol.ResultCode.PACKET_HEADER_ERROR;
             case -40: return Protocol.ResultCode.PACKET_UNPACK_ERROR;
             case -41: return Protocol.ResultCode.AUTH_UID_NOT_FOUND;
             case -42: return Protocol.ResultCode.AUTH_SETTING_ERROR;

@@ -355,9 +355,9 @@ public sealed partial class PrpgSerializer : TypeModel
 		case -32:
 		case -33:
 		case -34:
-		// Positive 35 sits among the negative codes; it mirrors whichever ResultCode members
-		// exist, so the list must be edited together with that enum or valid codes will throw.
-		case 35:
+		// This list mirrors whichever ResultCode members exist, so it must be edited together
+		// with that enum or valid codes will throw.
+		case -35:
 		case -40:
 		case -41:
 		case -42:

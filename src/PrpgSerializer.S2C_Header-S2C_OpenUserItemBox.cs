@@ -62,7 +62,7 @@ public sealed partial class PrpgSerializer : global::ProtoBuf.Meta.TypeModel {
                     case -34:
                         c = ResultCode.TOKEN_MAKE_ERROR;
                         break;
-                    case 35:
+                    case -35:
                         c = ResultCode.PACKET_HEADER_ERROR;
                         break;
                     case -40:

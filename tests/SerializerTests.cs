@@ -73,6 +73,17 @@ public class SerializerTests
         }
     }
 
+    // Job 2: a server's result code is read by its wire number, in the header and on its own.
+    [Fact]
+    public void ResultCodeReadsFromItsWireNumber()
+    {
+        // Field 1 as the varint -35, the user item count fatal error among the client error codes.
+        byte[] bytes = { 0x08, 0xDD, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0x01 };
+
+        Assert.Equal(ResultCode.PACKET_HEADER_ERROR, ((S2C_Header)Read(bytes, typeof(S2C_Header))).result_code);
+        Assert.Equal(ResultCode.PACKET_HEADER_ERROR, Read(bytes, typeof(ResultCode)));
+    }
+
     // Job 3: a field the reader does not know is kept as extension data and written back.
     [Fact]
     public void UnknownFieldsAreKeptAndWrittenBack()
